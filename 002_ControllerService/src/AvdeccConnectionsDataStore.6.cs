@@ -1,0 +1,9 @@
+using ControllerService.Internal;
+using ControllerServiceModel.Datastore;
+
+namespace ControllerService
+{
+	public partial class AvdeccConnectionsDataStore : IInternalSingleAvdeccConnectionsDataStore, IInternalAvdeccConnectionsDataStore, IAvdeccConnectionsDataStore
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using ControllerServiceModel.Datastore.Model;
+
+
+namespace ControllerServiceModel.Datastore.Model
+{
+    /// <summary>
+    /// AsPath lists the clock identities along the path to the grandmaster.
+    /// </summary>
+    public interface IAvbInterface
+    {      
+        ulong MacAddress { get; }
+        
+        List<ulong> AsPath { get; }
+        UInt32 PropagationDeley { get; }
+        UInt64 ClockIdentity { get; }
+    }
+}

@@ -1,0 +1,18 @@
+namespace ControllerServiceModel.Datastore;
+
+/// <summary>
+/// Exposes public readonly fields; a default instance has a null Name.
+/// </summary>
+public readonly struct StreamNameChangedEvent
+{
+    public readonly ulong EntityId;
+    public readonly ushort StreamIndex;
+    public readonly string Name;
+
+    public StreamNameChangedEvent(ulong entityId, ushort streamIndex, string name)
+    {
+        EntityId = entityId;
+        StreamIndex = streamIndex;
+        Name = name;
+    }
+}

@@ -1,0 +1,16 @@
+using ControllerServiceModel.MessageCenter;
+using System.Collections.Generic;
+
+namespace ControllerServiceModel
+{
+    /// <summary>
+    /// Keeps existing errors so that late subscribers can still fetch them.
+    /// </summary>
+    public interface IMessageCenter
+    {
+        event EventHandler<MessageCenterLog> NewLogEntry;
+
+        void TriggerDummyNotificaitons(UInt32 v);
+        ICollection<MessageCenterLog> GetExistingErrors();
+    }
+}

@@ -1,0 +1,76 @@
+using ControllerService;
+using ControllerService.Datastore;
+using ControllerService.Datastore.Model;
+using ControllerServiceModel.Datastore.Model;
+
+
+namespace ControllerServiceModel
+{
+    /// <summary>
+    /// Works across the redundant interfaces. List arguments apply the same operation to every
+    /// entity given.
+    /// </summary>
+    public interface IRedundantAvdeccEntitiesController : IRedundantControllerOnlineStateManager, IAvdeccEntitiesDataStore
+    {
+        // Connection management - Many-to-many
+        void Bind(IAvdeccConnection avdeccConnection);
+        /// <summary>
+        /// Binds each listener using the first stream it has in common with the talker stream.
+        /// </summary>
+        void BindFirstCommonStreamOfListeners(List<UInt64> listenerEntitiesId, UInt64 talkerEntityId, UInt16 talkerStreamIndex);
+        void UnbindListener(UInt64 entityId, UInt16 streamIndex);
+
+        // Entity control
+        void Identify(List<UInt64> entityIdList, long durationMS);
+        void SetName(UInt64 entityId, string name);
+        /// <summary>
+        /// updateRedundant chooses whether the redundant stream pair is renamed as well.
+        /// </summary>
+        void SetInputStreamName(UInt64 entityId, UInt16 streamIndex, string name, bool updateRedundant);
+        void SetOutputStreamName(UInt64 entityId, UInt16 streamIndex, string name, bool updateRedundant);
+        void SetInputAudioClusterName(List<UInt64> entityIdList, UInt16 clusterIndex, string newName);
+        void SetOutputAudioClusterName(List<UInt64> entityIdList, UInt16 clusterIndex, string newName);
+        void RemoveStreamPortInputAudioMappings(List<UInt64> entityIdList, RelativeChannelMapping mapping);
+        void AddStreamPortInputAudioMappings(List<UInt64> entityIdList, RelativeChannelMapping mapping);
+        void SetStreamPortOutputAudioMappings(ulong entityId, IEnumerable<RelativeChannelMapping> mappings);
+
+        void SelectClockDomainReference(ulong referenceEntityId, ushort domainIndex);
+
+        /// <summary>
+        /// The interface index chooses which redundant interface loads or exports the state.
+        /// </summary>
+        bool LoadVirtualEntities(UInt16 interfaceIndex, string path, bool binary);
+        bool LoadVirtualEntity(UInt16 index, string path, bool binary);
+        void LoadEntityFromEntityModelFile(string fileName, UInt16 numberOfEntities, string entityName, uint configurationIndex);
+        /// <summary>
+        /// With unbindAllStreams set, the streams are unbound before the entities are unloaded.
+        /// </summary>
+        void UnloadVirtualEntities(UInt16 index, List<UInt64> entityIdList, bool unbindAllStreams);
+
+        bool ExportFullNetworkState(UInt16 index, string path, bool binary);
+        /// <summary>
+        /// Only previews here. The actual load happens in SubmitLoadNetworkState.
+        /// </summary>
+        List<ControllerServiceModel.Datastore.Model.PreloadEntityPreview> PreloadNetworkState(UInt16 interfaceIndex, string tempPath);
+        /// <summary>
+        /// The map pairs each live entity id with the saved entity id whose configuration it should
+        /// receive.
+        /// </summary>
+        void SubmitLoadNetworkState(int interfaceIndex, string tempPath, Dictionary<UInt64, UInt64> entityIdToConfigurationEntityId);
+
+        void SetClockSource(UInt64 entityId, UInt16 clockDomainIndex, UInt16 clockSourceIndex);
+        void SetConfiguration(UInt64 entityId, UInt16 configurationIndex);
+        void RequestExclusiveAccess(ulong entityId);
+        void ReleaseExclusiveAccess(ulong entityId);
+        /// <summary>
+        /// One rate is applied to every listed entity.
+        /// </summary>
+        void SetSamplingRate(UInt32 samplingRate, IEnumerable<UInt64> entityIdList);
+        void SetOutputStreamPresentationTime(UInt64 entityId, UInt16 streamIndex, UInt32 presentationTime);
+        /// <summary>
+        /// No descriptor is passed, unlike the per-interface controller.
+        /// </summary>
+        Task PerformFirmwareUpgrade(UInt64 entityId, byte[] bytes, IProgress<FirmwareUpgradeProgressData> progressHandle, CancellationToken cancellationToken = default(CancellationToken));
+        void Reboot(UInt64 entityId);
+    }
+}

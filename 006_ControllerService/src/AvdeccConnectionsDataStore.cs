@@ -1,0 +1,340 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using ControllerService.Datastore;
+using ControllerService.Datastore.Model;
+using ControllerService.Internal;
+using ControllerServiceModel;
+using ControllerServiceModel.Datastore;
+using NLog;
+
+namespace ControllerService
+{
+    /// <summary>
+    /// Links are keyed by listener entity id; each listener stream index holds at most one link,
+    /// and a new talker for that stream replaces the old one.
+    /// </summary>
+    public class AvdeccConnectionsDataStore
+        : IInternalSingleAvdeccConnectionsDataStore
+    {
+        private static readonly Logger _logger = LogManager.GetCurrentClassLogger();
+
+        private readonly string _dataStoreName;
+        private IAvdeccConnectionsProvider? _connectionsProvider;
+        private IAvdeccStreamInfoDataStore? _streamInfoDataStore;
+        private readonly IAvdeccEntitiesDataStore _entitiesDataStore;
+
+        public event EventHandler<IAvdeccConnection>? AvdeccConnected;
+        public event EventHandler<IAvdeccConnection>? AvdeccDisconnected;
+        public event EventHandler<IAvdeccConnection>? AvdeccConnectionUpdated;
+
+        private readonly ConcurrentDictionary<ulong, List<AvdeccConnection>> _listenerConnections = new();
+
+        /// <summary>
+        /// Subscribes to the entity store for its lifetime; the connections provider and stream
+        /// info store are attached later through their setters.
+        /// </summary>
+        public AvdeccConnectionsDataStore(IAvdeccEntitiesDataStore entitiesDataStore, string name)
+        {
+            _dataStoreName = name;
+            _entitiesDataStore = entitiesDataStore;
+            _entitiesDataStore.EntityOffline += OnEntityOffline;
+            _entitiesDataStore.EntityDiscovered += OnEntityOnline;
+        }
+
+        public void OnOnlineStatusChanged(object? sender, bool isOnline)
+        {
+            if (!isOnline)
+            {
+                // Values is a snapshot of the lists taken before Clear, so the loop below still
+                // sees every link that was dropped.
+                var listenerConnections = _listenerConnections.Values;
+
+                _listenerConnections.Clear();
+                
+                foreach (var connections in listenerConnections)
+                {
+                    foreach (var connection in connections)
+                    {
+                        AvdeccDisconnected?.Invoke(this, connection);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Unhooks the previous provider first so its events are not handled twice after a swap.
+        /// </summary>
+        public void SetConnectionsProvider(IAvdeccConnectionsProvider connectionsProvider)
+        {
+            if (_connectionsProvider != null)
+            {
+                _connectionsProvider.InputStreamConnected -= OnInputStreamConnected;
+                _connectionsProvider.InputStreamDisconnected -= OnInputStreamDisconnected;
+            }
+
+            _connectionsProvider = connectionsProvider;
+
+            connectionsProvider.InputStreamConnected += OnInputStreamConnected;
+            connectionsProvider.InputStreamDisconnected += OnInputStreamDisconnected;
+        }
+
+        public void SetStreamInfoDataStore(IAvdeccStreamInfoDataStore streamInfoDataStore)
+        {
+            if (_streamInfoDataStore != null)
+            {
+                _streamInfoDataStore.InputStreamDynamicInfoChanged -= OnInputStreamDynamicInfoChanged;
+            }
+            _streamInfoDataStore = streamInfoDataStore;
+            streamInfoDataStore.InputStreamDynamicInfoChanged += OnInputStreamDynamicInfoChanged;
+        }
+
+        /// <summary>
+        /// Returns a new flat list each call, so callers can change it without touching the store.
+        /// </summary>
+        public ICollection<IAvdeccConnection> GetConnections()
+        {
+            List<IAvdeccConnection> connections = [];
+
+            foreach(var conns in _listenerConnections.Values)
+            {
+                connections.AddRange(conns);
+            }
+
+            return connections;
+        }
+
+        private void OnInputStreamDynamicInfoChanged(object? sender, StreamInputDynamicInfoChangedEvent e)
+        {
+            if (e.DynamicInfo.ProbingStatus == ProbingStatus.Disabled)
+            {
+                return;
+            }
+
+            // Only a link already recorded for this listener stream is updated; info for
+            // unconnected streams is ignored here.
+            if (GetConnection(e.EntityId, e.StreamIndex) is not AvdeccConnection connection)
+            {
+                return;
+            }
+
+            // Skips virtual listeners and listeners not known to the entity store; virtual
+            // listeners keep the status forced in OnInputStreamConnected and OnEntityOnline.
+            if (_entitiesDataStore.GetEntity(connection.ListenerEntityId)?.IsVirtual is not false)
+            {
+                return;
+            }
+
+            var originalStatus = connection.Status;
+            connection.Status = CalculateConnectionStatus(e.DynamicInfo);
+
+            // The update event fires only when the calculated status differs, so repeated
+            // identical info produces no notifications.
+            if (originalStatus != connection.Status)
+            {
+                TriggerAvdeccConnectionUpdated(connection);
+            }
+        }
+
+        public ICollection<Datastore.Model.IAvdeccConnection> GetListenerConnections(ulong listenerEntityId)
+        {
+            if (_listenerConnections.TryGetValue(listenerEntityId, out var connections))
+            {
+                return connections.ConvertAll<IAvdeccConnection>(
+                    (c) => c);
+            }
+            return [];
+        }
+
+        public Datastore.Model.IAvdeccConnection? GetConnection(ulong listenerEntityId, uint listenerStreamIndex)
+        {
+            if (_listenerConnections.TryGetValue(listenerEntityId, out var connections))
+            {
+                return connections.Find(c => c.ListenerStreamIndex == listenerStreamIndex);
+            }
+            return null;
+        }
+
+        private void Disconnect(ulong listenerEntityId, uint listenerStreamIndex)
+        {
+            if (_listenerConnections.TryGetValue(listenerEntityId, out var connections))
+            {
+                if (GetConnection(listenerEntityId, listenerStreamIndex) is AvdeccConnection connection)
+                {
+                    if (connections.Remove(connection))
+                    {
+                        _logger.Info($"{_dataStoreName}: disconnected listener={ControllerServiceModel.Utils.EntityIdToHex(listenerEntityId)} {listenerStreamIndex}");
+                        AvdeccDisconnected?.Invoke(this, connection);
+                    }
+                }
+            }
+        }
+
+        public void OnInputStreamDisconnected(object? sender, DisconnectedEvent info)
+        {
+            Disconnect(info.ListenerEntityId, info.ListenerStreamIndex);
+        }
+
+        public void OnInputStreamConnected(object? sender, ConnectedEvent info)
+        {
+            AvdeccConnection connection = new(info);
+
+            // The status comes from cached stream info when present; without it the link starts as
+            // ConnectedFastConnectTimeout and an error is logged.
+            if (_streamInfoDataStore?.GetInputStreamDynamicInfo(info.ListenerEntityId)?.TryGetValue(info.ListenerStreamIndex, out var dynamicInfo) == true)
+            {
+                connection.Status = CalculateConnectionStatus(dynamicInfo);
+            }
+            else
+            {
+                connection.Status = Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFastConnectTimeout;
+                _logger.Error($"{_dataStoreName}: Could not calculate connection status {ControllerServiceModel.Utils.EntityIdToHex(info.ListenerEntityId)} ({info.ListenerStreamIndex})");
+            }
+
+            if (_entitiesDataStore.GetEntity(info.ListenerEntityId) is null)
+            {
+                _logger.Info($"{_dataStoreName}: Could not get listener by EntityId {ControllerServiceModel.Utils.EntityIdToHex(info.ListenerEntityId)} ");
+            }
+            else
+            {
+                // A virtual listener that lacks real probing data is treated as connected; failure
+                // statuses reported for it are kept.
+                if (_entitiesDataStore.GetEntity(info.ListenerEntityId)?.IsVirtual is true)
+                {
+                    if(connection.Status == Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.NotConnected
+                        || connection.Status == Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFastConnectTimeout)
+                    {
+                        connection.Status = Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.Connected;
+                    }
+                }
+            }
+
+            _logger.Info($"{_dataStoreName}: new connection {ControllerServiceModel.Utils.EntityIdToHex(info.ListenerEntityId)} ({info.ListenerStreamIndex}) < {ControllerServiceModel.Utils.EntityIdToHex(info.TalkerEntityId)} ({info.TalkerStreamIndex}) {connection.Status}");
+
+            // The per-listener list is created on first connection and stays in the map, even
+            // empty, until the store goes offline.
+            if (!_listenerConnections.TryGetValue(info.ListenerEntityId, out var connections))
+            {
+                connections = [];
+                _listenerConnections[info.ListenerEntityId] = connections;
+            }
+
+            // Reconnecting the same talker stream leaves the stored link as is and raises no
+            // event, so a status recalculated above for it is discarded.
+            if (GetConnection(info.ListenerEntityId, info.ListenerStreamIndex) is AvdeccConnection oldConnection)
+            {
+                if (oldConnection.TalkerEntityId != info.TalkerEntityId || oldConnection.TalkerStreamIndex != info.TalkerStreamIndex)
+                {
+                    // The old link is announced as disconnected before the new one is announced as
+                    // connected, so listeners never see two links on one stream.
+                    connections.Remove(oldConnection);
+                    AvdeccDisconnected?.Invoke(this, oldConnection);
+
+                    connections.Add(connection);
+                    AvdeccConnected?.Invoke(this, connection);
+                }
+            }
+            else
+            {
+                connections.Add(connection);
+                AvdeccConnected?.Invoke(this, connection);
+            }
+        }
+
+        /// <summary>
+        /// Checks are ordered: probing must be completed, then the fast connect command must have
+        /// succeeded, then any talker failure decides the result.
+        /// </summary>
+        private Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus CalculateConnectionStatus(StreamInputDynamicInfo dynamicInfo)
+        {
+            if (dynamicInfo.ProbingStatus != ProbingStatus.Completed)
+            {
+                return Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.NotConnected;
+            }
+            else if (dynamicInfo.AcmpStatus != AcmpStatus.Success)
+            {
+                return Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.FastConnectCommandFailed;
+            }
+            else if (dynamicInfo.HasTalkerFailed)
+            {
+                // Each known MSRP failure code maps to its own status; unknown codes fall back to
+                // the general ConnectedFailed.
+                return dynamicInfo.MsrpFailureCode switch
+                {
+                    MsrpFailureCode.InsufficientBandwidth => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedInsufficientBandwidth,
+                    MsrpFailureCode.InsufficientBridgeResources => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedInsufficientBridgeResources,
+                    MsrpFailureCode.InsufficientBandwidthForTrafficClass => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedInsufficientBandwidthForTrafficClass,
+                    MsrpFailureCode.StreamIDAlreadyInUse => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedStreamIDAlreadyInUse,
+                    MsrpFailureCode.StreamDestinationAlreadyInUse => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedStreamDestinationAlreadyInUse,
+                    MsrpFailureCode.StreamPreemptedByHigherRank => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedStreamPreemptedByHigherRank,
+                    MsrpFailureCode.StreamLatencyChanged => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedLatencyChanged,
+                    MsrpFailureCode.EgressPortIsNotAVBCapable => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedEgressPortIsNotAVBCapable,
+                    MsrpFailureCode.UseDifferentDestinationMacAddress => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedUseDifferentDestinationMacAddress,
+                    MsrpFailureCode.OutOfMSRPResources => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedOutOfMSRPResources,
+                    MsrpFailureCode.OutOfMMRPResources => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedOutOfMMRPResources,
+                    MsrpFailureCode.CannotStoreDestinationAddress => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedCannotStoreDestinationAddress,
+                    MsrpFailureCode.RequestedPriorityIsNotAnSRClassPriority => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedRequestedPriorityIsNotAnSRClassPriority,
+                    MsrpFailureCode.MaxFrameSizeTooLargeForMedia => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedMaxFrameSizeTooLargeForMedia,
+                    MsrpFailureCode.MaxFanInPortsLimitReached => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedMaxFanInPortsLimitReached,
+                    MsrpFailureCode.FirstValueChangedForStreamID => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedFirstValueChangedForStreamID,
+                    MsrpFailureCode.VLANBlockedOnEgressPort => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedVLANBlockedOnEgressPort,
+                    MsrpFailureCode.VLANTaggingDisabledOnEgressPort => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedVLANTaggingDisabledOnEgressPort,
+                    MsrpFailureCode.SRClassPriorityMismatch => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedSrClassPriorityMismatch,
+                    _ => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailed,
+                };
+            }
+            else
+            {
+                return Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.Connected;
+            }
+        }
+
+        /// <summary>
+        /// When a virtual listener comes online, each of its stored links not yet Connected is set
+        /// to Connected and reported as updated.
+        /// </summary>
+        private void OnEntityOnline(object? sender, IAvdeccEntity e)
+        {
+            if (!e.IsVirtual)
+            {
+                return;
+            }
+
+            if (!_listenerConnections.TryGetValue(e.EntityId, out var connections))
+            {
+                return;
+            }
+
+            foreach (var c in connections.Where((c) => c.Status != Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.Connected))
+            {
+                c.Status = Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.Connected;
+                TriggerAvdeccConnectionUpdated(c);
+            }
+        }
+
+        private void OnEntityOffline(object? sender, ulong entityId)
+        {
+            if (_listenerConnections.TryGetValue(entityId, out var connections))
+            {
+                // The listener keeps an empty list rather than being removed; every link it held
+                // is then announced as disconnected.
+                _listenerConnections[entityId] = [];
+
+                foreach(var connection in connections)
+                {
+                    AvdeccDisconnected?.Invoke(this, connection);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Logs the link with its new status before raising the event.
+        /// </summary>
+        private void TriggerAvdeccConnectionUpdated(AvdeccConnection c)
+        {
+            _logger.Info($"{_dataStoreName}: Connection {ControllerServiceModel.Utils.EntityIdToHex(c.ListenerEntityId)}({c.ListenerStreamIndex}) < {ControllerServiceModel.Utils.EntityIdToHex(c.TalkerEntityId)}({c.TalkerStreamIndex}) new status: {c.Status}");
+            AvdeccConnectionUpdated?.Invoke(this, c);
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using AggregatingLogger;
+using FensatecAvdecc.armEntity;
+using FensatecAvdecc.Messages;
+using FensatecAvdecc.MessageSender;
+using ControllerService.Datastore;
+using ControllerService.Datastore.Model;
+using ControllerService.Logging;
+using ControllerService.Logging.Dto;
+using ControllerService.MessageCenter;
+using ControllerServiceModel;
+using ControllerServiceModel.DependencyInjection;
+using NLog;
+using System.Collections.Concurrent;
+using System.Threading.Tasks;
+
+namespace ControllerService
+{
+	public interface ISettingsManager
+	{
+		/// <summary>
+		/// Current application settings held by the manager.
+		/// </summary>
+		AppSettings AppSettings { get; }
+		void ClearSettings();
+		/// <summary>
+		/// The result reports whether the save succeeded.
+		/// </summary>
+		Task<bool> SaveSettings();
+	}
+}

@@ -1,0 +1,4 @@
+internal class AssemblyFlags
+{
+    internal static bool Flag;
+}

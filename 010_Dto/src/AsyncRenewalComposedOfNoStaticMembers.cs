@@ -1,0 +1,4 @@
+class AsyncRenewalComposedOfNoStaticMembers
+{
+    internal static bool eu;
+}

@@ -1,0 +1,9 @@
+namespace ViewModels.DialogsAndWindows;
+
+public interface IEntityModelPickerDialogViewModel
+{
+    /// <summary>
+    /// Constant tag naming this picker dialog, matching the interface name.
+    /// </summary>
+    public const string TAG = "IEntityModelPickerDialogViewModel";
+}

@@ -1,0 +1,10 @@
+namespace yoLibraryP
+{
+    class GetUserStoreForApplicationLockMemory
+    {
+        /// <summary>
+        /// Starts false; one value is shared across the whole process.
+        /// </summary>
+        internal static bool zb;
+    }
+}

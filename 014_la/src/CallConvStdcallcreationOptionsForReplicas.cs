@@ -1,0 +1,7 @@
+internal class CallConvStdcallcreationOptionsForReplicas
+{
+    /// <summary>
+    /// Starts false and holds one value for the whole process.
+    /// </summary>
+    internal static bool flag;
+}

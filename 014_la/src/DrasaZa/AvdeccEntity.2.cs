@@ -1,0 +1,279 @@
+using ControllerServiceModel;
+using ControllerServiceModel.Adapters;
+using ControllerServiceModel.Datastore.Model;
+using la.avdecc;
+using la.avdecc.controller;
+using la.avdecc.controller.model;
+using la.avdecc.entity;
+using la.avdecc.entity.model;
+using NLog;
+
+namespace DrasaZa
+{
+    public partial class AvdeccEntity : IAvdeccEntity, IDebugAvdeccEntity
+    {
+        /// <summary>
+        /// Stores the raw 64-bit values of both identifiers, so EntityId and EntityModelId never
+        /// touch the library types after construction.
+        /// </summary>
+        public AvdeccEntity(UniqueIdentifier id, UniqueIdentifier entityModelId, string firmwareVersion, string groupName, string currentConfigurationName, bool isRedundant)
+        {
+            jr = id.getValue();
+            js = entityModelId.getValue();
+            jt = firmwareVersion;
+            ju = groupName;
+            jx = currentConfigurationName;
+            ka = isRedundant;
+            kc = new();
+            kd = false;
+            ke = false;
+            kf = new List<ClockDomain>();
+            kj = default;
+            kk = false;
+            ku = null;
+            ky = null;
+        }
+
+        /// <summary>
+        /// This overload and the ControlledEntity one leave the access, lock, advertising and
+        /// interface fields at their type defaults instead of setting them explicitly as the
+        /// identifier-based overload does.
+        /// </summary>
+        public AvdeccEntity(Entity entity, bool isRedundant)
+        {
+            jr = entity.entityId.getValue();
+            js = entity.entityModelId.getValue();
+            // A null firmware, group or configuration string from the library becomes an empty
+            // string, so the string properties never start out null.
+            jt = entity.firmwareVersion.str() ?? "";
+            ju = entity.groupName.str() ?? "";
+            jx = entity.currentConfigurationName.str() ?? "";
+            ka = isRedundant;
+            kc = new();
+            kf = new List<ClockDomain>();
+        }
+
+        public AvdeccEntity(ControlledEntity entity)
+        {
+            jr = entity.getEntity().entityId.getValue();
+            js = entity.getEntity().entityModelId.getValue();
+            jt = entity.getEntity().firmwareVersion.str() ?? "";
+            ju = entity.getEntity().groupName.str() ?? "";
+            jx = entity.getEntity().currentConfigurationName.str() ?? "";
+            // Redundancy and conformance are read from the controlled entity here, whereas the
+            // other overloads take redundancy from the caller and leave conformance at its
+            // default.
+            ka = entity.isRedundant();
+            kj = ResolveMilanConformance(entity);
+            kc = new();
+            kf = new List<ClockDomain>();
+        }
+
+        public string FirmwareVersion
+        {
+            get => jt;
+
+            set => jt = value;
+        }
+
+        public string GroupName
+        {
+            get => ju;
+
+            set => ju = value;
+        }
+
+        public string CurrentConfigurationName
+        {
+            get => jx;
+
+            set => jx = value;
+        }
+
+        public bool IsRedundant => ka;
+
+        /// <summary>
+        /// Returns the live list, so callers that add or remove clusters change this entity's state
+        /// directly.
+        /// </summary>
+        public List<AudioClusterStatic> AudioClusters => kc;
+
+        public bool ExclusiveAccess
+        {
+            get => kd;
+            set => kd = value;
+        }
+
+        public bool EntityLocked
+        {
+            get => ke;
+            set => ke = value;
+        }
+
+        public ICollection<ClockDomain> ClockDomains => kf;
+
+        public MilanConformance Milan
+        {
+            get => kj;
+
+            set { kj = value; }
+        }
+
+        public string SupportedMilanVersion { get; private set; }
+
+        public bool IsAdvertising
+        {
+            get => kk;
+            set => kk = value;
+        }
+
+        /// <summary>
+        /// The setter discards the assigned value, so ActiveFirmware keeps whatever the constructor
+        /// left in it.
+        /// </summary>
+        public FirmwareUpgradeMemoryObject? ActiveFirmware
+        {
+            get => ku;
+
+            set { }
+        }
+
+        public ConnectedInterfaces? ConnectedInterfaces
+        {
+            get => ky;
+
+            set => ky = value;
+        }
+
+        public List<AudioCluster> GetAllAudioClusters(ControlledEntity entity)
+        {
+            return null;
+        }
+
+        public UInt64 EntityId => jr;
+
+        public UInt64 EntityModelId => js;
+
+        /// <summary>
+        /// Lists one entry per stored audio cluster, numbered from 0 in list order; the
+        /// configuration argument is not consulted, and an empty cluster list yields an empty
+        /// result.
+        /// </summary>
+        public List<StringValue> GenerateDebugData(Configuration configuration)
+        {
+            var items = new List<StringValue>();
+
+            var Index = 0;
+            foreach (var i in kc)
+            {
+                items.Add(new StringValue($"AudioCluster {Index}", i.ObjectName));
+                Index++;
+            }
+
+            return items;
+        }
+
+        /// <summary>
+        /// Maps a controlled entity to a conformance level. A device without AEM is INCOMPATIBLE;
+        /// one with AEM that lacks GET_MILAN_INFO, ACQUIRE_ENTITY or MVU support, or that reports
+        /// no maximum compatibility version, is NON_MILAN.
+        /// </summary>
+        internal static MilanConformance ResolveMilanConformance(ControlledEntity entity)
+        {
+            if (!entity.isAemEnabled())
+                return MilanConformance.INCOMPATIBLE;
+
+            if (!entity.isGetMilanInfoEnabled())
+                return MilanConformance.NON_MILAN;
+            if (!entity.isAcquireEntityEnabled())
+                return MilanConformance.NON_MILAN;
+            if (!entity.isMvuEnabled())
+                return MilanConformance.NON_MILAN;
+
+            var maximumMilanCompatibilityVersion = entity.getMaximumMilanCompatibilityVersion();
+
+            if (maximumMilanCompatibilityVersion == null)
+                return MilanConformance.NON_MILAN;
+
+            // The compared value packs a major number in the high byte and a minor in the low
+            // byte, so 1 << 8 | 0 is 256 and 1 << 8 | 11 is 267. Each step up in the low byte
+            // selects the next enum value.
+            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 0))
+                return MilanConformance.MIL_2INC21;
+            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 1))
+                return MilanConformance.MIL_2INC22;
+            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 2))
+                return MilanConformance.MIL_2INC23;
+            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 3))
+                return MilanConformance.MIL_2INC24;
+            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 4))
+                return MilanConformance.MIL_2INC25;
+            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 5))
+                return MilanConformance.MIL_2INC26;
+            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 6))
+                return MilanConformance.MIL_2INC27;
+            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 7))
+                return MilanConformance.MIL_2INC28;
+            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 8))
+                return MilanConformance.MIL_2INC29;
+            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 9))
+                return MilanConformance.MIL_2INC210;
+            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 10))
+                return MilanConformance.MIL_2INC211;
+            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 11))
+                return MilanConformance.MIL_2INC212;
+
+            // Any version outside the 256 to 267 range, including a higher major number, falls
+            // back to NON_MILAN rather than to the nearest known level.
+            return MilanConformance.NON_MILAN;
+        }
+
+        #region IAvdeccEntity implementation
+
+        /// <summary>
+        /// Builds a list of readable feature names from the entity's flags, in a fixed order. A
+        /// flag that is off adds nothing, and an entity with no flags set yields an empty list.
+        /// </summary>
+        public List<string> GetEntityCapabilities(ControlledEntity entity)
+        {
+            List<string> deviceCapabilities = [];
+
+            if (entity.isAecpCommandsResultRetriedEnabled())
+                deviceCapabilities.Add("AEM-AECP_Commands_Result_Retrieval");
+            if (entity.isAecpSendExpectedUnsolicitedResponseBitEnabled())
+                deviceCapabilities.Add("AEM-Expected_Unsolicited_Response_Bit_Set");
+            if (entity.isAecpResponseExpectedUnsolicitedResponseBitEnabled())
+                deviceCapabilities.Add("AEM-Expected_Unsolicited_Response_Bit_Honored");
+            // Two different flags can each add the same label, so the list may hold that label
+            // twice.
+            if (entity.isAecpResponseUnsolicitedResponseBitEnabled())
+                deviceCapabilities.Add("AEM-Expected_Unsolicited_Response_Bit_Honored");
+            if (entity.isAecpResponsesEnabled())
+                deviceCapabilities.Add("AEM-Responses_Enabled");
+            if (entity.isAcquireEntityEnabled())
+                deviceCapabilities.Add("ACMP-ACQUIRE_ENTITY");
+            if (entity.isConfigurationTreeEnabled())
+                deviceCapabilities.Add("Detailed Configuration");
+            if (entity.isControlLinkDown())
+                deviceCapabilities.Add("CONTROL_LINK_DOWN");
+            if (entity.isControlLinkUp())
+                deviceCapabilities.Add("CONTROL_LINK_UP");
+            if (entity.isAemEnabled())
+                deviceCapabilities.Add("GENERIC-AEM");
+            if (entity.isGetMilanInfoEnabled())
+                deviceCapabilities.Add("MILAN-GET_MILAN_INFO");
+            if (entity.isMvuEnabled())
+                deviceCapabilities.Add("MVU-Enabled");
+            if (entity.isNoClockStream())
+                deviceCapabilities.Add("NO_CLOCK_STREAM");
+            if (entity.isRegisterUnsolicitedNotificationsEnabled())
+                deviceCapabilities.Add("REGISTER_UNSOLICITED_NOTIFICATIONS");
+            if (entity.isStaticModelFullyEnabled())
+                deviceCapabilities.Add("Static-Model");
+
+            return deviceCapabilities;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,16 @@
+using System.Net.NetworkInformation;
+
+
+using avdecc_lib;
+using NLog;
+
+namespace la_avdecc_controller.DrasaZa
+{
+    internal class UnsafePackFromMinutes
+    {
+        /// <summary>
+        /// Static, so one process-wide value shared by all callers; starts off.
+        /// </summary>
+        internal static bool abc = false;
+    }
+}
