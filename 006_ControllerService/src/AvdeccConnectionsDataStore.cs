@@ -188,7 +188,7 @@ namespace ControllerService
             }
             else
             {
-                connection.Status = Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFastConnectTimeout;
+                connection.Status = Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.UNKNOWN_ERROR;
                 _logger.Error($"{_dataStoreName}: Could not calculate connection status {ControllerServiceModel.Utils.EntityIdToHex(info.ListenerEntityId)} ({info.ListenerStreamIndex})");
             }
 
@@ -202,10 +202,10 @@ namespace ControllerService
                 // statuses reported for it are kept.
                 if (_entitiesDataStore.GetEntity(info.ListenerEntityId)?.IsVirtual is true)
                 {
-                    if(connection.Status == Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.NotConnected
-                        || connection.Status == Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFastConnectTimeout)
+                    if(connection.Status == Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.TALKER_OFFLINE
+                        || connection.Status == Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.UNKNOWN_ERROR)
                     {
-                        connection.Status = Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.Connected;
+                        connection.Status = Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.CONNECTED;
                     }
                 }
             }
@@ -250,11 +250,11 @@ namespace ControllerService
         {
             if (dynamicInfo.ProbingStatus != ProbingStatus.Completed)
             {
-                return Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.NotConnected;
+                return Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.TALKER_OFFLINE;
             }
             else if (dynamicInfo.AcmpStatus != AcmpStatus.Success)
             {
-                return Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.FastConnectCommandFailed;
+                return Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ACMP_ERROR;
             }
             else if (dynamicInfo.HasTalkerFailed)
             {
@@ -262,31 +262,31 @@ namespace ControllerService
                 // the general ConnectedFailed.
                 return dynamicInfo.MsrpFailureCode switch
                 {
-                    MsrpFailureCode.InsufficientBandwidth => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedInsufficientBandwidth,
-                    MsrpFailureCode.InsufficientBridgeResources => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedInsufficientBridgeResources,
-                    MsrpFailureCode.InsufficientBandwidthForTrafficClass => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedInsufficientBandwidthForTrafficClass,
-                    MsrpFailureCode.StreamIDAlreadyInUse => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedStreamIDAlreadyInUse,
-                    MsrpFailureCode.StreamDestinationAlreadyInUse => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedStreamDestinationAlreadyInUse,
-                    MsrpFailureCode.StreamPreemptedByHigherRank => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedStreamPreemptedByHigherRank,
-                    MsrpFailureCode.StreamLatencyChanged => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedLatencyChanged,
-                    MsrpFailureCode.EgressPortIsNotAVBCapable => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedEgressPortIsNotAVBCapable,
-                    MsrpFailureCode.UseDifferentDestinationMacAddress => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedUseDifferentDestinationMacAddress,
-                    MsrpFailureCode.OutOfMSRPResources => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedOutOfMSRPResources,
-                    MsrpFailureCode.OutOfMMRPResources => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedOutOfMMRPResources,
-                    MsrpFailureCode.CannotStoreDestinationAddress => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedCannotStoreDestinationAddress,
-                    MsrpFailureCode.RequestedPriorityIsNotAnSRClassPriority => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedRequestedPriorityIsNotAnSRClassPriority,
-                    MsrpFailureCode.MaxFrameSizeTooLargeForMedia => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedMaxFrameSizeTooLargeForMedia,
-                    MsrpFailureCode.MaxFanInPortsLimitReached => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedMaxFanInPortsLimitReached,
-                    MsrpFailureCode.FirstValueChangedForStreamID => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedFirstValueChangedForStreamID,
-                    MsrpFailureCode.VLANBlockedOnEgressPort => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedVLANBlockedOnEgressPort,
-                    MsrpFailureCode.VLANTaggingDisabledOnEgressPort => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedVLANTaggingDisabledOnEgressPort,
-                    MsrpFailureCode.SRClassPriorityMismatch => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailedSrClassPriorityMismatch,
-                    _ => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.ConnectedFailed,
+                    MsrpFailureCode.InsufficientBandwidth => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_INSUFFICIENT_BANDWIDTH,
+                    MsrpFailureCode.InsufficientResources => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_INSUFFICIENT_RESOURCES,
+                    MsrpFailureCode.InsufficientTrafficClassBandwidth => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_INSUFFICIENT_TRAFFIC_CLASS_BANDWIDTH,
+                    MsrpFailureCode.StreamIDInUse => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_STREAM_ID_IN_USE,
+                    MsrpFailureCode.StreamDestinationAddressInUse => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_STREAM_DESTINATION_ADDRESS_IN_USE,
+                    MsrpFailureCode.StreamPreemptedByHigherRank => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_STREAM_PREEMPTED_BY_HIGHER_RANK,
+                    MsrpFailureCode.LatencyHasChanged => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_LATENCY_HAS_CHANGED,
+                    MsrpFailureCode.EgressPortNotAVBCapable => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_EGRESS_PORT_NOT_AVB_CAPABLE,
+                    MsrpFailureCode.UseDifferentDestinationAddress => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_USE_DIFFERENT_DESTINATION_ADDRESS,
+                    MsrpFailureCode.OutOfMSRPResources => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_OUT_OF_MSRP_RESOURCES,
+                    MsrpFailureCode.OutOfMMRPResources => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_OUT_OF_MMRP_RESOURCES,
+                    MsrpFailureCode.CannotStoreDestinationAddress => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_CANNOT_STORE_DESTINATION_ADDRESS,
+                    MsrpFailureCode.PriorityIsNotAnSRClass => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_PRIORITY_IS_NOT_AN_SR_CLASS,
+                    MsrpFailureCode.MaxFrameSizeTooLarge => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_MAX_FRAME_SIZE_TOO_LARGE,
+                    MsrpFailureCode.MaxFanInPortsLimitReached => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_MAX_FAN_IN_PORTS_LIMIT_REACHED,
+                    MsrpFailureCode.FirstValueChangedForStreamID => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_FIRST_VALUE_CHANGED_FOR_STREAM_ID,
+                    MsrpFailureCode.VlanBlockedOnEgress => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_VLAN_BLOCKED_ON_EGRESS,
+                    MsrpFailureCode.VlanTaggingDisabledOnEgress => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_VLAN_TAGGING_DISABLED_ON_EGRESS,
+                    MsrpFailureCode.SrClassPriorityMismatch => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_SR_CLASS_PRIORITY_MISMATCH,
+                    _ => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_UNKNOWN,
                 };
             }
             else
             {
-                return Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.Connected;
+                return Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.CONNECTED;
             }
         }
 
@@ -306,9 +306,9 @@ namespace ControllerService
                 return;
             }
 
-            foreach (var c in connections.Where((c) => c.Status != Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.Connected))
+            foreach (var c in connections.Where((c) => c.Status != Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.CONNECTED))
             {
-                c.Status = Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.Connected;
+                c.Status = Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.CONNECTED;
                 TriggerAvdeccConnectionUpdated(c);
             }
         }

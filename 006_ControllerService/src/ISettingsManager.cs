@@ -1,14 +1,7 @@
-using AggregatingLogger;
-using FensatecAvdecc.armEntity;
-using FensatecAvdecc.Messages;
-using FensatecAvdecc.MessageSender;
 using ControllerService.Datastore;
 using ControllerService.Datastore.Model;
-using ControllerService.Logging;
-using ControllerService.Logging.Dto;
 using ControllerService.MessageCenter;
 using ControllerServiceModel;
-using ControllerServiceModel.DependencyInjection;
 using NLog;
 using System.Collections.Concurrent;
 using System.Threading.Tasks;

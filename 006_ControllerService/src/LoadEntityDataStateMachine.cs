@@ -1,5 +1,4 @@
 using System.Collections.Concurrent;
-using ArmDot.Client;
 using ControllerService.Datastore;
 using ControllerService.Datastore.Model;
 using ControllerServiceModel;
@@ -55,7 +54,7 @@ public class LoadEntityDataStateMachine : IPendingOperationDataStore
                 PendingOperationStateChanged?.Invoke(this, new PendingOperationStateChangeEvent(GetPendingOperationStates(), new PendingOperationEvent(
                     0,
                     "import",
-                    value ? PendingOperationState.InProgress : PendingOperationState.NotExisting)));
+                    value ? PendingOperationState.Processing : PendingOperationState.Finished)));
             }
         }
     }
@@ -419,7 +418,7 @@ public class LoadEntityDataStateMachine : IPendingOperationDataStore
         }
         return new Dictionary<ulong, PendingOperationState>()
         {
-            {0, PendingOperationState.InProgress}
+            {0, PendingOperationState.Processing}
         };
     }
 
@@ -427,8 +426,8 @@ public class LoadEntityDataStateMachine : IPendingOperationDataStore
     {
         if (!_processing)
         {
-            return PendingOperationState.NotExisting;
+            return PendingOperationState.Finished;
         }
-        return PendingOperationState.InProgress;
+        return PendingOperationState.Processing;
     }
 }

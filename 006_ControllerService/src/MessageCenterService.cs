@@ -111,7 +111,7 @@ namespace ControllerService
         private void OnAvdeccConnected(object? sender, AvdeccConnectionInfo e)
         {
             // Fast-connect streams are never tracked and never raise lost-talker logs.
-            if (e.ConnectionType != AvdeccConnectionType.FAST_CONNECT && e.Status == AvdeccConnectionInfo.AvdeccConnectionStatus.CONNECTED)
+            if (e.ConnectionType != AvdeccConnectionType.CRF && e.Status == AvdeccConnectionInfo.AvdeccConnectionStatus.CONNECTED)
             {
                 this._everConnectedStream.Add(GetEverConnectedKey(e));
             }
@@ -135,7 +135,7 @@ namespace ControllerService
 
         private void OnAvdeccConnectionStateChange(object? sender, AvdeccConnectionInfo e)
         {
-            if (e.ConnectionType != AvdeccConnectionType.FAST_CONNECT)
+            if (e.ConnectionType != AvdeccConnectionType.CRF)
             {
                 if (e.Status == AvdeccConnectionInfo.AvdeccConnectionStatus.CONNECTED)
                 {
@@ -150,7 +150,7 @@ namespace ControllerService
                     {
                         // Only NOT_CONNECTED drops the key; other non-connected states keep it, so
                         // each further change reports the loss again.
-                        if (e.Status == AvdeccConnectionInfo.AvdeccConnectionStatus.NOT_CONNECTED)
+                        if (e.Status == AvdeccConnectionInfo.AvdeccConnectionStatus.TALKER_OFFLINE)
                         {
                             _everConnectedStream.Remove(GetEverConnectedKey(e));
                         }

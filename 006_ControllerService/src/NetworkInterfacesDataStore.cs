@@ -30,8 +30,8 @@ namespace ControllerService
             provider.InterfaceChanged += OnInterfaceChanged;
             provider.InterfaceRemoved += OnInterfaceRemoved;
 
-            // Wireless is always allowed; Union drops duplicates of the extra types.
-            _allowedTypes = new[] { NetworkInterface.InterfaceType.Wireless }.Union(additionalInterfaces).ToArray();
+            // Ethernet is always allowed; Union drops duplicates of the extra types.
+            _allowedTypes = new[] { NetworkInterface.InterfaceType.Ethernet }.Union(additionalInterfaces).ToArray();
         }
 
         private void OnInterfaceRemoved(object? sender, NetworkInterface itfc)

@@ -5,7 +5,7 @@ using ControllerServiceModel.Datastore;
 
 namespace ControllerService;
 
-public class ControllerService : IControllerManager
+public class OnlineControllerService : IControllerAgregator
 {
     private static readonly NLog.Logger _logger;
     private readonly RedundantAvdeccEntitiesController _redundantAvdeccEntitiesController;
@@ -19,14 +19,68 @@ public class ControllerService : IControllerManager
     private readonly ISettingsManager _settingsManager;
     private readonly IAvdeccEntitiesControllerFactory _controllerFactory;
     public INetworkInterfacesDataStore NetworkInterfacesDataStore { get; set; }
-    static ControllerService()
+    static OnlineControllerService()
     {
         _logger = NLog.LogManager.GetCurrentClassLogger();
     }
 
-    public IRedundantAvdeccEntitiesController EntitiesController => _redundantAvdeccEntitiesController;
+    /// <summary>
+    /// One controller per supported interface, with the prog ids saved in settings or the
+    /// defaults, behind the redundant controller and its redundant stores.
+    /// </summary>
+    public OnlineControllerService(ControllerServiceConfig config)
+    {
+        _controllerFactory = config.ControllerFactory;
+        _settingsManager = new SettingsManager();
+        NetworkInterfacesDataStore = new NetworkInterfacesDataStore(config.NetworkInterfacesProvider);
 
-    public IAvdeccConnectionsDataStore ConnectionsDataStore => _avdeccConnectionsDataStore;
+        ushort[] progIds =
+        {
+            _settingsManager.AppSettings.PrimaryProgId ?? Consts.DEFAULT_PRIMARY_PROG_ID,
+            _settingsManager.AppSettings.SecondaryProgId ?? Consts.DEFAULT_SECONDARY_PROG_ID,
+        };
+        var controllers = new List<IAvdeccEntitiesController>();
+        for (int i = 0; i < Consts.SUPPORTED_NUMBER_OF_CONTROLLERS; i++)
+        {
+            controllers.Add(_controllerFactory.CreateAvdeccEntitiesController(progIds[i]));
+        }
+
+        _streamInfoDataStore = new RedundantStreamInfoDataStore(new AvdeccStreamInfoDataStore(controllers[0].StreamInfoProvider), new AvdeccStreamInfoDataStore(controllers[1].StreamInfoProvider));
+        _audioClusterDataStore = new RedundantAudioClusterDataStore(controllers[0].AudioClusterDataStore, controllers[1].AudioClusterDataStore);
+        _redundantAvdeccEntitiesController = new RedundantAvdeccEntitiesController(controllers, NetworkInterfacesDataStore, _streamInfoDataStore, _audioClusterDataStore);
+
+        _avdeccConnectionsDataStore = new RedundantAvdeccConnectionsDataStore(new AvdeccConnectionsDataStore(_redundantAvdeccEntitiesController, "primary"), new AvdeccConnectionsDataStore(_redundantAvdeccEntitiesController, "secondary"));
+        for (int i = 0; i < controllers.Count; i++)
+        {
+            _avdeccConnectionsDataStore.SetStreamInfoDataStore(i, _streamInfoDataStore.GetDataStoreForInterface(i));
+            _avdeccConnectionsDataStore.SetConnectionsProvider(i, controllers[i].ConnectionProvider);
+        }
+        _redundantAvdeccEntitiesController.OnlineStatusChanged += _avdeccConnectionsDataStore.OnOnlineStatusChanged;
+
+        _channelMappingsDataStore = new RedundantChannelMappingsDataStore(controllers[0].ChannelMappingsDataStore, controllers[1].ChannelMappingsDataStore);
+        _countersDataStore = new RedundantCountersDataStore(controllers[0].CountersDataStore, controllers[1].CountersDataStore);
+        _redundantAvdeccEntitiesController.SetAvdeccConnectionsDataStore(_avdeccConnectionsDataStore);
+        _redundantAvdeccEntitiesController.SetChannelMappingsDataStore(_channelMappingsDataStore);
+
+        _messageCenter = new MessageCenterService(_avdeccConnectionsDataStore, _redundantAvdeccEntitiesController, _countersDataStore);
+        _messageCenter.Register(_streamInfoDataStore);
+        _messageCenter.Register(NetworkInterfacesDataStore);
+        controllers.ForEach(c => c.SetDebugLogger(_messageCenter));
+
+        _pendingOperationsDataStore = new RedundantPendingOperationsDataStore(
+            controllers.Select(c => (IPendingOperationDataStore)new PendingOperationsDataStore(c.PendingOperationProvider)).ToList(),
+            _redundantAvdeccEntitiesController);
+
+        if (!string.IsNullOrEmpty(_settingsManager.AppSettings.PrimaryInterfaceId))
+        {
+            _redundantAvdeccEntitiesController.SetInterfaceId(0, _settingsManager.AppSettings.PrimaryInterfaceId);
+        }
+        _redundantAvdeccEntitiesController.InterfaceIdChanged += ControllerOnlineStateManager_InterfaceIdChanged;
+    }
+
+    public IRedundantAvdeccEntitiesController RedundantAvdeccEntitiesController => _redundantAvdeccEntitiesController;
+
+    public IAvdeccConnectionsDataStore AvdeccConnectionsDataStore => _avdeccConnectionsDataStore;
 
     public IChannelMappingsDataStore ChannelMappingsDataStore => _channelMappingsDataStore;
 
@@ -36,16 +90,16 @@ public class ControllerService : IControllerManager
 
     public IAvdeccCountersDataStore CountersDataStore => _countersDataStore;
 
-    public IPendingOperationDataStore PendingOperationDataStore => _pendingOperationsDataStore;
+    public IPendingOperationDataStore PendingOperationsDataStore => _pendingOperationsDataStore;
 
     public IMessageCenter MessageCenter => _messageCenter;
 
-    public uint GetProgId(uint index)
+    public ushort GetProgId(uint index)
     {
         return _redundantAvdeccEntitiesController.GetProgId(index);
     }
 
-    public void SetProgId(uint index, uint progId)
+    public void SetProgId(uint index, ushort progId)
     {
         // Ids of 0 and of 65534 or more are ignored without notice, so every accepted id fits in a
         // ushort for the casts below.

@@ -16,7 +16,8 @@ namespace ControllerService;
 /// </summary>
 public class RedundantAvdeccEntitiesController :
     RedundantControllerOnlineStateManager,
-    IRedundantAvdeccEntitiesController
+    IRedundantAvdeccEntitiesController,
+    IPendingOperationDataStore
 {
     /// <summary>
     /// The controllers list is kept by reference and index i is treated as interface i, so index 0
@@ -419,7 +420,7 @@ public class RedundantAvdeccEntitiesController :
         ushort index = ResolveFirstCommonBindableStreamIndex(listenerEntitiesId);
         foreach (ulong id in listenerEntitiesId)
         {
-            Bind(new AvdeccConnection(id, index, talkerEntityId, talkerStreamIndex, AvdeccConnectionType.Fast));
+            Bind(new AvdeccConnection(id, index, talkerEntityId, talkerStreamIndex, AvdeccConnectionType.Audio));
         }
     }
 
@@ -630,14 +631,14 @@ public class RedundantAvdeccEntitiesController :
             if (redundantOutputStream != null)
             {
                 listenerConfiguration.Connections.Add(new AvdeccConnection(avdeccConnection.ListenerEntityId,
-                    redundantInputStream.Index, avdeccConnection.TalkerEntityId, redundantOutputStream.Index));
+                    redundantInputStream.Index, avdeccConnection.TalkerEntityId, redundantOutputStream.Index, avdeccConnection.ConnectionType));
             }
             else
             {
                 // The talker has no redundant output to pair with. The listener's partner input is
                 // added with talker id 0 and an explicit status value instead of being left out.
                 listenerConfiguration.Connections.Add(new AvdeccConnection(avdeccConnection.ListenerEntityId,
-                    redundantInputStream.Index, 0, 0)
+                    redundantInputStream.Index, 0, 0, avdeccConnection.ConnectionType)
                     { Status = (IAvdeccConnection.AvdeccConnectionStatus)999 });
             }
         }
@@ -800,7 +801,7 @@ public class RedundantAvdeccEntitiesController :
         if (currentConfiguration.ListenerConfiguration is not null)
         {
             foreach (var con in currentConfiguration.ListenerConfiguration.Connections
-                         .Where(c => c.ConnectionType == AvdeccConnectionType.FastConnect).ToList())
+                         .Where(c => c.ConnectionType == AvdeccConnectionType.CRF).ToList())
             {
                 (currentConfiguration.ListenerConfiguration as ListenerConfiguration)!.MarkToUnbind(referenceEntityId, con.ListenerStreamIndex);
             }
@@ -1005,7 +1006,7 @@ public class RedundantAvdeccEntitiesController :
 
             if (followerCrfStream != null)
             {
-                var connection = new AvdeccConnection(follower.EntityId, followerCrfStream.Index, reference.EntityId, leaderCrfStream.Index);
+                var connection = new AvdeccConnection(follower.EntityId, followerCrfStream.Index, reference.EntityId, leaderCrfStream.Index, AvdeccConnectionType.CRF);
                 var currentConfiguration = GetCurrentEntityConfiguration(follower);
 
                 currentConfiguration.ListenerConfiguration = CreateBindListenerConfiguration(connection);
@@ -1273,7 +1274,7 @@ public class RedundantAvdeccEntitiesController :
         var avalaibleFormats = formats.Where(f => StreamFormatHelper.IsAAF(f) && StreamFormatHelper.GetAAFSamplingRate(f) == samplingRate);
 
         if (StreamFormatHelper.IsAAF(currentFormat))
-            result = avalaibleFormats.FirstOrDefault(f => StreamFormatHelper.GetAAFChannelNumber(f) == StreamFormatHelper.GetAAFChannelNumber(currentFormat), 0);
+            result = avalaibleFormats.FirstOrDefault(f => StreamFormatHelper.GetAAFChannelNumber(f) == StreamFormatHelper.GetAAFChannelNumber(currentFormat), 0UL);
 
         if (result == 0 && avalaibleFormats.Any())
             return avalaibleFormats.Max();
@@ -1335,26 +1336,26 @@ public class RedundantAvdeccEntitiesController :
     {
         _performOnLockedPendingOperations.Add(entityId);
         PendingOperationStateChanged?.Invoke(this, new PendingOperationStateChangeEvent(GetPendingOperationStates(),
-            new PendingOperationEvent(entityId, _performOnLockedPendingOperationName, PendingOperationState.OnGoing)));
+            new PendingOperationEvent(entityId, _performOnLockedPendingOperationName, PendingOperationState.Processing)));
     }
 
     private void StopPerformOnLockedPendingOperation(ulong entityId)
     {
         _performOnLockedPendingOperations.Remove(entityId);
         PendingOperationStateChanged?.Invoke(this, new PendingOperationStateChangeEvent(GetPendingOperationStates(),
-            new PendingOperationEvent(entityId, _performOnLockedPendingOperationName, PendingOperationState.None)));
+            new PendingOperationEvent(entityId, _performOnLockedPendingOperationName, PendingOperationState.Finished)));
     }
 
     /// <summary>
     /// Starts from the state machine's states. Entities held by a locked batch operation are then
-    /// forced to OnGoing.
+    /// forced to Processing.
     /// </summary>
     public Dictionary<ulong, PendingOperationState> GetPendingOperationStates()
     {
         var dict = _loadEntityDataStateMachine.GetPendingOperationStates();
         foreach (var id in _performOnLockedPendingOperations)
         {
-            dict[id] = PendingOperationState.OnGoing;
+            dict[id] = PendingOperationState.Processing;
         }
         return dict;
     }
@@ -1363,7 +1364,7 @@ public class RedundantAvdeccEntitiesController :
     {
         if (_performOnLockedPendingOperations.Contains(id))
         {
-            return PendingOperationState.OnGoing;
+            return PendingOperationState.Processing;
         }
         return _loadEntityDataStateMachine.GetPendingOperationState(id);
     }

@@ -42,7 +42,7 @@ public class RedundantPendingOperationsDataStore : IPendingOperationDataStore, I
         foreach (var otherProvider in otherProviders)
         {
             if (otherProvider.GetPendingOperationState(e.Change.EntityId) ==
-                PendingOperationState.Pending)
+                PendingOperationState.Processing)
             {
                 notPendingDueToConnectionIssue = true;
                 break;
@@ -83,14 +83,14 @@ internal class ManualPendingOperationDataStore : IPendingOperationDataStore, IMa
     public event EventHandler<PendingOperationStateChangeEvent>? PendingOperationStateChanged;
     public PendingOperationState GetPendingOperationState(ulong id)
     {
-        return _isPending ? PendingOperationState.Pending : PendingOperationState.NotPending;
+        return _isPending ? PendingOperationState.Processing : PendingOperationState.Finished;
     }
 
     public Dictionary<ulong, PendingOperationState> GetPendingOperationStates()
     {
         // The manual flag is reported under entity id 0 and only while it is set; when cleared,
         // the dictionary is empty.
-        return _isPending ? new Dictionary<ulong, PendingOperationState>() {{0, PendingOperationState.Pending}} : new Dictionary<ulong, PendingOperationState>();
+        return _isPending ? new Dictionary<ulong, PendingOperationState>() {{0, PendingOperationState.Processing}} : new Dictionary<ulong, PendingOperationState>();
     }
 
     public bool IsPending

@@ -14,7 +14,7 @@ public static class Utils
     /// <summary>
     /// The id is zero-padded to 16 uppercase hex digits, e.g. 0x1B gives "000000000000001B".
     /// </summary>
-    public static string EntityIdToHex(UInt64 entityId) => string.Format("{0:X16}", entityId);
+    public static string EntityIdToHex(this UInt64 entityId) => string.Format("{0:X16}", entityId);
 
     /// <summary>
     /// The subtype is bits 56..62. Bit 63 is masked off, so the result is 0..127.

@@ -128,7 +128,7 @@ internal class ListenerConnectionLostAgregator
     {
         // Connected marks the stream as ever connected before removing it from the lost set, so
         // the removal is honoured.
-        if (connection.Status == ControllerService.Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.Connected)
+        if (connection.Status == ControllerService.Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.CONNECTED)
         {
             // track has ever connected
             SetStreamWasEverConnected(connection);

@@ -164,10 +164,10 @@ namespace ControllerService.MessageCenter
 			string listenerStreamKey = GetListenerStreamKey(e.EntityId, e.StreamIndex);
 
 			// LockedStateChange on linked streams means the connection is going to disconnect.
-			if (e.ChangedCounters.Contains(StreamInputCountersType.LockedStateChanged))
+			if (e.ChangedCounters.Overlaps([StreamInputCountersType.MediaLocked, StreamInputCountersType.MediaUnlocked]))
 			{
 
-				if (_connectionsDatastore.GetConnection(e.EntityId, e.StreamIndex)?.ConnectionType == AvdeccConnectionType.Linked)
+				if (_connectionsDatastore.GetConnection(e.EntityId, e.StreamIndex)?.ConnectionType == AvdeccConnectionType.Audio)
 				{
 					// The received frame count is recorded when a linked connection changes locked
 					// state, so only frames received after that point count toward the threshold.
@@ -189,23 +189,23 @@ namespace ControllerService.MessageCenter
 			// Check if the stream notlocked state should be set
 			if (e.Counters.TryGetValue(StreamInputCountersType.FramesRx, out var actualFramesRx) &&
 				actualFramesRx - _lastDisconnectedFrameRx.GetValueOrDefault(listenerStreamKey) > _frameRxThreshold &&
-				e.Counters.TryGetValue(StreamInputCountersType.LockedStateEntered, out var lockedStateEntered) &&
-				e.Counters.TryGetValue(StreamInputCountersType.LockedStateLeft, out var lockedStateLeft))
+				e.Counters.TryGetValue(StreamInputCountersType.MediaLocked, out var lockedStateEntered) &&
+				e.Counters.TryGetValue(StreamInputCountersType.MediaUnlocked, out var lockedStateLeft))
 			{
 				// Check if the loops was not stopped
 				if (lockedStateEntered == lockedStateLeft)
 				{
-					if (_connectionsDatastore.GetConnection(e.EntityId, e.StreamIndex)?.ConnectionType == AvdeccConnectionType.Linked)
+					if (_connectionsDatastore.GetConnection(e.EntityId, e.StreamIndex)?.ConnectionType == AvdeccConnectionType.Audio)
 					{
 						var con = _connectionsDatastore.GetConnection(e.EntityId, e.StreamIndex);
 						// For a linked connection, the state is set only while its status is not
 						// Connected.
-						if (con == null || con.Status != IAvdeccConnection.AvdeccConnectionStatus.Connected)
+						if (con == null || con.Status != IAvdeccConnection.AvdeccConnectionStatus.CONNECTED)
 						{
 							_logger.Trace($"set listenerStreamsNotLocked {Utils.EntityIdToHex(e.EntityId)} stream {e.StreamIndex} " +
 								$"frameRx={e.Counters.GetValueOrDefault(StreamInputCountersType.FramesRx)} " +
-								$"locked={e.Counters.GetValueOrDefault(StreamInputCountersType.LockedStateEntered)} " +
-								$"locked={e.Counters.GetValueOrDefault(StreamInputCountersType.LockedStateLeft)} " +
+								$"locked={e.Counters.GetValueOrDefault(StreamInputCountersType.MediaLocked)} " +
+								$"locked={e.Counters.GetValueOrDefault(StreamInputCountersType.MediaUnlocked)} " +
 								$"lastDisconnectedRx={_lastDisconnectedFrameRx.GetValueOrDefault(listenerStreamKey)}");
 
 							SetListenerStreamNotLockedIfNeeded(e.EntityId, e.StreamIndex);

@@ -18,6 +18,7 @@ namespace ControllerServiceModel.Datastore.Model
             Ethernet,
             WiFi,
             AWDL,
+            Virtual,
         }
 
         public NetworkInterface(string id, bool isVirtual, string macAddress, InterfaceType type, string description)
