@@ -1,0 +1,151 @@
+using System.Reflection;
+using ControllerService;
+using ControllerService.Datastore;
+using ControllerService.Datastore.Model;
+using ControllerServiceModel;
+using ControllerServiceModel.Datastore;
+using static ControllerServiceModel.Datastore.PendingOperationState;
+
+namespace DorriZo.Tests.ControllerService;
+
+public class ControllerServiceTests
+{
+    private static string SettingsPath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DorriZo", "ControllerServiceSettings.json");
+
+    private static void ForgetLoadedSettings() =>
+        typeof(SettingsManager).GetField("_appSettings", BindingFlags.NonPublic | BindingFlags.Static)!.SetValue(null, null);
+
+    private static async Task WaitFor(Func<bool> condition)
+    {
+        for (int i = 0; i < 100 && !condition(); i++)
+        {
+            await Task.Delay(20);
+        }
+        Assert.True(condition());
+    }
+
+    private static IAvdeccEntitiesController Controller(ushort progId) =>
+        Fake.Create<IAvdeccEntitiesController>(f => f.Returns["get_ProgId"] = _ => progId);
+
+    private static (ControllerManager, List<ushort>) Manager()
+    {
+        var created = new List<ushort>();
+        var factory = Fake.Create<IAvdeccEntitiesControllerFactory>(f =>
+        {
+            f.Returns["CreateAvdeccEntitiesController"] = a => { created.Add((ushort)a[0]!); return Controller((ushort)a[0]!); };
+            f.Returns["CreateOfflineAvdeccEntitiesController"] = a => Controller((ushort)a[0]!);
+        });
+        var config = new ControllerServiceConfig { ControllerFactory = factory, NetworkInterfacesProvider = Fake.Create<INetworkInterfacesProvider>() };
+        return (new ControllerManager(config), created);
+    }
+
+    [Fact]
+    public void OfflineControllersTakeTheLowestFreeProgId()
+    {
+        var (manager, _) = Manager();
+        var progIds = Enumerable.Range(0, 3).Select(_ => manager.CreateOfflineController().GetProgId(0)).ToList();
+        Assert.Equal(new ushort[] { 0, 1, 2 }, progIds);
+
+        manager.RemoveOfflineController(1);
+        manager.RemoveOfflineController(7);
+
+        Assert.Equal(1, manager.CreateOfflineController().GetProgId(0));
+        Assert.Equal(3, manager.CreateOfflineController().GetProgId(0));
+    }
+
+    [Fact]
+    public async Task OnlineControllerUsesTheSavedProgIdsAndSavesANewOne()
+    {
+        if (File.Exists(SettingsPath))
+        {
+            File.Delete(SettingsPath);
+        }
+        ForgetLoadedSettings();
+        var (manager, created) = Manager();
+        Assert.Equal(new ushort[] { 0x8A2C, 0x8A2D }, created);
+
+        manager.OnlineController.SetProgId(0, 0x1234);
+
+        Assert.Equal(0x1234, manager.OnlineController.GetProgId(0));
+        await WaitFor(() => File.Exists(SettingsPath) && File.ReadAllText(SettingsPath).Contains("\"PrimaryProgId\":4660"));
+        ForgetLoadedSettings();
+        var (_, createdAfterRestart) = Manager();
+        Assert.Equal(new ushort[] { 0x1234, 0x8A2D }, createdAfterRestart);
+    }
+
+    [Fact]
+    public async Task SettingsAreSavedLoadedAndCleared()
+    {
+        var settings = new SettingsManager();
+        settings.AppSettings.PrimaryInterfaceId = "eth7";
+        Assert.True(await settings.SaveSettings());
+        ForgetLoadedSettings();
+        Assert.Equal("eth7", new SettingsManager().AppSettings.PrimaryInterfaceId);
+
+        settings.ClearSettings();
+        Assert.Null(settings.AppSettings.PrimaryInterfaceId);
+        await WaitFor(() => !File.ReadAllText(SettingsPath).Contains("eth7"));
+
+        File.WriteAllText(SettingsPath, "{ not json");
+        ForgetLoadedSettings();
+        Assert.Null(new SettingsManager().AppSettings.PrimaryProgId);
+    }
+
+    [Fact]
+    public void RedundantControllerReportsAnEntityOnceWhileAnyInterfaceSeesIt()
+    {
+        var entity = Fake.Create<IAvdeccEntity>(f =>
+        {
+            f.Returns["get_EntityId"] = _ => 0x42UL;
+            f.Returns["get_EntityIdStr"] = _ => "42";
+        });
+        var seen = new[] { new Dictionary<ulong, IAvdeccEntity>(), new Dictionary<ulong, IAvdeccEntity>() };
+        var controllers = seen.Select(s => Fake.Create<IAvdeccEntitiesController>(f =>
+        {
+            f.Returns["GetEntity"] = a => s.GetValueOrDefault((ulong)a[0]!);
+            f.Returns["GetDiscoveredAvdeccEntities"] = _ => s.Values.ToList().AsReadOnly();
+        })).ToList();
+        var redundant = new RedundantAvdeccEntitiesController(controllers, Fake.Create<INetworkInterfacesDataStore>(), Fake.Create<IAvdeccStreamInfoDataStore>(), Fake.Create<IAudioClusterDataStore>());
+        int discovered = 0, offline = 0;
+        redundant.EntityDiscovered += (_, _) => discovered++;
+        redundant.EntityOffline += (_, _) => offline++;
+
+        foreach (int i in new[] { 0, 1 })
+        {
+            seen[i][0x42] = entity;
+            Fake.Of(controllers[i]).Raise("EntityDiscovered", controllers[i], entity);
+        }
+        Assert.Equal(1, discovered);
+        Assert.Same(entity, Assert.Single(redundant.GetDiscoveredAvdeccEntities()));
+
+        seen[0].Clear();
+        Fake.Of(controllers[0]).Raise("EntityOffline", controllers[0], 0x42UL);
+        Assert.Equal(0, offline);
+        Assert.Same(entity, redundant.GetEntity(0x42));
+
+        seen[1].Clear();
+        Fake.Of(controllers[1]).Raise("EntityOffline", controllers[1], 0x42UL);
+        Assert.Equal(1, offline);
+    }
+
+    [Fact]
+    public void PendingOperationsStayProcessingUntilTheLastOneFinishes()
+    {
+        var provider = Fake.Create<IPendingOperationProvider>();
+        var store = new PendingOperationsDataStore(provider);
+        var changes = new List<PendingOperationState>();
+        store.PendingOperationStateChanged += (_, e) => changes.Add(e.Change.State);
+        void Report(string name, PendingOperationState state) =>
+            Fake.Of(provider).Raise("PendingOperationStateChanged", provider, new PendingOperationEvent(7, name, state));
+
+        Report("identify", Processing);
+        Report("rename", Processing);
+        Report("identify", Finished);
+        Assert.Equal(Processing, store.GetPendingOperationStates()[7]);
+
+        Report("rename", Finished);
+        Assert.Equal(Finished, store.GetPendingOperationState(7));
+        Assert.Empty(store.GetPendingOperationStates());
+        Assert.Equal(new[] { Processing, Finished }, changes);
+    }
+}
