@@ -56,21 +56,25 @@ namespace Model.ControllerProxy
             {
                 _isOnlineModeChangeProcessing = true;
                 IsOnlineModeChangeInProgressChanged?.Invoke(this, true);
+                try
+                {
+                    // Stop and re-address run off the caller's thread and finish before the mode flag
+                    // changes, so IsOnlineModeChanged only fires once the adapters point at the new
+                    // address.
+                    await Task.Run(() => StopAndSetupServices(onlineMode, loadCurrentDevices));
 
-                // Stop and re-address run off the caller's thread and finish before the mode flag
-                // changes, so IsOnlineModeChanged only fires once the adapters point at the new
-                // address.
-                await Task.Run(() => StopAndSetupServices(onlineMode, loadCurrentDevices));
+                    _isOnlineMode = onlineMode;
+                    IsOnlineModeChanged?.Invoke(this, onlineMode);
 
-                _isOnlineMode = onlineMode;
-                IsOnlineModeChanged?.Invoke(this, onlineMode);
-
-                await Task.Run(() => StartServices());
-
-                // This flag is cleared only after services restart; if a step throws, it stays set
-                // and every later switch is ignored.
-                _isOnlineModeChangeProcessing = false;
-                IsOnlineModeChangeInProgressChanged?.Invoke(this, false);
+                    await Task.Run(() => StartServices());
+                }
+                finally
+                {
+                    // This flag is cleared once services restart, or when a step throws, so a failed
+                    // switch does not block later ones.
+                    _isOnlineModeChangeProcessing = false;
+                    IsOnlineModeChangeInProgressChanged?.Invoke(this, false);
+                }
             }
         }
 
@@ -78,7 +82,7 @@ namespace Model.ControllerProxy
         {
             // Services are stopped first so none reconnect while the adapter addresses are being
             // replaced.
-            _servicesManager.StopReconnectableServices();
+            await _servicesManager.StopReconnectableServices();
             if (online)
                 _adaptersManager.SetOnlineAddressForAdapters();
             else
@@ -91,9 +95,9 @@ namespace Model.ControllerProxy
             }
         }
 
-        private void StartServices()
+        private Task StartServices()
         {
-            _servicesManager.StartReconnectableServices();
+            return _servicesManager.StartReconnectableServices();
         }
     }
 }

@@ -1,6 +1,4 @@
 using CommunityToolkit.Mvvm.ComponentModel;
-using Communication.Enums;
-using ViewModels.Settings;
 
 namespace ViewModels.Services.Interfaces;
 

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Model.Controller;
 using Model.Counters;
 using Model.DataModel;
+using Profile.Shared.Common.Counters;
 using ViewModels.Network.Diagram;
 
 namespace ViewModels.Services.Interfaces;

@@ -1,6 +1,5 @@
 using System.Threading;
 using System.Threading.Tasks;
-using ViewModels.DialogsAndWindows.ViewModels;
 
 namespace ViewModels.Services.Interfaces.Dialogs
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using ViewModels.CommonObservables;
-using ViewModels.DialogsAndWindows.ViewModels;
 
 namespace ViewModels.Services.Interfaces.Dialogs;
 

@@ -1,16 +1,17 @@
 using System.Reflection;
 using System.Runtime.CompilerServices;
 
-namespace DorriZo.Tests.ControllerService;
+namespace DorriZo.Tests;
 
 /// <summary>
-/// A stand-in for any interface: members answer from <see cref="Returns"/> (by member name), a
-/// member returning an interface answers with another fake, kept per member, and event handlers
-/// are kept so that a test can raise the event.
+/// A stand-in for any interface: members answer from <see cref="Returns"/> (by member name), else
+/// from <see cref="Otherwise"/> (given the name), else a member returning an interface answers
+/// with another fake, kept per member. Event handlers are kept so that a test can raise the event.
 /// </summary>
 public class Fake : DispatchProxy
 {
     public Dictionary<string, Func<object?[], object?>> Returns { get; } = new();
+    public Func<string, object?[], object?>? Otherwise { get; set; }
     private readonly Dictionary<string, object?> _children = new();
     private readonly Dictionary<string, Delegate?> _events = new();
 
@@ -20,6 +21,8 @@ public class Fake : DispatchProxy
         setup?.Invoke(Of(proxy));
         return proxy;
     }
+
+    public static T Of<T>(Func<string, object?[], object?> otherwise) where T : class => Create<T>(f => f.Otherwise = otherwise);
 
     public static Fake Of(object proxy) => (Fake)proxy;
 
@@ -42,6 +45,10 @@ public class Fake : DispatchProxy
         if (Returns.TryGetValue(name, out var answer))
         {
             return answer(args);
+        }
+        if (Otherwise != null)
+        {
+            return Otherwise(name, args);
         }
         var type = method.ReturnType;
         if (type.IsInterface && !type.IsGenericType)

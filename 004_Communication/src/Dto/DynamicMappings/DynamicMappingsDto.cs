@@ -1,0 +1,3 @@
+namespace Communication.Dto.DynamicMappings;
+
+public record DynamicMappingsDto;

@@ -1,0 +1,10 @@
+namespace Communication.Dto.FeatureFlags;
+
+public enum FeatureFlag
+{
+    SystemIde,
+    Signaling,
+    FastEnumeration,
+    AemCache,
+    RedundantController,
+}

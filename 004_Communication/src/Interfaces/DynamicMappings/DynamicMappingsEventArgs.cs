@@ -1,0 +1,5 @@
+namespace Communication.Interfaces.DynamicMappings;
+
+public class DynamicInputMappingsReceivedEventArgs : EventArgs;
+
+public class DynamicOutputMappingsReceivedEventArgs : EventArgs;

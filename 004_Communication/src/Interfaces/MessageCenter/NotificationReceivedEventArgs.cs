@@ -1,0 +1,3 @@
+namespace Communication.Interfaces.MessageCenter;
+
+public class NotificationReceivedEventArgs : EventArgs;

@@ -1,0 +1,3 @@
+namespace Communication.Interfaces.NetworkInterfaces;
+
+public interface INetworkInterfaceAdapter : IBaseAdapter;

@@ -1,0 +1,3 @@
+namespace Communication.Interfaces.PendingOperations;
+
+public class PendingOperationReceivedEventArgs : EventArgs;

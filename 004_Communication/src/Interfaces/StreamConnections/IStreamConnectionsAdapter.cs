@@ -1,0 +1,3 @@
+namespace Communication.Interfaces.StreamConnections;
+
+public interface IStreamConnectionsAdapter : IBaseAdapter;

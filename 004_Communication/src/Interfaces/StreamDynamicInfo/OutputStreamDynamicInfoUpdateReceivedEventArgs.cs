@@ -1,0 +1,3 @@
+namespace Communication.Interfaces.StreamDynamicInfo;
+
+public class OutputStreamDynamicInfoUpdateReceivedEventArgs : EventArgs;

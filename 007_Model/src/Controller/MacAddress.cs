@@ -1,0 +1,3 @@
+namespace Model.Controller;
+
+public readonly record struct MacAddress;

@@ -1,0 +1,3 @@
+namespace Model.DataModel;
+
+public readonly record struct ClockId;

@@ -1,0 +1,3 @@
+namespace Model.Import;
+
+public class DeviceImportData;

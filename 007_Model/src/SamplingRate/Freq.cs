@@ -1,0 +1,3 @@
+namespace Model.SamplingRate;
+
+public readonly struct Freq;

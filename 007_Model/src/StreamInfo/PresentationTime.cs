@@ -1,0 +1,3 @@
+namespace Model.StreamInfo;
+
+public readonly struct PresentationTime;

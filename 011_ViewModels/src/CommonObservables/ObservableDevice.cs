@@ -1,0 +1,7 @@
+namespace ViewModels.CommonObservables;
+
+public class ObservableDevice;
+
+public record ConnectionData;
+
+public record DialogFileExtension;

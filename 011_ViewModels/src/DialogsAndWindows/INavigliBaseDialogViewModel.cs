@@ -1,0 +1,3 @@
+namespace ViewModels.DialogsAndWindows;
+
+public interface INavigliBaseDialogViewModel;

@@ -1,0 +1,3 @@
+namespace ViewModels.EntityModelPicker;
+
+public interface IEntityModelSource;

@@ -1,0 +1,5 @@
+using System;
+
+namespace ViewModels;
+
+public class ExpandableChildrenChangedEventArgs : EventArgs;

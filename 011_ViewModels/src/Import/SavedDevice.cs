@@ -1,0 +1,3 @@
+namespace ViewModels.Import;
+
+public record SavedDevice;

@@ -1,0 +1,9 @@
+using System;
+
+namespace ViewModels.Navigation;
+
+public class NavigationRequest;
+
+public class NavigationRequestedEventArgs : EventArgs;
+
+public class TabChangedEventArgs : EventArgs;

@@ -1,0 +1,5 @@
+namespace ViewModels.Network.Diagram;
+
+public class DiagramDevice;
+
+public class DiagramLayoutInfo;

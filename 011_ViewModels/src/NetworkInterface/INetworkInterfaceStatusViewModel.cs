@@ -1,0 +1,3 @@
+namespace ViewModels.NetworkInterface;
+
+public interface INetworkInterfaceStatusViewModel;

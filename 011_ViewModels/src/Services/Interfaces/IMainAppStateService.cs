@@ -1,0 +1,5 @@
+namespace ViewModels.Services.Interfaces;
+
+public interface IMainAppStateService;
+
+public interface ILocalizationService;

@@ -1,0 +1,3 @@
+namespace ViewModels.Services.Interfaces;
+
+public record SortColumnOption;

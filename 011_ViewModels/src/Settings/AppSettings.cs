@@ -1,0 +1,5 @@
+namespace ViewModels.Settings;
+
+public class AppSettings;
+
+public class TeachingTipsSettings;

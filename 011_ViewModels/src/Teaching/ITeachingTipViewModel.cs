@@ -1,0 +1,3 @@
+namespace ViewModels.Teaching;
+
+public interface ITeachingTipViewModel;
