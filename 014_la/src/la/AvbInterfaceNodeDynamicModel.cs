@@ -13,6 +13,11 @@ namespace la {
 					private HandleRef swigCPtr;
 					protected bool swigCMemOwn;
 
+					public AvbInterfaceNodeDynamicModel(IntPtr cPtr, bool cMemoryOwn) {
+						swigCMemOwn = cMemoryOwn;
+						swigCPtr = new HandleRef(this, cPtr);
+					}
+
 					internal static HandleRef getCPtr(AvbInterfaceNodeDynamicModel obj) {
 						// Null maps to a zero handle, so the native side receives a null pointer.
 						return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;

@@ -1,0 +1,777 @@
+// SWIG-style wrappers of native library types that the binding uses and no other file holds.
+// Written from their call sites: each keeps only the members that compiled code calls.
+using System;
+using System.Runtime.InteropServices;
+
+public class AudioClusterNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AudioClusterNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AudioClusterNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~AudioClusterNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_AudioClusterNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class AudioMapNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AudioMapNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AudioMapNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~AudioMapNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_AudioMapNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class AudioMappingVector : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AudioMappingVector(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AudioMappingVector obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~AudioMappingVector() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_AudioMappingVector(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class AudioUnitNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AudioUnitNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AudioUnitNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~AudioUnitNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_AudioUnitNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class AvbInterfaceCounters : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AvbInterfaceCounters(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AvbInterfaceCounters obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~AvbInterfaceCounters() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_AvbInterfaceCounters(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class AvbInterfaceNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AvbInterfaceNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AvbInterfaceNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~AvbInterfaceNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_AvbInterfaceNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class ChannelMappings : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ChannelMappings(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ChannelMappings obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ChannelMappings() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; atdeccAutomationPINVOKE.delete_ChannelMappings(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class ClockDomainCounters : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ClockDomainCounters(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ClockDomainCounters obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ClockDomainCounters() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_ClockDomainCounters(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class ClockDomainNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ClockDomainNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ClockDomainNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ClockDomainNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_ClockDomainNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class ClockSourceNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ClockSourceNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ClockSourceNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ClockSourceNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_ClockSourceNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class CompatibilityFlags : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public CompatibilityFlags(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(CompatibilityFlags obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~CompatibilityFlags() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_CompatibilityFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class ControlNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ControlNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ControlNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ControlNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_ControlNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class ControllerCapabilities : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ControllerCapabilities(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ControllerCapabilities obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ControllerCapabilities() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_ControllerCapabilities(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class ControllerObserver : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ControllerObserver(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ControllerObserver obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ControllerObserver() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_ControllerObserver(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class ControllerSubject : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ControllerSubject(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ControllerSubject obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ControllerSubject() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_ControllerSubject(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public void registerObserver(ControllerObserver observer) {
+    avdeccControllerPINVOKE.ControllerSubject_registerObserver(swigCPtr, ControllerObserver.getCPtr(observer));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public void unregisterObserver(ControllerObserver observer) {
+    avdeccControllerPINVOKE.ControllerSubject_unregisterObserver(swigCPtr, ControllerObserver.getCPtr(observer));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+}
+
+public class DescriptorCounterArray : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public DescriptorCounterArray(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(DescriptorCounterArray obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~DescriptorCounterArray() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_DescriptorCounterArray(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class EntityCapabilities : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public EntityCapabilities(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(EntityCapabilities obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~EntityCapabilities() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_EntityCapabilities(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class EntityCounters : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public EntityCounters(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(EntityCounters obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~EntityCounters() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_EntityCounters(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class Flags : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public Flags(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(Flags obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~Flags() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_Flags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class Gateways : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public Gateways(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(Gateways obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~Gateways() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; la_networkInterfaceHelperPINVOKE.delete_Gateways(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMappingsNative : IDisposable {
+  internal HandleRef swigCPtr;
+  internal bool swigCMemOwn;
+  public Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMappingsNative(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMappingsNative obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMappingsNative() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMappingsNative(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  /// <summary>
+  /// Creates the native handler that the managed director takes its pointer from.
+  /// </summary>
+  public Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMappingsNative(Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMappings handler) : this(avdeccPINVOKE.new_Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMappingsNative(Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMappings.getCPtr(handler)), true) {
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+}
+
+/// <summary>
+/// Native-callable predicate over two bools: the native side calls Invoke through the director, and
+/// unmanagedAlloc/unmanagedRelease bracket the time it holds the handler.
+/// </summary>
+public abstract class Handler_bool_bool : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  private GCHandle _handle;
+  private SwigDelegateHandler_bool_bool_0 swigDelegate0;
+  private SwigDelegateHandler_bool_bool_1 swigDelegate1;
+  private SwigDelegateHandler_bool_bool_2 swigDelegate2;
+
+  internal Handler_bool_bool(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  protected Handler_bool_bool() : this(avdeccControllerPINVOKE.new_Handler_bool_bool(), true) { SwigDirectorConnect(); }
+  internal static HandleRef getCPtr(Handler_bool_bool obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  internal static HandleRef swigRelease(Handler_bool_bool obj) {
+    if (obj != null) {
+      if (!obj.swigCMemOwn)
+        throw new ApplicationException("Cannot release ownership as memory is not owned");
+      HandleRef ptr = obj.swigCPtr;
+      obj.swigCMemOwn = false;
+      obj.Dispose();
+      return ptr;
+    } else {
+      return new HandleRef(null, IntPtr.Zero);
+    }
+  }
+  ~Handler_bool_bool() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_Handler_bool_bool(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+
+  public static implicit operator Handler_bool_boolNative(Handler_bool_bool handler) { return new Handler_bool_boolNative(handler); }
+
+  protected abstract bool Invoke(bool arg0, bool arg1);
+  protected abstract void unmanagedAlloc();
+  protected abstract void unmanagedRelease();
+
+  /// <summary>
+  /// All three entries are abstract, so every concrete handler overrides them and each one is
+  /// connected.
+  /// </summary>
+  private void SwigDirectorConnect() {
+    swigDelegate0 = new SwigDelegateHandler_bool_bool_0(unmanagedAlloc);
+    swigDelegate1 = new SwigDelegateHandler_bool_bool_1(unmanagedRelease);
+    swigDelegate2 = new SwigDelegateHandler_bool_bool_2(Invoke);
+    avdeccControllerPINVOKE.Handler_bool_bool_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2);
+  }
+
+  public delegate void SwigDelegateHandler_bool_bool_0();
+  public delegate void SwigDelegateHandler_bool_bool_1();
+  public delegate bool SwigDelegateHandler_bool_bool_2(bool arg0, bool arg1);
+
+  public class Action : Handler_bool_bool {
+    private readonly Func<bool, bool, bool> _callback;
+    public Action(Func<bool, bool, bool> callback) { _callback = callback; }
+    protected override bool Invoke(bool arg0, bool arg1) { return _callback(arg0, arg1); }
+    protected override void unmanagedAlloc() { _handle = GCHandle.Alloc(this, GCHandleType.Normal); }
+    protected override void unmanagedRelease() { if (_handle.IsAllocated) _handle.Free(); }
+  }
+}
+
+public class Handler_bool_boolNative : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public Handler_bool_boolNative(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(Handler_bool_boolNative obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~Handler_bool_boolNative() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_Handler_bool_boolNative(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public Handler_bool_boolNative(Handler_bool_bool handler) : this(avdeccControllerPINVOKE.new_Handler_bool_boolNative(Handler_bool_bool.swigRelease(handler)), true) {
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+}
+
+public partial class IPAddressInfos : IDisposable, global::System.Collections.Generic.IEnumerable<la.networkInterface.IPAddressInfo> {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public IPAddressInfos(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(IPAddressInfos obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~IPAddressInfos() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; la_networkInterfaceHelperPINVOKE.delete_IPAddressInfos(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public int Count {
+    get { return (int)la_networkInterfaceHelperPINVOKE.IPAddressInfos_size(swigCPtr); }
+  }
+  public la.networkInterface.IPAddressInfo getitem(int index) {
+    la.networkInterface.IPAddressInfo ret = new la.networkInterface.IPAddressInfo(la_networkInterfaceHelperPINVOKE.IPAddressInfos_getitem(swigCPtr, index), false);
+    if (la_networkInterfaceHelperPINVOKE.SWIGPendingException.Pending) throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public global::System.Collections.Generic.IEnumerator<la.networkInterface.IPAddressInfo> GetEnumerator() {
+    for (int index = 0; index < Count; index++)
+      yield return getitem(index);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
+}
+
+public class IPAddressPackedV6 : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public IPAddressPackedV6(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(IPAddressPackedV6 obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~IPAddressPackedV6() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; la_networkInterfaceHelperPINVOKE.delete_IPAddressPackedV6(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class IPAddressV4 : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public IPAddressV4(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(IPAddressV4 obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~IPAddressV4() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; la_networkInterfaceHelperPINVOKE.delete_IPAddressV4(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class IPAddressV6 : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public IPAddressV6(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(IPAddressV6 obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~IPAddressV6() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; la_networkInterfaceHelperPINVOKE.delete_IPAddressV6(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class InterfaceInformationMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public InterfaceInformationMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(InterfaceInformationMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~InterfaceInformationMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_InterfaceInformationMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class JackInputNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public JackInputNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(JackInputNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~JackInputNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_JackInputNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class JackOutputNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public JackOutputNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(JackOutputNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~JackOutputNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_JackOutputNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class ListenerCapabilities : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ListenerCapabilities(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ListenerCapabilities obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ListenerCapabilities() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_ListenerCapabilities(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class LocaleNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public LocaleNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(LocaleNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~LocaleNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_LocaleNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class MacAddress : IDisposable, global::System.Collections.Generic.IEnumerable<byte> {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public MacAddress(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(MacAddress obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~MacAddress() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; la_networkInterfaceHelperPINVOKE.delete_MacAddress(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public int Count {
+    get { return (int)la_networkInterfaceHelperPINVOKE.MacAddress_size(swigCPtr); }
+  }
+  public byte getitem(int index) {
+    byte ret = la_networkInterfaceHelperPINVOKE.MacAddress_getitem(swigCPtr, index);
+    if (la_networkInterfaceHelperPINVOKE.SWIGPendingException.Pending) throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public global::System.Collections.Generic.IEnumerator<byte> GetEnumerator() {
+    for (int index = 0; index < Count; index++)
+      yield return getitem(index);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
+}
+
+public class MediaClockChainDeque : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public MediaClockChainDeque(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(MediaClockChainDeque obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~MediaClockChainDeque() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_MediaClockChainDeque(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class MemoryObjectNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public MemoryObjectNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(MemoryObjectNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~MemoryObjectNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_MemoryObjectNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class OptAsPath : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public OptAsPath(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(OptAsPath obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~OptAsPath() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_OptAsPath(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public OptAsPath() : this(avdeccPINVOKE.new_OptAsPath__SWIG_0(), true) {
+  }
+  public OptAsPath(la.avdecc.entity.model.AsPath value) : this(avdeccPINVOKE.new_OptAsPath__SWIG_1(la.avdecc.entity.model.AsPath.getCPtr(value)), true) {
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public bool has_value() { return avdeccPINVOKE.OptAsPath_has_value(swigCPtr); }
+  public la.avdecc.entity.model.AsPath value() {
+    la.avdecc.entity.model.AsPath ret = new la.avdecc.entity.model.AsPath(avdeccPINVOKE.OptAsPath_value(swigCPtr), false);
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+}
+
+public class OptAvbInterfaceCounters : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public OptAvbInterfaceCounters(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(OptAvbInterfaceCounters obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~OptAvbInterfaceCounters() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_OptAvbInterfaceCounters(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public OptAvbInterfaceCounters() : this(avdeccPINVOKE.new_OptAvbInterfaceCounters__SWIG_0(), true) {
+  }
+  public OptAvbInterfaceCounters(AvbInterfaceCounters value) : this(avdeccPINVOKE.new_OptAvbInterfaceCounters__SWIG_1(AvbInterfaceCounters.getCPtr(value)), true) {
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public bool has_value() { return avdeccPINVOKE.OptAvbInterfaceCounters_has_value(swigCPtr); }
+  public AvbInterfaceCounters value() {
+    AvbInterfaceCounters ret = new AvbInterfaceCounters(avdeccPINVOKE.OptAvbInterfaceCounters_value(swigCPtr), false);
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+}
+
+public class OptAvbInterfaceInfo : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public OptAvbInterfaceInfo(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(OptAvbInterfaceInfo obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~OptAvbInterfaceInfo() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_OptAvbInterfaceInfo(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public OptAvbInterfaceInfo() : this(avdeccPINVOKE.new_OptAvbInterfaceInfo__SWIG_0(), true) {
+  }
+  public OptAvbInterfaceInfo(la.avdecc.entity.model.AvbInterfaceInfo value) : this(avdeccPINVOKE.new_OptAvbInterfaceInfo__SWIG_1(la.avdecc.entity.model.AvbInterfaceInfo.getCPtr(value)), true) {
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public bool has_value() { return avdeccPINVOKE.OptAvbInterfaceInfo_has_value(swigCPtr); }
+  public la.avdecc.entity.model.AvbInterfaceInfo value() {
+    la.avdecc.entity.model.AvbInterfaceInfo ret = new la.avdecc.entity.model.AvbInterfaceInfo(avdeccPINVOKE.OptAvbInterfaceInfo_value(swigCPtr), false);
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+}
+
+public class PtpInstanceNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public PtpInstanceNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(PtpInstanceNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~PtpInstanceNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_PtpInstanceNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class PtpPortFlags : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public PtpPortFlags(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(PtpPortFlags obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~PtpPortFlags() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_PtpPortFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class PtpPortNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public PtpPortNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(PtpPortNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~PtpPortNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_PtpPortNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class RedundantStreamIndexSet : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public RedundantStreamIndexSet(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(RedundantStreamIndexSet obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~RedundantStreamIndexSet() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_RedundantStreamIndexSet(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class RedundantStreamInputNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public RedundantStreamInputNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(RedundantStreamInputNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~RedundantStreamInputNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_RedundantStreamInputNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class RedundantStreamOutputNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public RedundantStreamOutputNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(RedundantStreamOutputNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~RedundantStreamOutputNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_RedundantStreamOutputNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public partial class SWIGTYPE_p_bool {
+  private HandleRef swigCPtr;
+  public SWIGTYPE_p_bool(IntPtr cPtr, bool futureUse) { swigCPtr = new HandleRef(this, cPtr); }
+  protected SWIGTYPE_p_bool() { swigCPtr = new HandleRef(null, IntPtr.Zero); }
+  public static HandleRef getCPtr(SWIGTYPE_p_bool obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+}
+
+public partial class SWIGTYPE_p_la__avdecc__controller__model__AcquireState {
+  private HandleRef swigCPtr;
+  public SWIGTYPE_p_la__avdecc__controller__model__AcquireState(IntPtr cPtr, bool futureUse) { swigCPtr = new HandleRef(this, cPtr); }
+  protected SWIGTYPE_p_la__avdecc__controller__model__AcquireState() { swigCPtr = new HandleRef(null, IntPtr.Zero); }
+  public static HandleRef getCPtr(SWIGTYPE_p_la__avdecc__controller__model__AcquireState obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+}
+
+public partial class SWIGTYPE_p_la__avdecc__controller__model__LockState {
+  private HandleRef swigCPtr;
+  public SWIGTYPE_p_la__avdecc__controller__model__LockState(IntPtr cPtr, bool futureUse) { swigCPtr = new HandleRef(this, cPtr); }
+  protected SWIGTYPE_p_la__avdecc__controller__model__LockState() { swigCPtr = new HandleRef(null, IntPtr.Zero); }
+  public static HandleRef getCPtr(SWIGTYPE_p_la__avdecc__controller__model__LockState obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+}
+
+public partial class SWIGTYPE_p_la__avdecc__entity__addressAccess__Tlvs {
+  private HandleRef swigCPtr;
+  public SWIGTYPE_p_la__avdecc__entity__addressAccess__Tlvs(IntPtr cPtr, bool futureUse) { swigCPtr = new HandleRef(this, cPtr); }
+  protected SWIGTYPE_p_la__avdecc__entity__addressAccess__Tlvs() { swigCPtr = new HandleRef(null, IntPtr.Zero); }
+  public static HandleRef getCPtr(SWIGTYPE_p_la__avdecc__entity__addressAccess__Tlvs obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+}
+
+public partial class SWIGTYPE_p_std__vectorT_la__avdecc__entity__controller__DynamicInfoParameter_t {
+  private HandleRef swigCPtr;
+  public SWIGTYPE_p_std__vectorT_la__avdecc__entity__controller__DynamicInfoParameter_t(IntPtr cPtr, bool futureUse) { swigCPtr = new HandleRef(this, cPtr); }
+  protected SWIGTYPE_p_std__vectorT_la__avdecc__entity__controller__DynamicInfoParameter_t() { swigCPtr = new HandleRef(null, IntPtr.Zero); }
+  public static HandleRef getCPtr(SWIGTYPE_p_std__vectorT_la__avdecc__entity__controller__DynamicInfoParameter_t obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+}
+
+public partial class SWIGTYPE_p_unsigned_long_long {
+  private HandleRef swigCPtr;
+  public SWIGTYPE_p_unsigned_long_long(IntPtr cPtr, bool futureUse) { swigCPtr = new HandleRef(this, cPtr); }
+  protected SWIGTYPE_p_unsigned_long_long() { swigCPtr = new HandleRef(null, IntPtr.Zero); }
+  public static HandleRef getCPtr(SWIGTYPE_p_unsigned_long_long obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+}
+
+public class StreamFormatPair : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamFormatPair(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamFormatPair obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamFormatPair() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_StreamFormatPair(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class StreamFormatSet : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamFormatSet(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamFormatSet obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamFormatSet() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamFormatSet(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class StreamFormatVector : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamFormatVector(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamFormatVector obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamFormatVector() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; atdeccAutomationPINVOKE.delete_StreamFormatVector(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class StreamIdentificationSet : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamIdentificationSet(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamIdentificationSet obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamIdentificationSet() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamIdentificationSet(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class StreamInfoFlags : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamInfoFlags(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamInfoFlags obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamInfoFlags() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_StreamInfoFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class StreamInfoFlagsEx : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamInfoFlagsEx(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamInfoFlagsEx obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamInfoFlagsEx() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_StreamInfoFlagsEx(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class StreamInputCounterValidFlags : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamInputCounterValidFlags(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamInputCounterValidFlags obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamInputCounterValidFlags() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_StreamInputCounterValidFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class StreamInputCounters : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamInputCounters(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamInputCounters obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamInputCounters() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamInputCounters(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class StreamInputNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamInputNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamInputNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamInputNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamInputNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class StreamOutputNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamOutputNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamOutputNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamOutputNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamOutputNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class StreamPortInputsNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamPortInputsNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamPortInputsNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamPortInputsNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamPortInputsNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class StreamPortOutputNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamPortOutputNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamPortOutputNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamPortOutputNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamPortOutputNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class TalkerCapabilities : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public TalkerCapabilities(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(TalkerCapabilities obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~TalkerCapabilities() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_TalkerCapabilities(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class TimingNodeMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public TimingNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(TimingNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~TimingNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_TimingNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class Tuple_DeserializationError_String : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public Tuple_DeserializationError_String(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(Tuple_DeserializationError_String obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~Tuple_DeserializationError_String() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_Tuple_DeserializationError_String(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class UniqueIdentifierVector : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public UniqueIdentifierVector(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(UniqueIdentifierVector obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~UniqueIdentifierVector() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; atdeccAutomationPINVOKE.delete_UniqueIdentifierVector(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}

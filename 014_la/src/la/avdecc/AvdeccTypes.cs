@@ -1,0 +1,18 @@
+// SWIG-style wrappers of native library types that the binding uses and no other file holds.
+// Written from their call sites: each keeps only the members that compiled code calls.
+using System;
+using System.Runtime.InteropServices;
+
+namespace la.avdecc {
+
+public class UniqueIdentifier : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public UniqueIdentifier(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(UniqueIdentifier obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~UniqueIdentifier() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_UniqueIdentifier(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+}

@@ -1,0 +1,64 @@
+// SWIG-style wrappers of native library types that the binding uses and no other file holds.
+// Written from their call sites: each keeps only the members that compiled code calls.
+using System;
+using System.Runtime.InteropServices;
+
+namespace la.avdecc.entity {
+
+public class LocalEntity : Entity {
+  private HandleRef swigCPtr;
+  public LocalEntity(IntPtr cPtr, bool cMemoryOwn) : base(avdeccPINVOKE.talvoto_entity_LocalEntity_SWIGUpcast(cPtr), cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(LocalEntity obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  protected override void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_talvoto_entity_LocalEntity(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } base.Dispose(disposing); } }
+  public enum AemCommandStatus {
+  }
+  public enum AaCommandStatus {
+  }
+  public enum MvuCommandStatus {
+  }
+  public enum ControlStatus {
+  }
+  public virtual bool enableEntityAdvertising(uint availableDuration, ushort? interfaceIndex) {
+    IntPtr optional_interfaceIndex = IntPtr.Zero;
+    try {
+      if (interfaceIndex != null) {
+        optional_interfaceIndex = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(ushort)));
+        Marshal.StructureToPtr((ushort)interfaceIndex, optional_interfaceIndex, false);
+      }
+      return avdeccPINVOKE.talvoto_entity_LocalEntity_enableEntityAdvertising__SWIG_0(swigCPtr, availableDuration, optional_interfaceIndex);
+    } finally {
+      if (optional_interfaceIndex != IntPtr.Zero) Marshal.FreeHGlobal(optional_interfaceIndex);
+    }
+  }
+  public virtual bool enableEntityAdvertising(uint availableDuration) { return avdeccPINVOKE.talvoto_entity_LocalEntity_enableEntityAdvertising__SWIG_1(swigCPtr, availableDuration); }
+  public virtual void disableEntityAdvertising(ushort? interfaceIndex) {
+    IntPtr optional_interfaceIndex = IntPtr.Zero;
+    try {
+      if (interfaceIndex != null) {
+        optional_interfaceIndex = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(ushort)));
+        Marshal.StructureToPtr((ushort)interfaceIndex, optional_interfaceIndex, false);
+      }
+      avdeccPINVOKE.talvoto_entity_LocalEntity_disableEntityAdvertising__SWIG_0(swigCPtr, optional_interfaceIndex);
+    } finally {
+      if (optional_interfaceIndex != IntPtr.Zero) Marshal.FreeHGlobal(optional_interfaceIndex);
+    }
+  }
+  public virtual void disableEntityAdvertising() { avdeccPINVOKE.talvoto_entity_LocalEntity_disableEntityAdvertising__SWIG_1(swigCPtr); }
+  public virtual bool discoverRemoteEntities() { return avdeccPINVOKE.talvoto_entity_LocalEntity_discoverRemoteEntities(swigCPtr); }
+  public virtual bool discoverRemoteEntity(UniqueIdentifier entityID) {
+    bool ret = avdeccPINVOKE.talvoto_entity_LocalEntity_discoverRemoteEntity(swigCPtr, UniqueIdentifier.getCPtr(entityID));
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public virtual bool forgetRemoteEntity(UniqueIdentifier entityID) {
+    bool ret = avdeccPINVOKE.talvoto_entity_LocalEntity_forgetRemoteEntity(swigCPtr, UniqueIdentifier.getCPtr(entityID));
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public virtual void setAutomaticDiscoveryDelay(std.chrono.milliseconds delay) {
+    avdeccPINVOKE.talvoto_entity_LocalEntity_setAutomaticDiscoveryDelay(swigCPtr, std.chrono.milliseconds.getCPtr(delay));
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+}
+
+}

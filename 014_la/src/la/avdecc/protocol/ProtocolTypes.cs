@@ -1,0 +1,57 @@
+// SWIG-style wrappers of native library types that the binding uses and no other file holds.
+// Written from their call sites: each keeps only the members that compiled code calls.
+using System;
+using System.Runtime.InteropServices;
+
+namespace la.avdecc.protocol {
+
+public class AaModeTypedDefine : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AaModeTypedDefine(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AaModeTypedDefine obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~AaModeTypedDefine() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_la_avdecc_protocol_AaModeTypedDefine(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public partial class AcmpStatus : AcmpStatusTypedDefine {
+  private HandleRef swigCPtr;
+  public AcmpStatus(IntPtr cPtr, bool cMemoryOwn) : base(avdeccEntityModelPINVOKE.la_avdecc_protocol_AcmpStatus_SWIGUpcast(cPtr), cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AcmpStatus obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  protected override void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_la_avdecc_protocol_AcmpStatus(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } base.Dispose(disposing); } }
+}
+
+public class AcmpStatusTypedDefine : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AcmpStatusTypedDefine(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AcmpStatusTypedDefine obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~AcmpStatusTypedDefine() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_la_avdecc_protocol_AcmpStatusTypedDefine(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class AecpStatus : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AecpStatus(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AecpStatus obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~AecpStatus() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_la_avdecc_protocol_AecpStatus(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class ProtocolInterface : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ProtocolInterface(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ProtocolInterface obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ProtocolInterface() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_la_avdecc_protocol_ProtocolInterface(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public enum Type {
+  }
+}
+
+}
