@@ -181,7 +181,7 @@ namespace ControllerService
             AvdeccConnection connection = new(info);
 
             // The status comes from cached stream info when present; without it the link starts as
-            // ConnectedFastConnectTimeout and an error is logged.
+            // UNKNOWN_ERROR and an error is logged.
             if (_streamInfoDataStore?.GetInputStreamDynamicInfo(info.ListenerEntityId)?.TryGetValue(info.ListenerStreamIndex, out var dynamicInfo) == true)
             {
                 connection.Status = CalculateConnectionStatus(dynamicInfo);
@@ -259,7 +259,7 @@ namespace ControllerService
             else if (dynamicInfo.HasTalkerFailed)
             {
                 // Each known MSRP failure code maps to its own status; unknown codes fall back to
-                // the general ConnectedFailed.
+                // the general MSRP_ERROR_UNKNOWN.
                 return dynamicInfo.MsrpFailureCode switch
                 {
                     MsrpFailureCode.InsufficientBandwidth => Datastore.Model.IAvdeccConnection.AvdeccConnectionStatus.MSRP_ERROR_INSUFFICIENT_BANDWIDTH,

@@ -110,7 +110,7 @@ namespace ControllerService
 
         private void OnAvdeccConnected(object? sender, AvdeccConnectionInfo e)
         {
-            // Fast-connect streams are never tracked and never raise lost-talker logs.
+            // CRF streams are never tracked and never raise lost-talker logs.
             if (e.ConnectionType != AvdeccConnectionType.CRF && e.Status == AvdeccConnectionInfo.AvdeccConnectionStatus.CONNECTED)
             {
                 this._everConnectedStream.Add(GetEverConnectedKey(e));
@@ -148,7 +148,7 @@ namespace ControllerService
                     // interface, so nothing is reported.
                     if (GetAvbInterfaceIndexOfListener(e) is ushort avbInterfaceIndex)
                     {
-                        // Only NOT_CONNECTED drops the key; other non-connected states keep it, so
+                        // Only TALKER_OFFLINE drops the key; other non-connected states keep it, so
                         // each further change reports the loss again.
                         if (e.Status == AvdeccConnectionInfo.AvdeccConnectionStatus.TALKER_OFFLINE)
                         {

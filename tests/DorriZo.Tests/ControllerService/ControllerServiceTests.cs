@@ -4,7 +4,9 @@ using ControllerService.Datastore;
 using ControllerService.Datastore.Model;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore;
+using static ControllerService.Datastore.Model.IAvdeccConnection;
 using static ControllerServiceModel.Datastore.PendingOperationState;
+using NetworkInterface = ControllerServiceModel.Datastore.Model.NetworkInterface;
 
 namespace DorriZo.Tests.ControllerService;
 
@@ -147,5 +149,65 @@ public class ControllerServiceTests
         Assert.Equal(Finished, store.GetPendingOperationState(7));
         Assert.Empty(store.GetPendingOperationStates());
         Assert.Equal(new[] { Processing, Finished }, changes);
+    }
+
+    [Fact]
+    public void ConnectionStatusFollowsTheListenerStreamInfo()
+    {
+        var info = new Dictionary<ushort, StreamInputDynamicInfo> { [3] = new() { ProbingStatus = ProbingStatus.Completed } };
+        var streamInfo = Fake.Create<IAvdeccStreamInfoDataStore>(f => f.Returns["GetInputStreamDynamicInfo"] = _ => info);
+        var listener = Fake.Create<IAvdeccEntity>();
+        var entities = Fake.Create<IAvdeccEntitiesDataStore>(f => f.Returns["GetEntity"] = _ => listener);
+        var provider = Fake.Create<IAvdeccConnectionsProvider>();
+        var store = new AvdeccConnectionsDataStore(entities, "primary");
+        store.SetStreamInfoDataStore(streamInfo);
+        store.SetConnectionsProvider(provider);
+        var updates = new List<AvdeccConnectionStatus>();
+        store.AvdeccConnectionUpdated += (_, c) => updates.Add(c.Status);
+
+        Fake.Of(provider).Raise("InputStreamConnected", provider, new ConnectedEvent(1, 3, 2, 0, AvdeccConnectionType.Audio));
+        Assert.Equal(AvdeccConnectionStatus.CONNECTED, store.GetConnection(1, 3)!.Status);
+
+        void Change(StreamInputDynamicInfo dynamicInfo) =>
+            Fake.Of(streamInfo).Raise("InputStreamDynamicInfoChanged", streamInfo, new StreamInputDynamicInfoChangedEvent { EntityId = 1, StreamIndex = 3, DynamicInfo = dynamicInfo });
+        Change(new() { ProbingStatus = ProbingStatus.Completed, HasTalkerFailed = true, MsrpFailureCode = MsrpFailureCode.StreamIDInUse });
+        Change(new() { ProbingStatus = ProbingStatus.Completed, AcmpStatus = AcmpStatus.TalkerNoBandwidth });
+        Change(new() { ProbingStatus = ProbingStatus.Active });
+        Change(new() { ProbingStatus = ProbingStatus.Disabled });
+        Assert.Equal(new[] { AvdeccConnectionStatus.MSRP_ERROR_STREAM_ID_IN_USE, AvdeccConnectionStatus.ACMP_ERROR, AvdeccConnectionStatus.TALKER_OFFLINE }, updates);
+
+        Fake.Of(provider).Raise("InputStreamDisconnected", provider, new DisconnectedEvent(1, 3));
+        Assert.Empty(store.GetConnections());
+    }
+
+    [Fact]
+    public void ControllerIsOnlineWhileItsSelectedInterfaceIsConnected()
+    {
+        var provider = Fake.Create<INetworkInterfacesProvider>();
+        var interfaces = new NetworkInterfacesDataStore(provider);
+        var online = new bool[2];
+        var controllers = Enumerable.Range(0, 2).Select(i => Fake.Create<IAvdeccEntitiesController>(f =>
+        {
+            f.Returns["get_IsOnline"] = _ => online[i];
+            f.Returns["SetOnline"] = _ => online[i] = true;
+            f.Returns["SetOffline"] = _ => online[i] = false;
+        })).ToList();
+        var redundant = new RedundantAvdeccEntitiesController(controllers, interfaces, Fake.Create<IAvdeccStreamInfoDataStore>(), Fake.Create<IAudioClusterDataStore>());
+        var eth0 = new NetworkInterface("eth0", false, "00:11:22:33:44:55", NetworkInterface.InterfaceType.Ethernet, "wired") { Enabled = true };
+        Fake.Of(provider).Raise("InterfaceAdded", provider, eth0);
+        Fake.Of(provider).Raise("InterfaceAdded", provider, new NetworkInterface("wlan0", false, "", NetworkInterface.InterfaceType.WiFi, "wireless"));
+        Assert.Equal("eth0", Assert.Single(interfaces.GetInterfaces()).Id);
+
+        redundant.SetInterfacesId(new Dictionary<uint, string> { [0] = "eth0" });
+        Assert.False(redundant.IsInterfaceOnline(0));
+
+        eth0.Connected = true;
+        Fake.Of(provider).Raise("InterfaceChanged", provider, eth0);
+        Assert.True(redundant.IsInterfaceOnline(0));
+        Assert.False(redundant.IsInterfaceOnline(1));
+
+        Assert.Throws<ArgumentException>(() => redundant.SetInterfacesId(new Dictionary<uint, string> { [2] = "eth1" }));
+        Fake.Of(provider).Raise("InterfaceRemoved", provider, eth0);
+        Assert.False(redundant.IsInterfaceOnline(0));
     }
 }
