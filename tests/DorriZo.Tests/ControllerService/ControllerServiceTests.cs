@@ -4,6 +4,7 @@ using ControllerService.Datastore;
 using ControllerService.Datastore.Model;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore;
+using ControllerServiceModel.MessageCenter;
 using static ControllerService.Datastore.Model.IAvdeccConnection;
 using static ControllerServiceModel.Datastore.PendingOperationState;
 using NetworkInterface = ControllerServiceModel.Datastore.Model.NetworkInterface;
@@ -209,5 +210,36 @@ public class ControllerServiceTests
         Assert.Throws<ArgumentException>(() => redundant.SetInterfacesId(new Dictionary<uint, string> { [2] = "eth1" }));
         Fake.Of(provider).Raise("InterfaceRemoved", provider, eth0);
         Assert.False(redundant.IsInterfaceOnline(0));
+    }
+
+    [Fact]
+    public void MessageCenterKeepsAnErrorUntilItIsClearedOrItsEntityGoesOffline()
+    {
+        var entities = Fake.Create<IAvdeccEntitiesDataStore>();
+        var messageCenter = new MessageCenterService(Fake.Create<IAvdeccConnectionsDataStore>(), entities, Fake.Create<IAvdeccCountersDataStore>());
+        var logs = new List<MessageCenterLog>();
+        messageCenter.NewLogEntry += (_, log) => logs.Add(log);
+        bool warning = true;
+        var entity = Fake.Create<IAvdeccEntity>(f =>
+        {
+            f.Returns["get_EntityId"] = _ => 5UL;
+            f.Returns["get_HasRedundancyWarning"] = _ => warning;
+        });
+        void Warn(bool value)
+        {
+            warning = value;
+            Fake.Of(entities).Raise("EntityUpdated", entities, new EntityUpdatedEventArgs(entity, "HasRedundancyWarning"));
+        }
+
+        Fake.Of(entities).Raise("EntityDiscovered", entities, entity);
+        Assert.IsType<RedundancySameGptpGrandleaderLog>(Assert.Single(messageCenter.GetExistingErrors()));
+        Warn(false);
+        Assert.Empty(messageCenter.GetExistingErrors());
+        Warn(true);
+        Fake.Of(entities).Raise("EntityOffline", entities, 5UL);
+
+        Assert.Empty(messageCenter.GetExistingErrors());
+        Assert.Equal(new[] { typeof(EntityDiscoveredLog), typeof(RedundancySameGptpGrandleaderLog), typeof(RedundancySameGptpGrandleaderClearedLog), typeof(RedundancySameGptpGrandleaderLog), typeof(EntityOfflineLog) },
+            logs.Select(log => log.GetType()));
     }
 }
