@@ -1,108 +1,24 @@
 // P/Invoke declarations of the native AVDECC library's atdeccAutomation module: one per entry point the
-// binding calls, typed from its call sites, plus the SWIG glue that carries native exceptions and
-// strings back into managed code.
+// binding calls, typed from its call sites, plus the registration of the SWIG glue (SwigGlue.cs)
+// that carries native exceptions and strings back into managed code.
 using System;
 using System.Runtime.InteropServices;
 
 class atdeccAutomationPINVOKE {
   public const string Library = "la_avdecc_cxx";
 
-  protected class SWIGExceptionHelper {
-    public delegate void ExceptionDelegate(string message);
-    public delegate void ExceptionArgumentDelegate(string message, string paramName);
-
-    static ExceptionDelegate applicationDelegate = new ExceptionDelegate(SetPendingApplicationException);
-    static ExceptionDelegate invalidOperationDelegate = new ExceptionDelegate(SetPendingInvalidOperationException);
-    static ExceptionDelegate outOfMemoryDelegate = new ExceptionDelegate(SetPendingOutOfMemoryException);
-    static ExceptionArgumentDelegate argumentDelegate = new ExceptionArgumentDelegate(SetPendingArgumentException);
-    static ExceptionArgumentDelegate argumentNullDelegate = new ExceptionArgumentDelegate(SetPendingArgumentNullException);
-    static ExceptionArgumentDelegate argumentOutOfRangeDelegate = new ExceptionArgumentDelegate(SetPendingArgumentOutOfRangeException);
-
-    [DllImport(Library)] public static extern void SWIGRegisterExceptionCallbacks_atdeccAutomation(ExceptionDelegate applicationDelegate, ExceptionDelegate invalidOperationDelegate, ExceptionDelegate outOfMemoryDelegate);
-    [DllImport(Library)] public static extern void SWIGRegisterExceptionArgumentCallbacks_atdeccAutomation(ExceptionArgumentDelegate argumentDelegate, ExceptionArgumentDelegate argumentNullDelegate, ExceptionArgumentDelegate argumentOutOfRangeDelegate);
-
-    static void SetPendingApplicationException(string message) { SWIGPendingException.Set(new ApplicationException(message, SWIGPendingException.Retrieve())); }
-    static void SetPendingInvalidOperationException(string message) { SWIGPendingException.Set(new InvalidOperationException(message, SWIGPendingException.Retrieve())); }
-    static void SetPendingOutOfMemoryException(string message) { SWIGPendingException.Set(new OutOfMemoryException(message, SWIGPendingException.Retrieve())); }
-    static void SetPendingArgumentException(string message, string paramName) { SWIGPendingException.Set(new ArgumentException(message, paramName, SWIGPendingException.Retrieve())); }
-    static void SetPendingArgumentNullException(string message, string paramName) {
-      Exception e = SWIGPendingException.Retrieve();
-      if (e != null) message = message + " Inner Exception: " + e.Message;
-      SWIGPendingException.Set(new ArgumentNullException(paramName, message));
-    }
-    static void SetPendingArgumentOutOfRangeException(string message, string paramName) {
-      Exception e = SWIGPendingException.Retrieve();
-      if (e != null) message = message + " Inner Exception: " + e.Message;
-      SWIGPendingException.Set(new ArgumentOutOfRangeException(paramName, message));
-    }
-
-    static SWIGExceptionHelper() {
-      SWIGRegisterExceptionCallbacks_atdeccAutomation(applicationDelegate, invalidOperationDelegate, outOfMemoryDelegate);
-      SWIGRegisterExceptionArgumentCallbacks_atdeccAutomation(argumentDelegate, argumentNullDelegate, argumentOutOfRangeDelegate);
-    }
+  public class SWIGPendingException : SwigPendingException {
   }
-
-  protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
-
-  /// <summary>
-  /// A native call that fails records its exception here through the callbacks above; the wrapper
-  /// checks Pending right after the call and throws what Retrieve hands back.
-  /// </summary>
-  public class SWIGPendingException {
-    [ThreadStatic]
-    private static Exception pendingException = null;
-    private static int numExceptionsPending = 0;
-    private static object exceptionsLock = new object();
-
-    public static bool Pending {
-      get { return numExceptionsPending > 0 && pendingException != null; }
-    }
-
-    public static void Set(Exception e) {
-      if (pendingException != null)
-        throw new ApplicationException("FATAL: An earlier pending exception from unmanaged code was missed and thus not thrown (" + pendingException.ToString() + ")", e);
-      pendingException = e;
-      lock(exceptionsLock) {
-        numExceptionsPending++;
-      }
-    }
-
-    public static Exception Retrieve() {
-      Exception e = null;
-      if (numExceptionsPending > 0 && pendingException != null) {
-        e = pendingException;
-        pendingException = null;
-        lock(exceptionsLock) {
-          numExceptionsPending--;
-        }
-      }
-      return e;
-    }
-  }
-
-  /// <summary>
-  /// Strings returned by native code are built through this callback, so the marshaller frees the
-  /// native copy.
-  /// </summary>
-  protected class SWIGStringHelper {
-    public delegate string SWIGStringDelegate(string message);
-    static SWIGStringDelegate stringDelegate = new SWIGStringDelegate(CreateString);
-
-    [DllImport(Library)] public static extern void SWIGRegisterStringCallback_atdeccAutomation(SWIGStringDelegate stringDelegate);
-
-    static string CreateString(string cString) {
-      return cString;
-    }
-
-    static SWIGStringHelper() {
-      SWIGRegisterStringCallback_atdeccAutomation(stringDelegate);
-    }
-  }
-
-  static protected SWIGStringHelper swigStringHelper = new SWIGStringHelper();
 
   static atdeccAutomationPINVOKE() {
+    SWIGRegisterExceptionCallbacks_atdeccAutomation(SwigCallbacks.Application, SwigCallbacks.InvalidOperation, SwigCallbacks.OutOfMemory);
+    SWIGRegisterExceptionArgumentCallbacks_atdeccAutomation(SwigCallbacks.Argument, SwigCallbacks.ArgumentNull, SwigCallbacks.ArgumentOutOfRange);
+    SWIGRegisterStringCallback_atdeccAutomation(SwigCallbacks.String);
   }
+
+  [DllImport(Library)] static extern void SWIGRegisterExceptionCallbacks_atdeccAutomation(SwigCallbacks.ExceptionDelegate applicationDelegate, SwigCallbacks.ExceptionDelegate invalidOperationDelegate, SwigCallbacks.ExceptionDelegate outOfMemoryDelegate);
+  [DllImport(Library)] static extern void SWIGRegisterExceptionArgumentCallbacks_atdeccAutomation(SwigCallbacks.ExceptionArgumentDelegate argumentDelegate, SwigCallbacks.ExceptionArgumentDelegate argumentNullDelegate, SwigCallbacks.ExceptionArgumentDelegate argumentOutOfRangeDelegate);
+  [DllImport(Library)] static extern void SWIGRegisterStringCallback_atdeccAutomation(SwigCallbacks.SWIGStringDelegate stringDelegate);
 
   [DllImport(Library)] public static extern void delete_ChannelMappings(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_StreamFormatVector(HandleRef jarg1);

@@ -44,4 +44,16 @@ public class NetworkInterfaceHelperTests
                 Assert.Equal(nic.OperationalStatus == OperationalStatus.Up, seen.Connected);
         }
     }
+
+    [Fact]
+    public void AnUnknownInterfaceNameRaisesTheNativeError()
+    {
+        var helper = NetworkInterfaceHelper.getInstance();
+        var name = NetworkInterface.GetAllNetworkInterfaces()[0].Name;
+
+        using var found = helper.getInterfaceByName(name);
+        Assert.Equal(name, found.id);
+        var error = Assert.Throws<ApplicationException>(() => helper.getInterfaceByName("no-such-interface"));
+        Assert.Contains("no-such-interface", error.Message);
+    }
 }
