@@ -543,7 +543,7 @@ public class RedundantAvdeccEntitiesController :
     /// Snapshots the listener side only for listeners and the talker side only for talkers. The
     /// other side is left null.
     /// </summary>
-    private EntityConfiguration GetCurrentEntityConfiguration(IAvdeccEntity entity)
+    internal EntityConfiguration GetCurrentEntityConfiguration(IAvdeccEntity entity)
     {
         var listenerConfiguration = entity.IsListener ? GetCurrentListenerConfiguration(entity.EntityId) : null;
         var talkerConfiguration = entity.IsTalker ? GetCurrentTalkerConfiguration(entity) : null;
@@ -587,7 +587,13 @@ public class RedundantAvdeccEntitiesController :
     /// partner, it binds that partner as well, mirroring the binding onto the talker's redundant
     /// output.
     /// </summary>
-    private ListenerConfiguration CreateBindListenerConfiguration(IAvdeccConnection avdeccConnection)
+    private IListenerConfiguration CreateBindListenerConfiguration(IAvdeccConnection avdeccConnection)
+        => CreateBindListenerConfiguration(GetCurrentListenerConfiguration(avdeccConnection.ListenerEntityId), avdeccConnection);
+
+    /// <summary>
+    /// Binds into the given listener configuration, which is changed and returned.
+    /// </summary>
+    internal IListenerConfiguration CreateBindListenerConfiguration(IListenerConfiguration listenerConfiguration, IAvdeccConnection avdeccConnection)
     {
         if (avdeccConnection.ListenerEntityId == avdeccConnection.TalkerEntityId)
         {
@@ -611,8 +617,6 @@ public class RedundantAvdeccEntitiesController :
         IAvdeccStream? redundantInputStream = FindRedundantStream(listenerEntity.InputStreams, inputStream);
 
         IAvdeccStream? redundantOutputStream = FindRedundantStream(talkerEntity.OutputStreams, outputStream);
-
-        var listenerConfiguration = GetCurrentListenerConfiguration(avdeccConnection.ListenerEntityId);
 
         // The given avdeccConnection contains both AVBInterfaces, so we must first remove the preexisting connections
         var previousStreamConnections = listenerConfiguration.Connections
@@ -669,6 +673,65 @@ public class RedundantAvdeccEntitiesController :
         }
 
         SetEntityConfiguration(entityId, currentListenerConfiguration);
+    }
+
+    /// <summary>
+    /// Unknown listeners, like an unknown talker, raise EntityNotFoundException.
+    /// </summary>
+    public PreviewConnectChannelBasedResult PreviewConnectChannelBased(ulong talkerEntityId, IEnumerable<ulong> listenerEntityIds, IDictionary<uint, uint> listenerClusterToTalkerCluster)
+    {
+        var talker = GetEntity(talkerEntityId) ?? throw new EntityNotFoundException(talkerEntityId);
+        var listeners = listenerEntityIds.Select(id => GetEntity(id) ?? throw new EntityNotFoundException(id)).ToList();
+        return new ConnectChannelBasedOperation(this, _connectionsDataStore!, _audioClusterDataStore, _channelMappingsDataStore!, _streamInfoDataStore)
+            .Preview(talker, listeners, listenerClusterToTalkerCluster);
+    }
+
+    public void ConnectChannelBased(ulong talkerEntityId, IEnumerable<ulong> listenerEntityIds, IDictionary<uint, uint> listenerClusterToTalkerCluster)
+    {
+        _debugLogger?.DebugLog(talkerEntityId, $"ConnectChannelBased {string.Join(", ", listenerClusterToTalkerCluster.Select(kvp => $"{kvp.Key} <= {kvp.Value}"))}");
+        var talker = GetEntity(talkerEntityId) ?? throw new EntityNotFoundException(talkerEntityId);
+        var listeners = listenerEntityIds.Select(id => GetEntity(id) ?? throw new EntityNotFoundException(id)).ToList();
+        new ConnectChannelBasedOperation(this, _connectionsDataStore!, _audioClusterDataStore, _channelMappingsDataStore!, _streamInfoDataStore)
+            .Perform(talker, listeners, listenerClusterToTalkerCluster);
+    }
+
+    /// <summary>
+    /// Each listener gets one configuration: its input mappings into the clusters are removed, and
+    /// a connected input stream left with no mapping is marked to unbind with its redundant
+    /// partners, as UnbindListener does.
+    /// </summary>
+    public void DisconnectListenersChannels(IEnumerable<ulong> listenerEntityIds, IEnumerable<uint> clusterIndexes)
+    {
+        ThrowIfAnyEntityNotFound(listenerEntityIds.ToList());
+        foreach (var entityId in listenerEntityIds)
+        {
+            _debugLogger?.DebugLog(entityId, $"DisconnectListenersChannels {string.Join(", ", clusterIndexes)}");
+            var listenerEntity = GetEntity(entityId)!;
+            var currentConfiguration = GetCurrentEntityConfiguration(listenerEntity);
+            var listenerConfiguration = (currentConfiguration.ListenerConfiguration as ListenerConfiguration)!;
+            var removedMappings = listenerConfiguration.ChannelMappings.Where(m => clusterIndexes.Contains(m.ClusterIndex)).ToList();
+            foreach (var mapping in removedMappings)
+            {
+                listenerConfiguration.ChannelMappings.Remove(mapping);
+            }
+
+            foreach (var streamIndex in removedMappings.Select(m => m.StreamIndex).Distinct())
+            {
+                if (listenerConfiguration.ChannelMappings.Any(m => m.StreamIndex == streamIndex)
+                    || !listenerConfiguration.Connections.Any(c => c.ListenerStreamIndex == streamIndex && c.TalkerEntityId != 0))
+                {
+                    continue;
+                }
+
+                listenerConfiguration.MarkToUnbind(entityId, streamIndex);
+                foreach (var index in listenerEntity.InputStreams.FirstOrDefault(s => s.Index == streamIndex)?.RedundantStreamIndexes ?? [])
+                {
+                    listenerConfiguration.MarkToUnbind(entityId, index);
+                }
+            }
+
+            SetEntityConfiguration(entityId, currentConfiguration);
+        }
     }
 
     internal void SetAvdeccConnectionsDataStore(IInternalAvdeccConnectionsDataStore connectionsDataStore)

@@ -48,4 +48,14 @@ public static class StreamFormatHelper
         var channelNumber = (ushort)((format >> (7 + 8 + 7)) & 0x0Ful);
         return channelNumber;
     }
+
+    /// <summary>
+    /// Returns the first of the formats (a format with the UT bit counts for each of its channel
+    /// counts) that has the channel count at the frequency, or 0 when none has.
+    /// </summary>
+    public static ulong FindStreamFormatMatchingChannels(IEnumerable<ulong> formats, uint channels, ulong frequency)
+    {
+        return ControllerServiceModel.Utils.ExpandFormats(formats)
+            .FirstOrDefault(f => ControllerServiceModel.Utils.GetChannels(f) == channels && ControllerServiceModel.Utils.GetFrequency(f) == frequency);
+    }
 }

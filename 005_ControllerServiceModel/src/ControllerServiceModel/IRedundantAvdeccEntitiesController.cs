@@ -20,6 +20,15 @@ namespace ControllerServiceModel
         void BindFirstCommonStreamOfListeners(List<UInt64> listenerEntitiesId, UInt64 talkerEntityId, UInt16 talkerStreamIndex);
         void UnbindListener(UInt64 entityId, UInt16 streamIndex);
 
+        // Channel-based connections: each listener cluster (key) is fed from a talker cluster (value)
+        PreviewConnectChannelBasedResult PreviewConnectChannelBased(UInt64 talkerEntityId, IEnumerable<UInt64> listenerEntityIds, IDictionary<UInt32, UInt32> listenerClusterToTalkerCluster);
+        void ConnectChannelBased(UInt64 talkerEntityId, IEnumerable<UInt64> listenerEntityIds, IDictionary<UInt32, UInt32> listenerClusterToTalkerCluster);
+        /// <summary>
+        /// Removes the listeners' input mappings into the clusters and unbinds an input stream left
+        /// with no mapping.
+        /// </summary>
+        void DisconnectListenersChannels(IEnumerable<UInt64> listenerEntityIds, IEnumerable<UInt32> clusterIndexes);
+
         // Entity control
         void Identify(List<UInt64> entityIdList, long durationMS);
         void SetName(UInt64 entityId, string name);

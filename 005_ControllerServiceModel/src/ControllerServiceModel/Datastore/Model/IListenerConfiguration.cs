@@ -12,5 +12,11 @@ namespace ControllerServiceModel.Datastore.Model
         ICollection<IAvdeccConnection> Connections { get; }
         ICollection<ChannelMapping> ChannelMappings { get; }
         Dictionary<ushort, string> StreamNames { get; init; }
+
+        /// <summary>
+        /// Adds the mapping; a mapping into the same cluster is replaced and given back.
+        /// </summary>
+        void AddChannelMapping(ChannelMapping mapping, out ChannelMapping? replacedMapping);
+        void RemoveAllChannelMappingToStream(ushort streamIndex);
     }
 }

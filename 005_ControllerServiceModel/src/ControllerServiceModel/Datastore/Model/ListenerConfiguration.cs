@@ -39,6 +39,25 @@ public class ListenerConfiguration : IListenerConfiguration
         Connections.Add(disconnectEntry);
     }
 
+    public void AddChannelMapping(ChannelMapping mapping, out ChannelMapping? replacedMapping)
+    {
+        // An input cluster takes one stream channel, so the mapping replaces any into the same cluster.
+        replacedMapping = ChannelMappings.FirstOrDefault(m => m.ClusterIndex == mapping.ClusterIndex);
+        if (replacedMapping != null)
+        {
+            ChannelMappings.Remove(replacedMapping);
+        }
+        ChannelMappings.Add(mapping);
+    }
+
+    public void RemoveAllChannelMappingToStream(ushort streamIndex)
+    {
+        foreach (var mapping in ChannelMappings.Where(m => m.StreamIndex == streamIndex).ToList())
+        {
+            ChannelMappings.Remove(mapping);
+        }
+    }
+
     public override string ToString()
     {
         return $"ListenerConfiguration:\n   Connections:\n{string.Join('\n', Connections.Select(c => $"    {c}"))}\n   Mappings:\n{string.Join('\n', ChannelMappings.Select(c => $"    {c}"))}";

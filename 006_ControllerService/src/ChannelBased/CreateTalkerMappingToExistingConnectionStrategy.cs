@@ -1,6 +1,7 @@
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore;
 using ControllerServiceModel.Datastore.Model;
+using ControllerService.Datastore.Model;
 
 namespace ControllerService.ChannelBased;
 
@@ -9,12 +10,12 @@ namespace ControllerService.ChannelBased;
 /// of opening a new connection.
 /// </summary>
 public class CreateTalkerMappingToExistingConnectionStrategy(RedundantAvdeccEntitiesController redundantAvdeccEntitiesController,
-    IAudioClusterDataStore audioClusterDataStore) : BaseConnectChannelsStrategy(redundantAvdeccEntitiesController)
+    IAudioClusterDataStore audioClusterDataStore) : BaseConnectChannelsStrategy
 {
     private readonly RedundantAvdeccEntitiesController _redundantAvdeccEntitiesController = redundantAvdeccEntitiesController;
     private readonly IAudioClusterDataStore _audioClusterDataStore = audioClusterDataStore;
 
-    public override bool Connect(ChannelConnection target, Dictionary<IAvdeccEntity, IEntityConfiguration> configurations, TalkerState talkerState)
+    public override bool Connect(ChannelConnection target, TalkerState talkerState, Dictionary<IAvdeccEntity, IEntityConfiguration> configurations)
     {
         var listenerConfiguration = configurations[target.listener].ListenerConfiguration;
         // Only connections whose talker is the target talker are considered. If there are none,
@@ -24,7 +25,7 @@ public class CreateTalkerMappingToExistingConnectionStrategy(RedundantAvdeccEnti
         if(!talkerState.DynamicOutputMappingSupported)
         {
             //Talker doesn't support internal mapping changes, so only existing connections with their current mappings can be used.
-            talkerState.SetDefaultStreamFormat();
+            talkerState.FormatChanged();
 
             //Try to find an existing connection between talker and listener using the channels we want, adding mappings where needed.
             foreach(var connection in connections) //Do we have an existing connection we can use?
@@ -42,16 +43,16 @@ public class CreateTalkerMappingToExistingConnectionStrategy(RedundantAvdeccEnti
         foreach(var connection in connections)
         {
             //Free an unused talker mapping on the stream of this connection before creating the new one
-            var unusedTalkerMappings = FindUnusedTalkerMappings(talkerState,
-                entityId => GetListenerConfiguration(entityId, configurations, _redundantAvdeccEntitiesController),
-                [connection.TalkerStreamIndex]);
+            var unusedTalkerMappings = GetUnconnectedTalkerMappings(talkerState,
+                entityId => GetEntityConfiguration(_redundantAvdeccEntitiesController, entityId, configurations))
+                .Where(mapping => mapping.StreamIndex == connection.TalkerStreamIndex).ToList();
             // A connection with no unused talker mapping on its stream is skipped. Without a free
             // slot there is nothing to reuse.
             if(unusedTalkerMappings.Count > 0)
             {
                 // Only the first unused mapping is removed per connection. It is removed before
                 // trying to add the new one, and it stays removed even if that attempt fails.
-                talkerState.RemoveMapping(unusedTalkerMappings[0].StreamIndex, unusedTalkerMappings[0].StreamChannel);
+                talkerState.StopStream(unusedTalkerMappings[0].StreamIndex, unusedTalkerMappings[0].StreamChannel);
                 if(TryCreateChannelConnectionUsingConnection(target, connection, talkerState, listenerConfiguration))
                 {
                     return true;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ControllerService.Connection.Channel;
+using ControllerService.Datastore.Model;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore;
 using ControllerServiceModel.Datastore.Model;
@@ -19,13 +19,13 @@ public class CreateTalkerMappingAndConnectionStrategy : BaseConnectChannelsStrat
     private readonly IAudioClusterDataStore _audioClusterDataStore;
 
     /// <summary>
-    /// Constructor that passes a redundant avdeccEntityModels controller to the BaseConnectChannelsStrategy constructor.
+    /// Constructor that keeps a redundant avdeccEntityModels controller for the BaseConnectChannelsStrategy helpers.
     /// In this case, the avdeccEntityModel Controller handles the old-style ("channel routed") connections
     /// </summary>
     /// <param name="redundantAvdeccEntitiesController"></param>
     /// <param name="audioClusterDataStore"></param>
     public CreateTalkerMappingAndConnectionStrategy(RedundantAvdeccEntitiesController redundantAvdeccEntitiesController,
-        IAudioClusterDataStore audioClusterDataStore) : base(redundantAvdeccEntitiesController, audioClusterDataStore)
+        IAudioClusterDataStore audioClusterDataStore)
     {
         _redundantAvdeccEntitiesController = redundantAvdeccEntitiesController;
         _audioClusterDataStore = audioClusterDataStore;
@@ -58,7 +58,7 @@ public class CreateTalkerMappingAndConnectionStrategy : BaseConnectChannelsStrat
         var bindingConnection = new AvdeccConnection(connection.listener.EntityId,
             listenerStreamIndex,
             connection.talker.EntityId, talkerChannelMapInfo.StreamIndex,
-            AvdeccConnectionType.Binding);
+            AvdeccConnectionType.Audio);
 
         // The binding is recorded in the talker state before the listener configuration is
         // updated, so later unused-mapping searches see this stream as in use.
@@ -96,9 +96,9 @@ public class CreateTalkerMappingAndConnectionStrategy : BaseConnectChannelsStrat
     /// <param name="configurations"></param>
     /// <param name="talkerState"></param>
     /// <returns></returns>
-    public override bool ConnectChannel(ChannelConnection connection,
-        Dictionary<IAvdeccEntity, IEntityConfiguration> configurations,
-        TalkerState talkerState)
+    public override bool Connect(ChannelConnection connection,
+        TalkerState talkerState,
+        Dictionary<IAvdeccEntity, IEntityConfiguration> configurations)
     {
         var listenerConfiguration = configurations[connection.listener].ListenerConfiguration;
         ushort firstBindableStreamIndex;
@@ -106,7 +106,7 @@ public class CreateTalkerMappingAndConnectionStrategy : BaseConnectChannelsStrat
         {
             // Any exception means no bindable listener stream could be resolved, and the
             // connection is reported as failed.
-            firstBindableStreamIndex = ResolveFirstBindableStreamIndex(connection.listener, listenerConfiguration);
+            firstBindableStreamIndex = GetFreeInputStreamIndex(connection.listener, listenerConfiguration);
         }
         catch (Exception)
         {
@@ -118,9 +118,9 @@ public class CreateTalkerMappingAndConnectionStrategy : BaseConnectChannelsStrat
         if (talkerState.DynamicOutputMappingSupported)
         {
             //Create a new mapping for the talker
-            talkerState.SetDefaultStreamFormat();
+            talkerState.FormatChanged();
             // Null when no talker stream can take another channel.
-            var talkerChannelMapInfo = talkerState.TryAddMappingToAnyStream(connection.talkerChannel);
+            var talkerChannelMapInfo = talkerState.StartStream(connection.talkerChannel);
             if (talkerChannelMapInfo == null)
             {
                 return false;
@@ -131,13 +131,12 @@ public class CreateTalkerMappingAndConnectionStrategy : BaseConnectChannelsStrat
         }
 
         // Reuse a talker mapping that no listener is using
-        foreach (var unusedMapping in FindUnusedTalkerMappings(talkerState,
-                     entityId => GetListenerConfiguration(entityId, configurations, _redundantAvdeccEntitiesController),
-                     null))
+        foreach (var unusedMapping in GetUnconnectedTalkerMappings(talkerState,
+                     entityId => GetEntityConfiguration(_redundantAvdeccEntitiesController, entityId, configurations)))
         {
             // The unused mapping is removed first so its stream channel is free for the new talker
             // channel at the same stream index.
-            talkerState.RemoveMapping(unusedMapping.StreamIndex, unusedMapping.StreamChannel);
+            talkerState.StopStream(unusedMapping.StreamIndex, unusedMapping.StreamChannel);
             // If the slot cannot be taken or the listener side fails, the loop moves on to the
             // next unused mapping. True is returned only for the first one that succeeds.
             var reusedMapping = talkerState.TryAddMapping(unusedMapping.StreamIndex, connection.talkerChannel, null);

@@ -1,6 +1,7 @@
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore;
 using ControllerServiceModel.Datastore.Model;
+using ControllerService.Datastore.Model;
 
 namespace ControllerService.ChannelBased;
 
@@ -80,7 +81,7 @@ public class TalkerState {
             return null;
         }
 
-        var channelCount = StreamFormatHelper.GetChannels(streamState.CurrentFormat);
+        var channelCount = Utils.GetChannels(streamState.CurrentFormat);
         // The number of channels in the format caps the number of mappings, so a 2-channel stream
         // that already has 2 mappings takes no more.
         if (channelCount <= streamState.ChannelMappings.Count) {
@@ -140,9 +141,9 @@ public class TalkerState {
     public bool DynamicOutputMappingSupported => _talker!.DynamicOutputMappingSupported;
     public bool WasModified { get; set; }
 
-    private bool MappingsChanged { get; set; }
+    public bool MappingsChanged { get; private set; }
 
-    public IList<ChannelMapping> GetMappings() {
+    public ICollection<ChannelMapping> GetMappings() {
         return EntityConfiguration.TalkerConfiguration.ChannelMappings;
     }
 
@@ -203,7 +204,7 @@ public class TalkerState {
     /// current one, but only a real change returns true. Unless force is set, a talker with any
     /// connection keeps its format.
     /// </summary>
-    private bool SetNewStreamFormat(ushort streamIndex, bool force) {
+    public bool SetNewStreamFormat(ushort streamIndex, bool force) {
         var streamState = _streamStates[streamIndex];
         if (_connections.Count != 0 && !force) {
             return false;
@@ -211,7 +212,7 @@ public class TalkerState {
 
         var stream = _talker!.OutputStreams.First(s => s.Index == streamIndex);
         var currentFormat = streamState.CurrentFormat;
-        var frequency = StreamFormatHelper.GetFrequency(currentFormat);
+        var frequency = Utils.GetFrequency(currentFormat);
         // Order matters: the first channel count with a matching format wins, so a stream offering
         // both 8 and 2 channels at the current frequency gets the 8-channel format.
         uint[] channelCounts = [8, 4, 2, 1];

@@ -1,4 +1,4 @@
-using ControllerServiceModel.Datastore.Model;
+using ControllerService.Datastore.Model;
 using System;
 using System.Collections.Generic;
 

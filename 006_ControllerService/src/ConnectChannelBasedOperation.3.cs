@@ -1,6 +1,4 @@
 using ControllerServiceModel;
-using ControllerServiceModel.Core;
-using ControllerServiceModel.Core.BCL;
 using ControllerServiceModel.Datastore;
 using ControllerServiceModel.Datastore.Model;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ControllerService.ChannelBased;
-using ControllerService.Strategies;
+using ControllerService.Datastore.Model;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore.Model;
 using NLog;
@@ -18,11 +18,11 @@ public abstract class BaseConnectChannelsStrategy : IConnectChannelsStrategy
 	protected static List<ChannelMapping> GetUnconnectedTalkerMappings(TalkerState talkerState,
 		Func<ulong, IEntityConfiguration> getConfiguration)
 	{
-		List<ushort> streamIndexes = talkerState.StreamIndexes;
-		List<ChannelMapping> mappings = talkerState.GetMappingsForStreams(streamIndexes);
+		List<ushort> streamIndexes = talkerState.GetStreamIndexes();
+		List<ChannelMapping> mappings = talkerState.GetStreamMappings(streamIndexes);
 		foreach (ushort streamIndex in streamIndexes)
 		{
-			foreach (IAvdeccConnection connection in talkerState.GetConnectionsForStream(streamIndex))
+			foreach (IAvdeccConnection connection in talkerState.GetConnections(streamIndex))
 			{
 				// A listener without a configuration contributes no mappings, so its connection
 				// removes nothing.
@@ -62,7 +62,7 @@ public abstract class BaseConnectChannelsStrategy : IConnectChannelsStrategy
 		// Counts only audio inputs that are either non-redundant or on AVB interface 0, so each
 		// redundant pair is offered once through its primary stream.
 		var freeIndexes = new HashSet<ushort>(entity.InputStreams
-			.Where(stream => StreamFormatHelper.IsAudioStream(stream) &&
+			.Where(stream => Utils.IsAudioStream(stream) &&
 			                 (stream.RedundantStreamIndexes.Count == 0 || stream.AvbInterfaceIndex == 0))
 			.Select(stream => stream.Index));
 		// A connection whose talker id is 0 does not occupy its input stream, so that index stays

@@ -3,6 +3,7 @@ using System.Linq;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore;
 using ControllerServiceModel.Datastore.Model;
+using ControllerService.Datastore.Model;
 
 namespace ControllerService.ChannelBased
 {
@@ -11,15 +12,15 @@ namespace ControllerService.ChannelBased
     /// listener's configuration; it returns without change when no matching stream connection or
     /// input cluster exists.
     /// </summary>
-    public class CreateListenerInputMappingStrategy : IConnectChannelsStrategy
+    public class CreateListenerInputMappingStrategy(IAudioClusterDataStore audioClusterDataStore) : IConnectChannelsStrategy
     {
-        private readonly IAudioClusterDataStore _audioClusterDataStore;
+        private readonly IAudioClusterDataStore _audioClusterDataStore = audioClusterDataStore;
 
-        public void ConnectChannels(ChannelConnection target, Dictionary<IAvdeccEntity, IEntityConfiguration> connections, TalkerState state)
+        public bool Connect(ChannelConnection target, TalkerState state, Dictionary<IAvdeccEntity, IEntityConfiguration> connections)
         {
             var listenerConfiguration = connections[target.listener].ListenerConfiguration;
 
-            var talkerMappings = state.GetChannelMappingsForClusterIndex(target.talkerChannel);
+            var talkerMappings = state.GetClusterMappings(target.talkerChannel);
             ChannelMapping selectedTalkerMapping = null;
             IAvdeccConnection connectionToUse = null;
 
@@ -38,17 +39,18 @@ namespace ControllerService.ChannelBased
 
             // Both checks are needed together: after the loop, connectionToUse is non-null only
             // when a mapping was selected.
-            if (selectedTalkerMapping is null) return;
+            if (selectedTalkerMapping is null) return false;
 
-            if (connectionToUse is null) return;
+            if (connectionToUse is null) return false;
 
             var listenerAudioCluster = _audioClusterDataStore.GetInputAudioClusterByGlobalIndex(target.listener.EntityId, target.listenerChannel);
 
-            if (listenerAudioCluster is null) return;
+            if (listenerAudioCluster is null) return false;
 
             // The listener stream comes from the connection, the stream channel from the talker
             // mapping, and the cluster channel is the listener channel truncated to ushort.
             listenerConfiguration.AddChannelMapping(new ChannelMapping(new RelativeChannelMapping(connectionToUse.ListenerStreamIndex, selectedTalkerMapping.StreamChannel, (ushort)target.listenerChannel), listenerAudioCluster.AvbIndex), out _);
+            return true;
         }
     }
 }

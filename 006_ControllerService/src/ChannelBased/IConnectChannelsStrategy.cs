@@ -1,5 +1,6 @@
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore.Model;
+using ControllerService.Datastore.Model;
 using System.Collections.Generic;
 
 namespace ControllerService.ChannelBased

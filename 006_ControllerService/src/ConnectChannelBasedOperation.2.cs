@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore.Model;
+using ControllerService.Datastore.Model;
 namespace ControllerService;
 
 public partial class ConnectChannelBasedOperation
@@ -13,7 +14,7 @@ public partial class ConnectChannelBasedOperation
     /// </summary>
     public PreviewConnectChannelBasedResult PreviewWithAllowUnassigned(IAvdeccEntity listener, IEnumerable<IAvdeccEntity> talkers, IDictionary<uint, uint> talkerAssignments)
     {
-        var listenerStreamConnections = _connectionsDataStore.GetTalkersStreamConnections(listener.EntityId);
+        var listenerStreamConnections = _connectionsDataStore.GetListenerConnections(listener.EntityId);
         PrepareConfigurations(listener, talkers, talkerAssignments, out var connections, out var configurations, out var talkerState);
         var hasConnections = listenerStreamConnections.Any();
         // A listener with no existing connections never triggers a prompt, even when mappings

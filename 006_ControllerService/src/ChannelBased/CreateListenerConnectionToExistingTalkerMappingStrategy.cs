@@ -1,29 +1,28 @@
-using ControllerService.DeviceControllers.LockStateRetry;
+using ControllerService.Datastore.Model;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore;
 using ControllerServiceModel.Datastore.Model;
-using ControllerServiceModel.State;
-using ControllerServiceModel.State.Connection;
 
 namespace ControllerService.ChannelBased;
 
 using AvdeccDatastore = IAudioClusterDataStore;
 
-public class CreateListenerConnectionToExistingTalkerMappingStrategy : BaseConnectChannelsStrategy
+public class CreateListenerConnectionToExistingTalkerMappingStrategy(RedundantAvdeccEntitiesController redundantAvdeccEntitiesController,
+    AvdeccDatastore audioClusterDataStore) : BaseConnectChannelsStrategy
 {
-    private readonly RedundantAvdeccEntitiesController _redundantAvdeccEntitiesController;
-    private readonly AvdeccDatastore _audioClusterDataStore;
+    private readonly RedundantAvdeccEntitiesController _redundantAvdeccEntitiesController = redundantAvdeccEntitiesController;
+    private readonly AvdeccDatastore _audioClusterDataStore = audioClusterDataStore;
 
-    public override bool ConnectChannel(
+    public override bool Connect(
         ChannelConnection target,
-        Dictionary<IAvdeccEntity, IEntityConfiguration> entityConfigurations,
-        TalkerState talkerState)
+        TalkerState talkerState,
+        Dictionary<IAvdeccEntity, IEntityConfiguration> entityConfigurations)
     {
         var listenerConfiguration = entityConfigurations[target.listener].ListenerConfiguration;
 
         // Only the first mapping for the talker channel is used. With none, the talker is not
         // streaming that channel and nothing changes.
-        var talkerMapping = talkerState.GetChannelMappingsForClusterIndex(target.talkerChannel).FirstOrDefault();
+        var talkerMapping = talkerState.GetClusterMappings(target.talkerChannel).FirstOrDefault();
         if (talkerMapping == null)
         {
             return false;
@@ -34,7 +33,7 @@ public class CreateListenerConnectionToExistingTalkerMappingStrategy : BaseConne
         {
             // A resolution failure of any kind is reported as "not connected" rather than
             // propagated.
-            listenerStreamIndex = ResolveFirstBindableStreamIndex(target.listener, listenerConfiguration);
+            listenerStreamIndex = GetFreeInputStreamIndex(target.listener, listenerConfiguration);
         }
         catch (Exception)
         {
@@ -46,14 +45,14 @@ public class CreateListenerConnectionToExistingTalkerMappingStrategy : BaseConne
             listenerStreamIndex,
             target.talker.EntityId,
             talkerMapping.StreamIndex,
-            AvdeccConnectionType.PublicAndResilient);
+            AvdeccConnectionType.Audio);
         // Format and connection go onto the talker state before the listener is rebound. A later
         // false return does not undo them.
         talkerState.SetNewStreamFormat(talkerMapping.StreamIndex, false);
         talkerState.AddConnection(connection);
 
-        // This replaces the configuration with a new one, so later edits must use the returned
-        // object, and it is written back below.
+        // The binding goes into this configuration, which is returned; later edits use the
+        // returned object, and it is written back below.
         listenerConfiguration = _redundantAvdeccEntitiesController.CreateBindListenerConfiguration(listenerConfiguration, connection);
         // Old mappings on the chosen listener stream are cleared before the single new mapping is
         // added.
