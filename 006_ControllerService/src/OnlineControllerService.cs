@@ -75,6 +75,10 @@ public class OnlineControllerService : IControllerAgregator
         {
             _redundantAvdeccEntitiesController.SetInterfaceId(0, _settingsManager.AppSettings.PrimaryInterfaceId);
         }
+        if (!string.IsNullOrEmpty(_settingsManager.AppSettings.SecondaryInterfaceId))
+        {
+            _redundantAvdeccEntitiesController.SetInterfaceId(1, _settingsManager.AppSettings.SecondaryInterfaceId);
+        }
         _redundantAvdeccEntitiesController.InterfaceIdChanged += ControllerOnlineStateManager_InterfaceIdChanged;
     }
 

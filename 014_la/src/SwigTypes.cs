@@ -3,7 +3,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-public class AudioClusterNodeMap : IDisposable {
+public class AudioClusterNodeMap : IDisposable, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.AudioClusterNode>> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public AudioClusterNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
@@ -11,6 +11,45 @@ public class AudioClusterNodeMap : IDisposable {
   ~AudioClusterNodeMap() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_AudioClusterNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public la.avdecc.controller.model.AudioClusterNode this[ushort key] {
+    get { return getitem(key); }
+  }
+  public int Count {
+    get { return (int)avdeccControllerPINVOKE.AudioClusterNodeMap_size(swigCPtr); }
+  }
+  public global::System.Collections.Generic.ICollection<ushort> Keys {
+    get {
+      global::System.Collections.Generic.ICollection<ushort> keys = new global::System.Collections.Generic.List<ushort>();
+      int size = this.Count;
+      if (size > 0) {
+        IntPtr iter = avdeccControllerPINVOKE.AudioClusterNodeMap_create_iterator_begin(swigCPtr);
+        for (int i = 0; i < size; i++)
+          keys.Add(avdeccControllerPINVOKE.AudioClusterNodeMap_get_next_key(swigCPtr, iter));
+        avdeccControllerPINVOKE.AudioClusterNodeMap_destroy_iterator(swigCPtr, iter);
+      }
+      return keys;
+    }
+  }
+  public bool TryGetValue(ushort key, out la.avdecc.controller.model.AudioClusterNode value) {
+    if (avdeccControllerPINVOKE.AudioClusterNodeMap_ContainsKey(swigCPtr, key)) {
+      value = this[key];
+      return true;
+    }
+    value = null;
+    return false;
+  }
+  private la.avdecc.controller.model.AudioClusterNode getitem(ushort key) {
+    la.avdecc.controller.model.AudioClusterNode ret = new la.avdecc.controller.model.AudioClusterNode(avdeccControllerPINVOKE.AudioClusterNodeMap_getitem(swigCPtr, key), false);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.AudioClusterNode>> GetEnumerator() {
+    foreach (ushort key in Keys)
+      yield return new global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.AudioClusterNode>(key, this[key]);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
 }
 
 public class AudioMapNodeMap : IDisposable {
@@ -23,7 +62,7 @@ public class AudioMapNodeMap : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_AudioMapNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
-public class AudioMappingVector : IDisposable {
+public class AudioMappingVector : IDisposable, global::System.Collections.Generic.IEnumerable<la.avdecc.entity.model.AudioMapping> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public AudioMappingVector(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
@@ -31,9 +70,29 @@ public class AudioMappingVector : IDisposable {
   ~AudioMappingVector() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_AudioMappingVector(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public AudioMappingVector() : this(avdeccPINVOKE.new_AudioMappingVector(), true) { }
+  public void Add(la.avdecc.entity.model.AudioMapping x) {
+    avdeccPINVOKE.AudioMappingVector_Add(swigCPtr, la.avdecc.entity.model.AudioMapping.getCPtr(x));
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public int Count {
+    get { return (int)avdeccPINVOKE.AudioMappingVector_size(swigCPtr); }
+  }
+  public la.avdecc.entity.model.AudioMapping getitem(int index) {
+    la.avdecc.entity.model.AudioMapping ret = new la.avdecc.entity.model.AudioMapping(avdeccPINVOKE.AudioMappingVector_getitem(swigCPtr, index), false);
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public global::System.Collections.Generic.IEnumerator<la.avdecc.entity.model.AudioMapping> GetEnumerator() {
+    for (int index = 0; index < Count; index++)
+      yield return getitem(index);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
 }
 
-public class AudioUnitNodeMap : IDisposable {
+public class AudioUnitNodeMap : IDisposable, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.AudioUnitNode>> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public AudioUnitNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
@@ -41,6 +100,45 @@ public class AudioUnitNodeMap : IDisposable {
   ~AudioUnitNodeMap() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_AudioUnitNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public la.avdecc.controller.model.AudioUnitNode this[ushort key] {
+    get { return getitem(key); }
+  }
+  public int Count {
+    get { return (int)avdeccControllerPINVOKE.AudioUnitNodeMap_size(swigCPtr); }
+  }
+  public global::System.Collections.Generic.ICollection<ushort> Keys {
+    get {
+      global::System.Collections.Generic.ICollection<ushort> keys = new global::System.Collections.Generic.List<ushort>();
+      int size = this.Count;
+      if (size > 0) {
+        IntPtr iter = avdeccControllerPINVOKE.AudioUnitNodeMap_create_iterator_begin(swigCPtr);
+        for (int i = 0; i < size; i++)
+          keys.Add(avdeccControllerPINVOKE.AudioUnitNodeMap_get_next_key(swigCPtr, iter));
+        avdeccControllerPINVOKE.AudioUnitNodeMap_destroy_iterator(swigCPtr, iter);
+      }
+      return keys;
+    }
+  }
+  public bool TryGetValue(ushort key, out la.avdecc.controller.model.AudioUnitNode value) {
+    if (avdeccControllerPINVOKE.AudioUnitNodeMap_ContainsKey(swigCPtr, key)) {
+      value = this[key];
+      return true;
+    }
+    value = null;
+    return false;
+  }
+  private la.avdecc.controller.model.AudioUnitNode getitem(ushort key) {
+    la.avdecc.controller.model.AudioUnitNode ret = new la.avdecc.controller.model.AudioUnitNode(avdeccControllerPINVOKE.AudioUnitNodeMap_getitem(swigCPtr, key), false);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.AudioUnitNode>> GetEnumerator() {
+    foreach (ushort key in Keys)
+      yield return new global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.AudioUnitNode>(key, this[key]);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
 }
 
 public class AvbInterfaceCounters : IDisposable {
@@ -53,7 +151,7 @@ public class AvbInterfaceCounters : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_AvbInterfaceCounters(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
-public class AvbInterfaceNodeMap : IDisposable {
+public class AvbInterfaceNodeMap : IDisposable, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.AvbInterfaceNode>> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public AvbInterfaceNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
@@ -61,6 +159,45 @@ public class AvbInterfaceNodeMap : IDisposable {
   ~AvbInterfaceNodeMap() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_AvbInterfaceNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public la.avdecc.controller.model.AvbInterfaceNode this[ushort key] {
+    get { return getitem(key); }
+  }
+  public int Count {
+    get { return (int)avdeccControllerPINVOKE.AvbInterfaceNodeMap_size(swigCPtr); }
+  }
+  public global::System.Collections.Generic.ICollection<ushort> Keys {
+    get {
+      global::System.Collections.Generic.ICollection<ushort> keys = new global::System.Collections.Generic.List<ushort>();
+      int size = this.Count;
+      if (size > 0) {
+        IntPtr iter = avdeccControllerPINVOKE.AvbInterfaceNodeMap_create_iterator_begin(swigCPtr);
+        for (int i = 0; i < size; i++)
+          keys.Add(avdeccControllerPINVOKE.AvbInterfaceNodeMap_get_next_key(swigCPtr, iter));
+        avdeccControllerPINVOKE.AvbInterfaceNodeMap_destroy_iterator(swigCPtr, iter);
+      }
+      return keys;
+    }
+  }
+  public bool TryGetValue(ushort key, out la.avdecc.controller.model.AvbInterfaceNode value) {
+    if (avdeccControllerPINVOKE.AvbInterfaceNodeMap_ContainsKey(swigCPtr, key)) {
+      value = this[key];
+      return true;
+    }
+    value = null;
+    return false;
+  }
+  private la.avdecc.controller.model.AvbInterfaceNode getitem(ushort key) {
+    la.avdecc.controller.model.AvbInterfaceNode ret = new la.avdecc.controller.model.AvbInterfaceNode(avdeccControllerPINVOKE.AvbInterfaceNodeMap_getitem(swigCPtr, key), false);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.AvbInterfaceNode>> GetEnumerator() {
+    foreach (ushort key in Keys)
+      yield return new global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.AvbInterfaceNode>(key, this[key]);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
 }
 
 public class ChannelMappings : IDisposable {
@@ -113,6 +250,55 @@ public class CompatibilityFlags : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_CompatibilityFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
+public class ConfigurationNodeMap : IDisposable, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.ConfigurationNode>> {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ConfigurationNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ConfigurationNodeMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ConfigurationNodeMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_ConfigurationNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public la.avdecc.controller.model.ConfigurationNode this[ushort key] {
+    get { return getitem(key); }
+  }
+  public int Count {
+    get { return (int)avdeccControllerPINVOKE.ConfigurationNodeMap_size(swigCPtr); }
+  }
+  public global::System.Collections.Generic.ICollection<ushort> Keys {
+    get {
+      global::System.Collections.Generic.ICollection<ushort> keys = new global::System.Collections.Generic.List<ushort>();
+      int size = this.Count;
+      if (size > 0) {
+        IntPtr iter = avdeccControllerPINVOKE.ConfigurationNodeMap_create_iterator_begin(swigCPtr);
+        for (int i = 0; i < size; i++)
+          keys.Add(avdeccControllerPINVOKE.ConfigurationNodeMap_get_next_key(swigCPtr, iter));
+        avdeccControllerPINVOKE.ConfigurationNodeMap_destroy_iterator(swigCPtr, iter);
+      }
+      return keys;
+    }
+  }
+  public bool TryGetValue(ushort key, out la.avdecc.controller.model.ConfigurationNode value) {
+    if (avdeccControllerPINVOKE.ConfigurationNodeMap_ContainsKey(swigCPtr, key)) {
+      value = this[key];
+      return true;
+    }
+    value = null;
+    return false;
+  }
+  private la.avdecc.controller.model.ConfigurationNode getitem(ushort key) {
+    la.avdecc.controller.model.ConfigurationNode ret = new la.avdecc.controller.model.ConfigurationNode(avdeccControllerPINVOKE.ConfigurationNodeMap_getitem(swigCPtr, key), false);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.ConfigurationNode>> GetEnumerator() {
+    foreach (ushort key in Keys)
+      yield return new global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.ConfigurationNode>(key, this[key]);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
+}
+
 public class ControlNodeMap : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
@@ -123,6 +309,31 @@ public class ControlNodeMap : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_ControlNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
+public class ControlledEntityVector : IDisposable, global::System.Collections.Generic.IEnumerable<la.avdecc.controller.ControlledEntity> {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ControlledEntityVector(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ControlledEntityVector obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ControlledEntityVector() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_ControlledEntityVector(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public int Count {
+    get { return (int)avdeccControllerPINVOKE.ControlledEntityVector_size(swigCPtr); }
+  }
+  public la.avdecc.controller.ControlledEntity getitem(int index) {
+    la.avdecc.controller.ControlledEntity ret = new la.avdecc.controller.ControlledEntity(avdeccControllerPINVOKE.ControlledEntityVector_getitem(swigCPtr, index), false);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public global::System.Collections.Generic.IEnumerator<la.avdecc.controller.ControlledEntity> GetEnumerator() {
+    for (int index = 0; index < Count; index++)
+      yield return getitem(index);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
+}
+
 public class ControllerCapabilities : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
@@ -131,6 +342,7 @@ public class ControllerCapabilities : IDisposable {
   ~ControllerCapabilities() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_ControllerCapabilities(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public bool test(la.avdecc.entity.ControllerCapability flag) { return avdeccPINVOKE.ControllerCapabilities_test(swigCPtr, (uint)flag); }
 }
 
 public class ControllerObserver : IDisposable {
@@ -199,6 +411,8 @@ public class Flags : IDisposable {
   ~Flags() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_Flags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public Flags() : this(avdeccControllerPINVOKE.new_Flags(), true) { }
+  public void set(la.avdecc.entity.model.jsonSerializer.Flag flag) { avdeccControllerPINVOKE.Flags_set(swigCPtr, (ushort)flag); }
 }
 
 public class Gateways : IDisposable {
@@ -356,7 +570,7 @@ public class IPAddressV6 : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; la_networkInterfaceHelperPINVOKE.delete_IPAddressV6(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
-public class InterfaceInformationMap : IDisposable {
+public class InterfaceInformationMap : IDisposable, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.Entity.InterfaceInformation>> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public InterfaceInformationMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
@@ -364,6 +578,37 @@ public class InterfaceInformationMap : IDisposable {
   ~InterfaceInformationMap() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_InterfaceInformationMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public la.avdecc.entity.Entity.InterfaceInformation this[ushort key] {
+    get { return getitem(key); }
+  }
+  public int Count {
+    get { return (int)avdeccPINVOKE.InterfaceInformationMap_size(swigCPtr); }
+  }
+  public global::System.Collections.Generic.ICollection<ushort> Keys {
+    get {
+      global::System.Collections.Generic.ICollection<ushort> keys = new global::System.Collections.Generic.List<ushort>();
+      int size = this.Count;
+      if (size > 0) {
+        IntPtr iter = avdeccPINVOKE.InterfaceInformationMap_create_iterator_begin(swigCPtr);
+        for (int i = 0; i < size; i++)
+          keys.Add(avdeccPINVOKE.InterfaceInformationMap_get_next_key(swigCPtr, iter));
+        avdeccPINVOKE.InterfaceInformationMap_destroy_iterator(swigCPtr, iter);
+      }
+      return keys;
+    }
+  }
+  private la.avdecc.entity.Entity.InterfaceInformation getitem(ushort key) {
+    la.avdecc.entity.Entity.InterfaceInformation ret = new la.avdecc.entity.Entity.InterfaceInformation(avdeccPINVOKE.InterfaceInformationMap_getitem(swigCPtr, key), false);
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.Entity.InterfaceInformation>> GetEnumerator() {
+    foreach (ushort key in Keys)
+      yield return new global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.Entity.InterfaceInformation>(key, this[key]);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
 }
 
 public class JackInputNodeMap : IDisposable {
@@ -394,6 +639,7 @@ public class ListenerCapabilities : IDisposable {
   ~ListenerCapabilities() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_ListenerCapabilities(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public bool test(la.avdecc.entity.ListenerCapability flag) { return avdeccPINVOKE.ListenerCapabilities_test(swigCPtr, (ushort)flag); }
 }
 
 public class LocaleNodeMap : IDisposable {
@@ -414,6 +660,9 @@ public class MacAddress : IDisposable, global::System.Collections.Generic.IEnume
   ~MacAddress() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; la_networkInterfaceHelperPINVOKE.delete_MacAddress(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public MacAddress(MacAddress other) : this(la_networkInterfaceHelperPINVOKE.new_MacAddress(MacAddress.getCPtr(other)), true) {
+    if (la_networkInterfaceHelperPINVOKE.SWIGPendingException.Pending) throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
+  }
   public int Count {
     get { return (int)la_networkInterfaceHelperPINVOKE.MacAddress_size(swigCPtr); }
   }
@@ -439,6 +688,17 @@ public class MediaClockChainDeque : IDisposable {
   ~MediaClockChainDeque() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_MediaClockChainDeque(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class MilanInfoFeaturesFlags : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public MilanInfoFeaturesFlags(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(MilanInfoFeaturesFlags obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~MilanInfoFeaturesFlags() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_MilanInfoFeaturesFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public bool test(la.avdecc.entity.MilanInfoFeaturesFlag flag) { return avdeccPINVOKE.MilanInfoFeaturesFlags_test(swigCPtr, (uint)flag); }
 }
 
 public class MemoryObjectNodeMap : IDisposable {
@@ -552,6 +812,9 @@ public class RedundantStreamIndexSet : IDisposable {
   ~RedundantStreamIndexSet() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_RedundantStreamIndexSet(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public bool Contains(ushort item) {
+    return avdeccControllerPINVOKE.RedundantStreamIndexSet_Contains(swigCPtr, item);
+  }
 }
 
 public class RedundantStreamInputNodeMap : IDisposable {
@@ -626,7 +889,7 @@ public class StreamFormatPair : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_StreamFormatPair(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
-public class StreamFormatSet : IDisposable {
+public class StreamFormatSet : IDisposable, global::System.Collections.Generic.IEnumerable<la.avdecc.entity.model.StreamFormat> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public StreamFormatSet(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
@@ -634,6 +897,24 @@ public class StreamFormatSet : IDisposable {
   ~StreamFormatSet() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamFormatSet(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public int Count {
+    get { return (int)avdeccControllerPINVOKE.StreamFormatSet_size(swigCPtr); }
+  }
+  public global::System.Collections.Generic.IEnumerator<la.avdecc.entity.model.StreamFormat> GetEnumerator() {
+    int size = Count;
+    if (size == 0)
+      yield break;
+    var formats = new global::System.Collections.Generic.List<la.avdecc.entity.model.StreamFormat>();
+    IntPtr iter = avdeccControllerPINVOKE.StreamFormatSet_create_iterator_begin(swigCPtr);
+    for (int i = 0; i < size; i++)
+      formats.Add(new la.avdecc.entity.model.StreamFormat(avdeccControllerPINVOKE.StreamFormatSet_get_next_key(swigCPtr, iter), false));
+    avdeccControllerPINVOKE.StreamFormatSet_destroy_iterator(swigCPtr, iter);
+    foreach (var format in formats)
+      yield return format;
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
 }
 
 public class StreamFormatVector : IDisposable {
@@ -646,7 +927,7 @@ public class StreamFormatVector : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; atdeccAutomationPINVOKE.delete_StreamFormatVector(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
-public class StreamIdentificationSet : IDisposable {
+public class StreamIdentificationSet : IDisposable, global::System.Collections.Generic.IEnumerable<la.avdecc.entity.model.StreamIdentification> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public StreamIdentificationSet(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
@@ -654,6 +935,55 @@ public class StreamIdentificationSet : IDisposable {
   ~StreamIdentificationSet() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamIdentificationSet(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public int Count {
+    get { return (int)avdeccControllerPINVOKE.StreamIdentificationSet_size(swigCPtr); }
+  }
+  public StreamIdentificationSetEnumerator GetEnumerator() {
+    return new StreamIdentificationSetEnumerator(this);
+  }
+  global::System.Collections.Generic.IEnumerator<la.avdecc.entity.model.StreamIdentification> global::System.Collections.Generic.IEnumerable<la.avdecc.entity.model.StreamIdentification>.GetEnumerator() {
+    return new StreamIdentificationSetEnumerator(this);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return new StreamIdentificationSetEnumerator(this);
+  }
+  /// <summary>
+  /// Walks the identifications the set held when the enumerator was made.
+  /// </summary>
+  public sealed class StreamIdentificationSetEnumerator : global::System.Collections.Generic.IEnumerator<la.avdecc.entity.model.StreamIdentification> {
+    private readonly global::System.Collections.Generic.List<la.avdecc.entity.model.StreamIdentification> items = new global::System.Collections.Generic.List<la.avdecc.entity.model.StreamIdentification>();
+    private int currentIndex = -1;
+    public StreamIdentificationSetEnumerator(StreamIdentificationSet collection) {
+      int size = collection.Count;
+      if (size > 0) {
+        IntPtr iter = avdeccControllerPINVOKE.StreamIdentificationSet_create_iterator_begin(collection.swigCPtr);
+        for (int i = 0; i < size; i++)
+          items.Add(new la.avdecc.entity.model.StreamIdentification(avdeccControllerPINVOKE.StreamIdentificationSet_get_next_key(collection.swigCPtr, iter), false));
+        avdeccControllerPINVOKE.StreamIdentificationSet_destroy_iterator(collection.swigCPtr, iter);
+      }
+    }
+    public la.avdecc.entity.model.StreamIdentification Current {
+      get {
+        if (currentIndex < 0 || currentIndex >= items.Count)
+          throw new InvalidOperationException("Enumeration not started or finished.");
+        return items[currentIndex];
+      }
+    }
+    object global::System.Collections.IEnumerator.Current {
+      get { return Current; }
+    }
+    public bool MoveNext() {
+      if (currentIndex < items.Count)
+        currentIndex++;
+      return currentIndex < items.Count;
+    }
+    public void Reset() {
+      currentIndex = -1;
+    }
+    public void Dispose() {
+      currentIndex = items.Count;
+    }
+  }
 }
 
 public class StreamInfoFlags : IDisposable {
@@ -686,7 +1016,7 @@ public class StreamInputCounterValidFlags : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_StreamInputCounterValidFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
-public class StreamInputCounters : IDisposable {
+public class StreamInputCounters : IDisposable, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<la.avdecc.entity.StreamInputCounterValidFlag, uint>> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public StreamInputCounters(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
@@ -694,9 +1024,27 @@ public class StreamInputCounters : IDisposable {
   ~StreamInputCounters() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamInputCounters(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public int Count {
+    get { return (int)avdeccControllerPINVOKE.StreamInputCounters_size(swigCPtr); }
+  }
+  public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<la.avdecc.entity.StreamInputCounterValidFlag, uint>> GetEnumerator() {
+    int size = Count;
+    if (size == 0)
+      yield break;
+    var keys = new global::System.Collections.Generic.List<la.avdecc.entity.StreamInputCounterValidFlag>();
+    IntPtr iter = avdeccControllerPINVOKE.StreamInputCounters_create_iterator_begin(swigCPtr);
+    for (int i = 0; i < size; i++)
+      keys.Add((la.avdecc.entity.StreamInputCounterValidFlag)avdeccControllerPINVOKE.StreamInputCounters_get_next_key(swigCPtr, iter));
+    avdeccControllerPINVOKE.StreamInputCounters_destroy_iterator(swigCPtr, iter);
+    foreach (var key in keys)
+      yield return new global::System.Collections.Generic.KeyValuePair<la.avdecc.entity.StreamInputCounterValidFlag, uint>(key, avdeccControllerPINVOKE.StreamInputCounters_getitem(swigCPtr, (uint)key));
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
 }
 
-public class StreamInputNodeMap : IDisposable {
+public class StreamInputNodeMap : IDisposable, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.StreamInputNode>> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public StreamInputNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
@@ -704,9 +1052,58 @@ public class StreamInputNodeMap : IDisposable {
   ~StreamInputNodeMap() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamInputNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public la.avdecc.controller.model.StreamInputNode this[ushort key] {
+    get { return getitem(key); }
+  }
+  public int Count {
+    get { return (int)avdeccControllerPINVOKE.StreamInputNodeMap_size(swigCPtr); }
+  }
+  public global::System.Collections.Generic.ICollection<ushort> Keys {
+    get {
+      global::System.Collections.Generic.ICollection<ushort> keys = new global::System.Collections.Generic.List<ushort>();
+      int size = this.Count;
+      if (size > 0) {
+        IntPtr iter = avdeccControllerPINVOKE.StreamInputNodeMap_create_iterator_begin(swigCPtr);
+        for (int i = 0; i < size; i++)
+          keys.Add(avdeccControllerPINVOKE.StreamInputNodeMap_get_next_key(swigCPtr, iter));
+        avdeccControllerPINVOKE.StreamInputNodeMap_destroy_iterator(swigCPtr, iter);
+      }
+      return keys;
+    }
+  }
+  public bool TryGetValue(ushort key, out la.avdecc.controller.model.StreamInputNode value) {
+    if (avdeccControllerPINVOKE.StreamInputNodeMap_ContainsKey(swigCPtr, key)) {
+      value = this[key];
+      return true;
+    }
+    value = null;
+    return false;
+  }
+  private la.avdecc.controller.model.StreamInputNode getitem(ushort key) {
+    la.avdecc.controller.model.StreamInputNode ret = new la.avdecc.controller.model.StreamInputNode(avdeccControllerPINVOKE.StreamInputNodeMap_getitem(swigCPtr, key), false);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.StreamInputNode>> GetEnumerator() {
+    foreach (ushort key in Keys)
+      yield return new global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.StreamInputNode>(key, this[key]);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
 }
 
-public class StreamOutputNodeMap : IDisposable {
+public class StreamInputOutputsMap : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamInputOutputsMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamInputOutputsMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamInputOutputsMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamInputOutputsMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class StreamOutputNodeMap : IDisposable, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.StreamOutputNode>> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public StreamOutputNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
@@ -714,9 +1111,48 @@ public class StreamOutputNodeMap : IDisposable {
   ~StreamOutputNodeMap() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamOutputNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public la.avdecc.controller.model.StreamOutputNode this[ushort key] {
+    get { return getitem(key); }
+  }
+  public int Count {
+    get { return (int)avdeccControllerPINVOKE.StreamOutputNodeMap_size(swigCPtr); }
+  }
+  public global::System.Collections.Generic.ICollection<ushort> Keys {
+    get {
+      global::System.Collections.Generic.ICollection<ushort> keys = new global::System.Collections.Generic.List<ushort>();
+      int size = this.Count;
+      if (size > 0) {
+        IntPtr iter = avdeccControllerPINVOKE.StreamOutputNodeMap_create_iterator_begin(swigCPtr);
+        for (int i = 0; i < size; i++)
+          keys.Add(avdeccControllerPINVOKE.StreamOutputNodeMap_get_next_key(swigCPtr, iter));
+        avdeccControllerPINVOKE.StreamOutputNodeMap_destroy_iterator(swigCPtr, iter);
+      }
+      return keys;
+    }
+  }
+  public bool TryGetValue(ushort key, out la.avdecc.controller.model.StreamOutputNode value) {
+    if (avdeccControllerPINVOKE.StreamOutputNodeMap_ContainsKey(swigCPtr, key)) {
+      value = this[key];
+      return true;
+    }
+    value = null;
+    return false;
+  }
+  private la.avdecc.controller.model.StreamOutputNode getitem(ushort key) {
+    la.avdecc.controller.model.StreamOutputNode ret = new la.avdecc.controller.model.StreamOutputNode(avdeccControllerPINVOKE.StreamOutputNodeMap_getitem(swigCPtr, key), false);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.StreamOutputNode>> GetEnumerator() {
+    foreach (ushort key in Keys)
+      yield return new global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.StreamOutputNode>(key, this[key]);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
 }
 
-public class StreamPortInputsNodeMap : IDisposable {
+public class StreamPortInputsNodeMap : IDisposable, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.StreamPortInputNode>> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public StreamPortInputsNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
@@ -724,9 +1160,48 @@ public class StreamPortInputsNodeMap : IDisposable {
   ~StreamPortInputsNodeMap() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamPortInputsNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public la.avdecc.controller.model.StreamPortInputNode this[ushort key] {
+    get { return getitem(key); }
+  }
+  public int Count {
+    get { return (int)avdeccControllerPINVOKE.StreamPortInputsNodeMap_size(swigCPtr); }
+  }
+  public global::System.Collections.Generic.ICollection<ushort> Keys {
+    get {
+      global::System.Collections.Generic.ICollection<ushort> keys = new global::System.Collections.Generic.List<ushort>();
+      int size = this.Count;
+      if (size > 0) {
+        IntPtr iter = avdeccControllerPINVOKE.StreamPortInputsNodeMap_create_iterator_begin(swigCPtr);
+        for (int i = 0; i < size; i++)
+          keys.Add(avdeccControllerPINVOKE.StreamPortInputsNodeMap_get_next_key(swigCPtr, iter));
+        avdeccControllerPINVOKE.StreamPortInputsNodeMap_destroy_iterator(swigCPtr, iter);
+      }
+      return keys;
+    }
+  }
+  public bool TryGetValue(ushort key, out la.avdecc.controller.model.StreamPortInputNode value) {
+    if (avdeccControllerPINVOKE.StreamPortInputsNodeMap_ContainsKey(swigCPtr, key)) {
+      value = this[key];
+      return true;
+    }
+    value = null;
+    return false;
+  }
+  private la.avdecc.controller.model.StreamPortInputNode getitem(ushort key) {
+    la.avdecc.controller.model.StreamPortInputNode ret = new la.avdecc.controller.model.StreamPortInputNode(avdeccControllerPINVOKE.StreamPortInputsNodeMap_getitem(swigCPtr, key), false);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.StreamPortInputNode>> GetEnumerator() {
+    foreach (ushort key in Keys)
+      yield return new global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.StreamPortInputNode>(key, this[key]);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
 }
 
-public class StreamPortOutputNodeMap : IDisposable {
+public class StreamPortOutputNodeMap : IDisposable, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.StreamPortOutputNode>> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public StreamPortOutputNodeMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
@@ -734,6 +1209,45 @@ public class StreamPortOutputNodeMap : IDisposable {
   ~StreamPortOutputNodeMap() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_StreamPortOutputNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public la.avdecc.controller.model.StreamPortOutputNode this[ushort key] {
+    get { return getitem(key); }
+  }
+  public int Count {
+    get { return (int)avdeccControllerPINVOKE.StreamPortOutputNodeMap_size(swigCPtr); }
+  }
+  public global::System.Collections.Generic.ICollection<ushort> Keys {
+    get {
+      global::System.Collections.Generic.ICollection<ushort> keys = new global::System.Collections.Generic.List<ushort>();
+      int size = this.Count;
+      if (size > 0) {
+        IntPtr iter = avdeccControllerPINVOKE.StreamPortOutputNodeMap_create_iterator_begin(swigCPtr);
+        for (int i = 0; i < size; i++)
+          keys.Add(avdeccControllerPINVOKE.StreamPortOutputNodeMap_get_next_key(swigCPtr, iter));
+        avdeccControllerPINVOKE.StreamPortOutputNodeMap_destroy_iterator(swigCPtr, iter);
+      }
+      return keys;
+    }
+  }
+  public bool TryGetValue(ushort key, out la.avdecc.controller.model.StreamPortOutputNode value) {
+    if (avdeccControllerPINVOKE.StreamPortOutputNodeMap_ContainsKey(swigCPtr, key)) {
+      value = this[key];
+      return true;
+    }
+    value = null;
+    return false;
+  }
+  private la.avdecc.controller.model.StreamPortOutputNode getitem(ushort key) {
+    la.avdecc.controller.model.StreamPortOutputNode ret = new la.avdecc.controller.model.StreamPortOutputNode(avdeccControllerPINVOKE.StreamPortOutputNodeMap_getitem(swigCPtr, key), false);
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.StreamPortOutputNode>> GetEnumerator() {
+    foreach (ushort key in Keys)
+      yield return new global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.StreamPortOutputNode>(key, this[key]);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
 }
 
 public class TalkerCapabilities : IDisposable {
@@ -744,6 +1258,7 @@ public class TalkerCapabilities : IDisposable {
   ~TalkerCapabilities() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_TalkerCapabilities(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public bool test(la.avdecc.entity.TalkerCapability flag) { return avdeccPINVOKE.TalkerCapabilities_test(swigCPtr, (ushort)flag); }
 }
 
 public class TimingNodeMap : IDisposable {
@@ -764,6 +1279,42 @@ public class Tuple_DeserializationError_String : IDisposable {
   ~Tuple_DeserializationError_String() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_Tuple_DeserializationError_String(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public void Deconstruct(out la.avdecc.entity.model.jsonSerializer.DeserializationError error, out string message) {
+    error = (la.avdecc.entity.model.jsonSerializer.DeserializationError)avdeccControllerPINVOKE.Tuple_DeserializationError_String_Item1_get(swigCPtr);
+    message = avdeccControllerPINVOKE.Tuple_DeserializationError_String_Item2_get(swigCPtr);
+  }
+}
+
+public class Tuple_DeserializationError_String_ControlledEntityVector : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public Tuple_DeserializationError_String_ControlledEntityVector(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(Tuple_DeserializationError_String_ControlledEntityVector obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~Tuple_DeserializationError_String_ControlledEntityVector() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_Tuple_DeserializationError_String_ControlledEntityVector(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  /// <summary>
+  /// The entities come as a copy of the tuple's list, owned by the caller, so they outlive the tuple.
+  /// </summary>
+  public void Deconstruct(out la.avdecc.entity.model.jsonSerializer.DeserializationError error, out string message, out ControlledEntityVector controlledEntities) {
+    error = (la.avdecc.entity.model.jsonSerializer.DeserializationError)avdeccControllerPINVOKE.Tuple_DeserializationError_String_ControlledEntityVector_Item1_get(swigCPtr);
+    message = avdeccControllerPINVOKE.Tuple_DeserializationError_String_ControlledEntityVector_Item2_get(swigCPtr);
+    controlledEntities = new ControlledEntityVector(avdeccControllerPINVOKE.Tuple_DeserializationError_String_ControlledEntityVector_Item3_get(swigCPtr), true);
+  }
+}
+
+public class Tuple_SerializationError_String : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public Tuple_SerializationError_String(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(Tuple_SerializationError_String obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~Tuple_SerializationError_String() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_Tuple_SerializationError_String(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public void Deconstruct(out la.avdecc.entity.model.jsonSerializer.SerializationError error, out string message) {
+    error = (la.avdecc.entity.model.jsonSerializer.SerializationError)avdeccControllerPINVOKE.Tuple_SerializationError_String_Item1_get(swigCPtr);
+    message = avdeccControllerPINVOKE.Tuple_SerializationError_String_Item2_get(swigCPtr);
+  }
 }
 
 public class UniqueIdentifierVector : IDisposable {

@@ -60,4 +60,15 @@ class atdeccAutomationPINVOKE {
   [DllImport(Library)] public static extern void la_atdeccAutomation_AutomationController_setOffline__SWIG_1(HandleRef jarg1);
   [DllImport(Library)] public static extern void la_atdeccAutomation_AutomationController_setOnline(HandleRef jarg1, HandleRef jarg2);
   [DllImport(Library)] public static extern void la_atdeccAutomation_AutomationController_unregisterObserver(HandleRef jarg1, HandleRef jarg2);
+  [DllImport(Library)] public static extern void la_atdeccAutomation_EntityConfiguration_setAudioClusterName(HandleRef jarg1, ushort jarg2, string jarg3);
+  [DllImport(Library)] public static extern void la_atdeccAutomation_EntityConfiguration_setClockSource(HandleRef jarg1, ushort jarg2);
+  [DllImport(Library)] public static extern void la_atdeccAutomation_EntityConfiguration_setEntityName(HandleRef jarg1, string jarg2);
+  [DllImport(Library)] public static extern void la_atdeccAutomation_EntityConfiguration_setStreamInputConnection(HandleRef jarg1, ushort jarg2, HandleRef jarg3);
+  [DllImport(Library)] public static extern void la_atdeccAutomation_EntityConfiguration_setStreamInputName(HandleRef jarg1, ushort jarg2, string jarg3);
+  [DllImport(Library)] public static extern void la_atdeccAutomation_EntityConfiguration_setStreamOutputFormat(HandleRef jarg1, ushort jarg2, HandleRef jarg3);
+  [DllImport(Library)] public static extern void la_atdeccAutomation_EntityConfiguration_setStreamOutputName(HandleRef jarg1, ushort jarg2, string jarg3);
+  [DllImport(Library)] public static extern void la_atdeccAutomation_EntityConfiguration_setStreamOutputPresentationTime(HandleRef jarg1, ushort jarg2, uint jarg3);
+  [DllImport(Library)] public static extern void la_atdeccAutomation_EntityConfiguration_setStreamPortInputAudioMappings(HandleRef jarg1, HandleRef jarg2);
+  [DllImport(Library)] public static extern void la_atdeccAutomation_EntityConfiguration_setStreamPortOutputAudioMappings(HandleRef jarg1, HandleRef jarg2);
+  [DllImport(Library)] public static extern IntPtr new_la_atdeccAutomation_AutomationController_Observer();
 }

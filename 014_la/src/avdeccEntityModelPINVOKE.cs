@@ -30,6 +30,7 @@ class avdeccEntityModelPINVOKE {
   [DllImport(Library)] public static extern void delete_la_avdecc_protocol_AcmpStatusTypedDefine(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_avdecc_protocol_AecpStatus(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_avdecc_protocol_ProtocolInterface(HandleRef jarg1);
+  [DllImport(Library)] public static extern bool isGreaterOrEqual(HandleRef jarg1, HandleRef jarg2);
   [DllImport(Library)] public static extern uint la_avdecc_entity_model_AudioClusterDescriptor_blockLatency_get(HandleRef jarg1);
   [DllImport(Library)] public static extern void la_avdecc_entity_model_AudioClusterDescriptor_blockLatency_set(HandleRef jarg1, uint jarg2);
   [DllImport(Library)] public static extern ushort la_avdecc_entity_model_AudioClusterDescriptor_channelCount_get(HandleRef jarg1);
@@ -61,5 +62,6 @@ class avdeccEntityModelPINVOKE {
   [DllImport(Library)] public static extern string la_avdecc_protocol_AaMode_ToString(HandleRef jarg1);
   [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AaMode_Write_get();
   [DllImport(Library)] public static extern string la_avdecc_protocol_AaMode_toString(HandleRef jarg1);
+  [DllImport(Library)] public static extern byte la_avdecc_protocol_AcmpStatusTypedDefine_getValue(HandleRef jarg1);
   [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_SWIGUpcast(IntPtr jarg1);
 }

@@ -117,6 +117,7 @@ class la_networkInterfaceHelperPINVOKE {
   [DllImport(Library)] public static extern IntPtr la_networkInterface_NetworkInterfaceHelper_stringToMacAddress__SWIG_0(string jarg1, char jarg2);
   [DllImport(Library)] public static extern IntPtr la_networkInterface_NetworkInterfaceHelper_stringToMacAddress__SWIG_1(string jarg1);
   [DllImport(Library)] public static extern void la_networkInterface_NetworkInterfaceHelper_unregisterObserver(HandleRef jarg1, HandleRef jarg2);
+  [DllImport(Library)] public static extern IntPtr new_MacAddress(HandleRef jarg1);
   [DllImport(Library)] public static extern IntPtr new_la_networkInterface_IPAddressInfo();
   [DllImport(Library)] public static extern IntPtr new_la_networkInterface_IPAddress_CompatibleV6Tag();
   [DllImport(Library)] public static extern IntPtr new_la_networkInterface_IPAddress_MappedV6Tag();

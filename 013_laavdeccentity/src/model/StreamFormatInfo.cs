@@ -66,7 +66,11 @@ public class StreamFormatInfo : IDisposable {
     IEC_61883_6 = 1,
     AAF = 2,
     ClockReference = 3,
-    Unsupported = 4
+    Unsupported = 4,
+    AaficMpeg = 5,
+    AaficIec = 6,
+    Saf = 7,
+    AaficCc = 8
   }
 
   /// <summary>
@@ -98,6 +102,11 @@ public class StreamFormatInfo : IDisposable {
 
   public virtual StreamFormatInfo.Type getType() {
     StreamFormatInfo.Type ret = (StreamFormatInfo.Type)avdeccPINVOKE.la_avdecc_entity_model_StreamFormatInfo_getType(swigCPtr);
+    return ret;
+  }
+
+  public virtual byte getSubtype() {
+    byte ret = avdeccPINVOKE.la_avdecc_entity_model_StreamFormatInfo_getSubtype(swigCPtr);
     return ret;
   }
 

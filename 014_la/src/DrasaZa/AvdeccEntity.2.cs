@@ -1,5 +1,5 @@
+using ControllerService.Datastore.Model;
 using ControllerServiceModel;
-using ControllerServiceModel.Adapters;
 using ControllerServiceModel.Datastore.Model;
 using la.avdecc;
 using la.avdecc.controller;
@@ -31,7 +31,6 @@ namespace DrasaZa
             kj = default;
             kk = false;
             ku = null;
-            ky = null;
         }
 
         /// <summary>
@@ -41,13 +40,13 @@ namespace DrasaZa
         /// </summary>
         public AvdeccEntity(Entity entity, bool isRedundant)
         {
-            jr = entity.entityId.getValue();
-            js = entity.entityModelId.getValue();
-            // A null firmware, group or configuration string from the library becomes an empty
-            // string, so the string properties never start out null.
-            jt = entity.firmwareVersion.str() ?? "";
-            ju = entity.groupName.str() ?? "";
-            jx = entity.currentConfigurationName.str() ?? "";
+            jr = entity.getEntityID().getValue();
+            js = entity.getEntityModelID().getValue();
+            // The discovery information holds no firmware, group or configuration name, so they
+            // start out empty rather than null.
+            jt = "";
+            ju = "";
+            jx = "";
             ka = isRedundant;
             kc = new();
             kf = new List<ClockDomain>();
@@ -55,11 +54,13 @@ namespace DrasaZa
 
         public AvdeccEntity(ControlledEntity entity)
         {
-            jr = entity.getEntity().entityId.getValue();
-            js = entity.getEntity().entityModelId.getValue();
-            jt = entity.getEntity().firmwareVersion.str() ?? "";
-            ju = entity.getEntity().groupName.str() ?? "";
-            jx = entity.getEntity().currentConfigurationName.str() ?? "";
+            jr = entity.getEntity().getEntityID().getValue();
+            js = entity.getEntity().getEntityModelID().getValue();
+            // A null firmware, group or configuration string from the library becomes an empty
+            // string, so the string properties never start out null.
+            jt = entity.getEntityNode().dynamicModel.firmwareVersion.str() ?? "";
+            ju = entity.getEntityNode().dynamicModel.groupName.str() ?? "";
+            jx = entity.getCurrentConfigurationNode().dynamicModel.objectName.str() ?? "";
             // Redundancy and conformance are read from the controlled entity here, whereas the
             // other overloads take redundancy from the caller and leave conformance at its
             // default.
@@ -67,6 +68,7 @@ namespace DrasaZa
             kj = ResolveMilanConformance(entity);
             kc = new();
             kf = new List<ClockDomain>();
+            ReadControlledEntity(entity);
         }
 
         public string FirmwareVersion
@@ -119,7 +121,7 @@ namespace DrasaZa
             set { kj = value; }
         }
 
-        public string SupportedMilanVersion { get; private set; }
+        public string MilanVersion { get; private set; } = string.Empty;
 
         public bool IsAdvertising
         {
@@ -136,13 +138,6 @@ namespace DrasaZa
             get => ku;
 
             set { }
-        }
-
-        public ConnectedInterfaces? ConnectedInterfaces
-        {
-            get => ky;
-
-            set => ky = value;
         }
 
         public List<AudioCluster> GetAllAudioClusters(ControlledEntity entity)
@@ -166,7 +161,7 @@ namespace DrasaZa
             var Index = 0;
             foreach (var i in kc)
             {
-                items.Add(new StringValue($"AudioCluster {Index}", i.ObjectName));
+                items.Add(new StringValue($"AudioCluster {Index}", i.DefaultName));
                 Index++;
             }
 
@@ -174,58 +169,58 @@ namespace DrasaZa
         }
 
         /// <summary>
-        /// Maps a controlled entity to a conformance level. A device without AEM is INCOMPATIBLE;
-        /// one with AEM that lacks GET_MILAN_INFO, ACQUIRE_ENTITY or MVU support, or that reports
-        /// no maximum compatibility version, is NON_MILAN.
+        /// Maps a controlled entity to a conformance level. A device without AEM, or one with AEM
+        /// that lacks GET_MILAN_INFO, ACQUIRE_ENTITY or MVU support, or that reports no maximum
+        /// compatibility version, is NotSupported.
         /// </summary>
         internal static MilanConformance ResolveMilanConformance(ControlledEntity entity)
         {
             if (!entity.isAemEnabled())
-                return MilanConformance.INCOMPATIBLE;
+                return MilanConformance.NotSupported;
 
             if (!entity.isGetMilanInfoEnabled())
-                return MilanConformance.NON_MILAN;
+                return MilanConformance.NotSupported;
             if (!entity.isAcquireEntityEnabled())
-                return MilanConformance.NON_MILAN;
+                return MilanConformance.NotSupported;
             if (!entity.isMvuEnabled())
-                return MilanConformance.NON_MILAN;
+                return MilanConformance.NotSupported;
 
             var maximumMilanCompatibilityVersion = entity.getMaximumMilanCompatibilityVersion();
 
             if (maximumMilanCompatibilityVersion == null)
-                return MilanConformance.NON_MILAN;
+                return MilanConformance.NotSupported;
 
             // The compared value packs a major number in the high byte and a minor in the low
-            // byte, so 1 << 8 | 0 is 256 and 1 << 8 | 11 is 267. Each step up in the low byte
-            // selects the next enum value.
-            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 0))
-                return MilanConformance.MIL_2INC21;
-            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 1))
-                return MilanConformance.MIL_2INC22;
-            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 2))
-                return MilanConformance.MIL_2INC23;
-            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 3))
-                return MilanConformance.MIL_2INC24;
-            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 4))
-                return MilanConformance.MIL_2INC25;
-            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 5))
-                return MilanConformance.MIL_2INC26;
-            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 6))
-                return MilanConformance.MIL_2INC27;
-            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 7))
-                return MilanConformance.MIL_2INC28;
-            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 8))
-                return MilanConformance.MIL_2INC29;
-            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 9))
-                return MilanConformance.MIL_2INC210;
-            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 10))
-                return MilanConformance.MIL_2INC211;
-            if (maximumMilanCompatibilityVersion.GetValueOrDefault().getNumberAsInt() == (1 << 8 | 11))
-                return MilanConformance.MIL_2INC212;
+            // byte, so 1 << 8 | 0 is 256 and 1 << 8 | 11 is 267. Each of these versions is
+            // Supported.
+            if (maximumMilanCompatibilityVersion.getNumberAsInt() == (1 << 8 | 0))
+                return MilanConformance.Supported;
+            if (maximumMilanCompatibilityVersion.getNumberAsInt() == (1 << 8 | 1))
+                return MilanConformance.Supported;
+            if (maximumMilanCompatibilityVersion.getNumberAsInt() == (1 << 8 | 2))
+                return MilanConformance.Supported;
+            if (maximumMilanCompatibilityVersion.getNumberAsInt() == (1 << 8 | 3))
+                return MilanConformance.Supported;
+            if (maximumMilanCompatibilityVersion.getNumberAsInt() == (1 << 8 | 4))
+                return MilanConformance.Supported;
+            if (maximumMilanCompatibilityVersion.getNumberAsInt() == (1 << 8 | 5))
+                return MilanConformance.Supported;
+            if (maximumMilanCompatibilityVersion.getNumberAsInt() == (1 << 8 | 6))
+                return MilanConformance.Supported;
+            if (maximumMilanCompatibilityVersion.getNumberAsInt() == (1 << 8 | 7))
+                return MilanConformance.Supported;
+            if (maximumMilanCompatibilityVersion.getNumberAsInt() == (1 << 8 | 8))
+                return MilanConformance.Supported;
+            if (maximumMilanCompatibilityVersion.getNumberAsInt() == (1 << 8 | 9))
+                return MilanConformance.Supported;
+            if (maximumMilanCompatibilityVersion.getNumberAsInt() == (1 << 8 | 10))
+                return MilanConformance.Supported;
+            if (maximumMilanCompatibilityVersion.getNumberAsInt() == (1 << 8 | 11))
+                return MilanConformance.Supported;
 
             // Any version outside the 256 to 267 range, including a higher major number, falls
-            // back to NON_MILAN rather than to the nearest known level.
-            return MilanConformance.NON_MILAN;
+            // back to NotSupported rather than to the nearest known level.
+            return MilanConformance.NotSupported;
         }
 
         #region IAvdeccEntity implementation

@@ -1,5 +1,5 @@
 using System;
-using ControllerServiceModel.Datastore.Model;
+using ControllerService.Datastore.Model;
 using NLog;
 using la.avdecc;
 using la.avdecc.controller;
@@ -11,10 +11,26 @@ namespace DrasaZa
     /// Base observer for controller events; subclasses supply the logger and decide how an entity
     /// is forgotten.
     /// </summary>
-    public abstract class ControllerObserver : Controller.DefaultedObserver
+    public abstract partial class ControllerObserver : Controller.DefaultedObserver
     {
         public abstract Logger Logger { get; }
         public abstract void ForgetEntity(UInt64 entityId, AvdeccEntity avdeccEntity);
+
+        /// <summary>
+        /// Told when the controller goes offline; observers that keep nothing per controller
+        /// leave it as is.
+        /// </summary>
+        public virtual void OnControllerOffline()
+        {
+        }
+
+        /// <summary>
+        /// Not a callback of the library's observer, so the library never raises it; the wrapping
+        /// observers pass it on to the observer they wrap.
+        /// </summary>
+        public virtual void onChannelInputConnectionChanged(Controller controller, ControlledEntity entity, la.avdecc.controller.model.ClusterIdentification cluster, la.avdecc.controller.model.ChannelIdentification channel)
+        {
+        }
 
         public static bool IsMilan(ControlledEntity controlledEntity)
         {
@@ -42,7 +58,7 @@ namespace DrasaZa
         /// An endpoint is a Milan entity that listens or talks; a Ellelio with neither
         /// capability is not one.
         /// </summary>
-        public static bool IsMilanEndpoint(ControlledEntity controlledEntity)
+        public static bool IsMilanTalkerOrListener(ControlledEntity controlledEntity)
         {
             if (!IsMilan(controlledEntity))
             {
@@ -60,14 +76,14 @@ namespace DrasaZa
         /// <summary>
         /// Same rule for the data model entity; null or no Milan conformance gives false.
         /// </summary>
-        public static bool IsMilanEndpoint(AvdeccEntity avdeccEntity)
+        public static bool IsMilanTalkerOrListener(AvdeccEntity avdeccEntity)
         {
             if (avdeccEntity == null)
             {
                 return false;
             }
 
-            if (avdeccEntity.Milan == MilanConformance.None)
+            if (avdeccEntity.Milan == MilanConformance.NotSupported)
             {
                 return false;
             }

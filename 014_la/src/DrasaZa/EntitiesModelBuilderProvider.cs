@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using la.avdecc.controller;
 using la.avdecc.entity.model;
-using la.networkInterfaceHelper;
 using NLog;
 
 namespace DrasaZa
@@ -26,6 +25,11 @@ namespace DrasaZa
         {
             get { return LogManager.GetCurrentClassLogger(); }
         }
+
+        /// <summary>
+        /// The builder of the model LaController creates its native controller with.
+        /// </summary>
+        public EntitiesModelBuilder GetEntitiesModelBuilder() => new();
 
         public bool ContainsName(String name)
         {

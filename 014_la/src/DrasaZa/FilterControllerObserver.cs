@@ -3,9 +3,7 @@ using la.avdecc;
 using la.avdecc.controller;
 using la.avdecc.controller.model;
 using std.chrono;
-using DrasaZa.Observers;
 using NLog;
-using static la.avdecc.UniqueIdentifier_static;
 using la.avdecc.entity.model;
 
 namespace DrasaZa
@@ -30,6 +28,12 @@ namespace DrasaZa
 		/// name can use a prefix match, because every text starts with the name.
 		/// </summary>
 		private readonly Func<ControlledEntity, string, bool> _filter;
+
+		public FilterControllerObserver(ControllerObserver wrapped, Func<ControlledEntity, string, bool> filter)
+		{
+			_wrapped = wrapped;
+			_filter = filter;
+		}
 
 		public override void onAcquireStateChanged(Controller controller, ControlledEntity entity, AcquireState acquireState, UniqueIdentifier owningEntity)
 		{
@@ -760,14 +764,14 @@ namespace DrasaZa
 			this._wrapped.onTransportError(controller);
 		}
 		/// <summary>
-		/// Both flags are added to the text as True or False, joined by ":".
+		/// The flag is added to the text as True or False.
 		/// </summary>
-		public override void onUnsolicitedRegistrationChanged(Controller controller, ControlledEntity entity, bool isSubscribed, bool triggeredByEntity)
+		public override void onUnsolicitedRegistrationChanged(Controller controller, ControlledEntity entity, bool isSubscribed)
 		{
-			var filterString = $"onUnsolicitedRegistrationChanged{isSubscribed}:{triggeredByEntity}";
+			var filterString = $"onUnsolicitedRegistrationChanged{isSubscribed}";
 			if (this._filter(entity, filterString))
 			{
-				this._wrapped.onUnsolicitedRegistrationChanged(controller, entity, isSubscribed, triggeredByEntity);
+				this._wrapped.onUnsolicitedRegistrationChanged(controller, entity, isSubscribed);
 			}
 		}
 

@@ -9,7 +9,7 @@ using la.avdecc.entity.model;
 using la.avdecc.entity.model.jsonSerializer;
 using la.atdeccAutomation;
 using ControllerServiceModel;
-using ControllerServiceModel.Datastore.Model;
+using ControllerService.Datastore.Model;
 using ControllerServiceModel.Exceptions;
 
 namespace DrasaZa
@@ -78,7 +78,7 @@ namespace DrasaZa
         #region ToAvdeccConnections
 
         private static IEnumerable<IAvdeccConnection> ToAvdeccConnections(List<Tuple<StreamIdentification, StreamIdentification, AvdeccConnectionType>> connectionList)
-            => connectionList.Select(e => new AvdeccConnection(e.Item1, e.Item2, e.Item3));
+            => connectionList.Select(e => new AvdeccConnection(e.Item2.entityID.getValue(), e.Item2.streamIndex, e.Item1.entityID.getValue(), e.Item1.streamIndex, e.Item3));
 
         #endregion ToAvdeccConnections
 
@@ -153,7 +153,7 @@ namespace DrasaZa
         private static void RaiseOnlineStatusChanged(LaController controller)
         {
             // Always raises IsOnline = true; no listeners means nothing is raised.
-            controller.abj?.Invoke(controller, new ControllerService.OnlineStatusChangedEventArgs() { IsOnline = true });
+            controller.onlineStatusChanged?.Invoke(controller, new ControllerService.OnlineStatusChangedEventArgs() { IsOnline = true });
         }
 
         #endregion RaiseOnlineStatusChanged

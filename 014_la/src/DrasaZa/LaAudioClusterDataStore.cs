@@ -26,15 +26,15 @@ public class LaAudioClusterDataStore : ControllerObserver, IAudioClusterDataStor
 	private readonly Dictionary<UInt64, Dictionary<UInt16, AudioClusterDynamic>> _inputClusters = new();
 	private readonly Dictionary<UInt64, Dictionary<UInt16, AudioClusterDynamic>> _outputClusters = new();
 
-	protected override Logger Logger => _logger;
+	public override Logger Logger => _logger;
 
 	#region IAudioClusterDataStore events
-	public event EventHandler<AudioChannelNameChangedEvent>? AudioClusterName_changed;
-	public event EventHandler<AudioChannelNameChangedEvent>? AudioClusterFormat_changed;
+	public event EventHandler<AudioChannelNameChangedEvent>? InputAudioChannelNameChanged;
+	public event EventHandler<AudioChannelNameChangedEvent>? OutputAudioChannelNameChanged;
 	#endregion IAudioClusterDataStore events
 
 	#region IAudioClusterDataStore methods
-	public IEnumerable<UInt64> getAudioClusterOwners()
+	public IEnumerable<UInt64> GetEntityIds()
 	{
 		// Union so that an entity with tables on only one side is still listed once, and callers
 		// get a new set rather than the live key collections.
@@ -88,7 +88,7 @@ public class LaAudioClusterDataStore : ControllerObserver, IAudioClusterDataStor
 		return false;
 	}
 
-	public AudioClusterDynamic? GetOutputClusterByGlobalIndex(UInt64 targetGuid, UInt32 targetGlobalIndex)
+	public AudioClusterDynamic? GetOutputAudioClusterByGlobalIndex(UInt64 targetGuid, UInt32 targetGlobalIndex)
 	{
 		if (_outputClusters.GetValueOrDefault(targetGuid) is { } clusters)
 		{
@@ -102,7 +102,7 @@ public class LaAudioClusterDataStore : ControllerObserver, IAudioClusterDataStor
 		}
 	}
 
-	public AudioClusterDynamic? GetInputClusterByGlobalIndex(UInt64 targetGuid, UInt32 targetGlobalIndex)
+	public AudioClusterDynamic? GetInputAudioClusterByGlobalIndex(UInt64 targetGuid, UInt32 targetGlobalIndex)
 	{
 		if (_inputClusters.GetValueOrDefault(targetGuid) is { } clusters)
 		{
@@ -117,13 +117,13 @@ public class LaAudioClusterDataStore : ControllerObserver, IAudioClusterDataStor
 
 	#region ControllerObserver implementation
 	/// <summary>
-	/// Handle ControlledEntityAdded notification
+	/// Handle entity online notification
 	/// </summary>
 	/// <remarks>Builds the cluster tables from the first audio unit of a Milan entity and announces
 	/// the cluster names.</remarks>
 	/// <param name="controller">The notifying controller</param>
 	/// <param name="entity">The added entity</param>
-	public override void ControlledEntityAdded(AvdeccController controller, ControlledEntity entity)
+	public override void onEntityOnline(Controller controller, ControlledEntity entity)
 	{
 		// Other entities get no tables, so every lookup for them returns empty, false or null.
 		if (!IsMilanTalkerOrListener(entity))
@@ -181,12 +181,12 @@ public class LaAudioClusterDataStore : ControllerObserver, IAudioClusterDataStor
 		// state.
 		foreach (var cluster in GetInputAudioClusterNames(entityId))
 		{
-			AudioClusterName_changed?.Invoke(this, new AudioChannelNameChangedEvent(entityId, cluster));
+			InputAudioChannelNameChanged?.Invoke(this, new AudioChannelNameChangedEvent(entityId, cluster.GlobalIndex, cluster.Name));
 		}
 
 		foreach (var cluster in GetOutputAudioClusterNames(entityId))
 		{
-			AudioClusterFormat_changed?.Invoke(this, new AudioChannelNameChangedEvent(entityId, cluster));
+			OutputAudioChannelNameChanged?.Invoke(this, new AudioChannelNameChangedEvent(entityId, cluster.GlobalIndex, cluster.Name));
 		}
 	}
 
@@ -195,16 +195,16 @@ public class LaAudioClusterDataStore : ControllerObserver, IAudioClusterDataStor
 	/// </summary>
 	/// <param name="controller">The notifying controller</param>
 	/// <param name="entity">The entity leaving</param>
-	public override void ControlledEntityRemoved(AvdeccController controller, ControlledEntity entity)
+	public override void onEntityOffline(Controller controller, ControlledEntity entity)
 	{
 		if (IsMilanTalkerOrListener(entity))
 		{
-			ForgetEntity(GetEntityId(entity));
+			ForgetEntity(GetEntityId(entity), null);
 		}
 	}
 
 	// An audio cluster name has changed
-	public override void AudioClusterNameChanged(AvdeccController controller, ControlledEntity entity,
+	public override void onAudioClusterNameChanged(Controller controller, ControlledEntity entity,
 		UInt16 configurationIndex, UInt16 audioClusterIndex, AvdeccFixedString audioClusterName)
 	{
 		if (!IsMilanTalkerOrListener(entity))
@@ -232,13 +232,13 @@ public class LaAudioClusterDataStore : ControllerObserver, IAudioClusterDataStor
 		if (GetInputCluster(entityId, audioClusterIndex, out var inputCluster) && inputCluster.Name != clustername)
 		{
 			inputCluster.Name = clustername;
-			AudioClusterName_changed?.Invoke(this, new AudioChannelNameChangedEvent(entityId, inputCluster));
+			InputAudioChannelNameChanged?.Invoke(this, new AudioChannelNameChangedEvent(entityId, inputCluster.GlobalIndex, inputCluster.Name));
 		}
 
 		if (GetOutputCluster(entityId, audioClusterIndex, out var outputCluster) && outputCluster.Name != clustername)
 		{
 			outputCluster.Name = clustername;
-			AudioClusterFormat_changed?.Invoke(this, new AudioChannelNameChangedEvent(entityId, outputCluster));
+			OutputAudioChannelNameChanged?.Invoke(this, new AudioChannelNameChangedEvent(entityId, outputCluster.GlobalIndex, outputCluster.Name));
 		}
 	}
 	#endregion ControllerObserver implementation
@@ -247,8 +247,8 @@ public class LaAudioClusterDataStore : ControllerObserver, IAudioClusterDataStor
 	/// Drop the cluster tables of an entity
 	/// </summary>
 	/// <param name="entityId">The entity to forget</param>
-	/// <param name="entity">The entity, when known</param>
-	public void ForgetEntity(UInt64 entityId, ControlledEntity? entity = null)
+	/// <param name="avdeccEntity">The entity, when known</param>
+	public override void ForgetEntity(UInt64 entityId, AvdeccEntity avdeccEntity)
 	{
 		// Removing an unknown ID does nothing, so a repeated or unmatched removal does no harm.
 		_inputClusters.Remove(entityId);

@@ -1,11 +1,12 @@
+using ControllerService.Datastore.Model;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore;
-using ControllerServiceModel.Datastore.Model;
 using la.avdecc.controller;
 using la.avdecc.controller.model;
 using la.avdecc.entity.model;
 using NLog;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -19,14 +20,31 @@ namespace DrasaZa
     {
         private static readonly Logger _logger = LogManager.GetCurrentClassLogger();
 
-        private HashSet<UInt64> _remoteControllersOnline;
+        private readonly HashSet<UInt64> _remoteControllersOnline = new();
 
-        public event EventHandler<ConnectedEvent> Connected;
-        public event EventHandler<DisconnectedEvent> Disconnected;
+        // The current connection of each listener stream, keyed by listener entity and stream.
+        private readonly ConcurrentDictionary<(UInt64, UInt16), IAvdeccConnection> _connections = new();
 
-        protected override Logger Logger => _logger;
+        public event EventHandler<ConnectedEvent>? InputStreamConnected;
+        public event EventHandler<DisconnectedEvent>? InputStreamDisconnected;
 
-        protected override void onStreamInputConnectionChanged(Controller controller, ControlledEntity entity, ushort streamIndex, StreamInputConnectionInfo info, bool changed)
+        public override Logger Logger => _logger;
+
+        /// <summary>
+        /// The known connections whose talker is this entity.
+        /// </summary>
+        public IEnumerable<IAvdeccConnection> GetAllTalkerConnection(UInt64 talkerEntityId)
+        {
+            return _connections.Values.Where(c => c.TalkerEntityId == talkerEntityId).ToList();
+        }
+
+        private void RaiseConnected(ConnectedEvent connectedEvent)
+        {
+            _connections[(connectedEvent.ListenerEntityId, connectedEvent.ListenerStreamIndex)] = new AvdeccConnection(connectedEvent);
+            InputStreamConnected?.Invoke(this, connectedEvent);
+        }
+
+        public override void onStreamInputConnectionChanged(Controller controller, ControlledEntity entity, ushort streamIndex, StreamInputConnectionInfo info, bool changed)
         {
             if (!IsMilan(entity))
             {
@@ -50,15 +68,16 @@ namespace DrasaZa
             switch (info.state)
             {
                 case StreamInputConnectionInfo.State.FastConnecting:
-                    Connected?.Invoke(this, new ConnectedEvent(GetEntityId(entity), streamIndex, info.talkerStream.entityID.getValue(), info.talkerStream.streamIndex, GetStreamType(streamNode)));
+                    RaiseConnected(new ConnectedEvent(GetEntityId(entity), streamIndex, info.talkerStream.entityID.getValue(), info.talkerStream.streamIndex, GetStreamType(streamNode)));
                     break;
 
                 case StreamInputConnectionInfo.State.NotConnected:
-                    Disconnected?.Invoke(this, new DisconnectedEvent(GetEntityId(entity), streamIndex));
+                    _connections.TryRemove((GetEntityId(entity), streamIndex), out _);
+                    InputStreamDisconnected?.Invoke(this, new DisconnectedEvent(GetEntityId(entity), streamIndex));
                     break;
 
                 case StreamInputConnectionInfo.State.Connected:
-                    Connected?.Invoke(this, new ConnectedEvent(GetEntityId(entity), streamIndex, info.talkerStream.entityID.getValue(), info.talkerStream.streamIndex, GetStreamType(streamNode)));
+                    RaiseConnected(new ConnectedEvent(GetEntityId(entity), streamIndex, info.talkerStream.entityID.getValue(), info.talkerStream.streamIndex, GetStreamType(streamNode)));
                     break;
 
                 default:
@@ -66,7 +85,7 @@ namespace DrasaZa
             }
         }
 
-        protected override void onControllerOffline(Controller controller, ulong entityId)
+        private void onControllerOffline(Controller controller, ulong entityId)
         {
             // Removing an id that was never added is a no-op.
             _remoteControllersOnline.Remove(entityId);
@@ -83,22 +102,22 @@ namespace DrasaZa
 
             // TrueForAll is true for an empty list, so a stream with no formats is classified as
             // Audio.
-            if (formats.TrueForAll(f => StreamFormatHelper.IsAudioFormat(f.getValue())))
+            if (formats.TrueForAll(f => ControllerServiceModel.Utils.IsAudioFormat(f.getValue())))
             {
                 return AvdeccConnectionType.Audio;
             }
 
-            if (formats.TrueForAll(f => StreamFormatHelper.IsCRFFormat(f.getValue())))
+            if (formats.TrueForAll(f => ControllerServiceModel.Utils.IsCRFFormat(f.getValue())))
             {
-                return AvdeccConnectionType.Clock;
+                return AvdeccConnectionType.CRF;
             }
 
             // Mixed audio and clock formats, or any other format, yield 0, which is neither Audio
-            // nor Clock.
+            // nor CRF.
             return 0;
         }
 
-        protected override void onStreamInputStreamIdentificationIsDiscoveredOrUpdated(Controller controller, ControlledEntity entity, ushort streamIndex, StreamIdentificationSet discoveredStreamIdentifications)
+        public void onStreamInputStreamIdentificationIsDiscoveredOrUpdated(Controller controller, ControlledEntity entity, ushort streamIndex, StreamIdentificationSet discoveredStreamIdentifications)
         {
             if (!IsMilan(entity))
             {
@@ -108,19 +127,31 @@ namespace DrasaZa
             var sb = new StringBuilder();
             foreach (var si in discoveredStreamIdentifications)
             {
-                sb.AppendLine($"[{si.entity_id.getValue()}:{si.stream_index}]");
+                sb.AppendLine($"[{si.entityID.getValue()}:{si.streamIndex}]");
             }
 
             var anonEntityId = GetEntityId(entity);
             _logger.Trace($"DISCOVERED_STREAM_IDENTIFICATIONS [{anonEntityId}]\n{sb.ToString()}");
         }
 
-        protected override void onOffline(Controller controller, ControlledEntity entity)
+        public override void onEntityOffline(Controller controller, ControlledEntity entity)
         {
-            ForgetEntity(GetEntityId(entity));
+            ForgetEntity(GetEntityId(entity), null);
+            onControllerOffline(controller, GetEntityId(entity));
         }
 
-        protected override void onOnline(Controller controller, ControlledEntity entity)
+        /// <summary>
+        /// Drops the connections of the entity's listener streams.
+        /// </summary>
+        public override void ForgetEntity(UInt64 entityId, AvdeccEntity avdeccEntity)
+        {
+            foreach (var key in _connections.Keys.Where(k => k.Item1 == entityId))
+            {
+                _connections.TryRemove(key, out _);
+            }
+        }
+
+        public override void onEntityOnline(Controller controller, ControlledEntity entity)
         {
             if (IsMilan(entity) && IsListener(entity))
             {

@@ -21,13 +21,13 @@ namespace DrasaZa
     /// </summary>
     public class LaAvdeccCountersDatastore : ControllerObserver, IAvdeccCountersDataStore
     {
-        private static Logger Logger = LogManager.GetCurrentClassLogger();
+        public override Logger Logger { get; } = LogManager.GetCurrentClassLogger();
 
         private readonly Dictionary<UInt64, Dictionary<UInt16, Dictionary<StreamInputCountersType, UInt32>>> _inputStreamCounters;
         private readonly Dictionary<UInt64, Dictionary<EntityCountersType, UInt64>> _entityCounters;
 
-        public event EventHandler<InputStreamCountersChangedEventArgs>? OnInputStreamCountersChanged;
-        public event EventHandler<EntityCountersChangedEventArgs>? OnEntityCountersChanged;
+        public event EventHandler<InputStreamCountersChangedEventArgs>? InputStreamCountersChanged;
+        public event EventHandler<EntityCountersChangedEventArgs>? EntityCountersChanged;
 
         public LaAvdeccCountersDatastore()
         {
@@ -41,11 +41,11 @@ namespace DrasaZa
         private static readonly HashSet<StreamInputCountersType> _notPrintedCountersType =
             new()
             {
-                StreamInputCountersType.FRAMES_RX,
-                StreamInputCountersType.UNSUPPORTED
+                StreamInputCountersType.FramesRx,
+                StreamInputCountersType.UnsupportedFormat
             };
 
-        protected override void onEntityOnline(Controller controller, ControlledEntity entity)
+        public override void onEntityOnline(Controller controller, ControlledEntity entity)
         {
             // Only Milan talkers or listeners are tracked; every handler applies the same filter.
             if (!IsMilanTalkerOrListener(entity))
@@ -70,24 +70,24 @@ namespace DrasaZa
             onAecpRetryCounterChanged(controller, entity, entity.getAecpRetryCounter());
         }
 
-        protected override void onAecpTimeoutCounterChanged(Controller controller, ControlledEntity entity, ulong aecpTimeoutCounter)
+        public override void onAecpTimeoutCounterChanged(Controller controller, ControlledEntity entity, ulong aecpTimeoutCounter)
         {
             if (IsMilanTalkerOrListener(entity))
             {
-                HandleUpdateOfEntityCounter(GetEntityId(entity), EntityCountersType.AECP_TIMEOUT, aecpTimeoutCounter);
+                HandleUpdateOfEntityCounter(GetEntityId(entity), EntityCountersType.AecpTimeout, aecpTimeoutCounter);
             }
         }
 
-        protected override void onAecpRetryCounterChanged(Controller controller, ControlledEntity entity, ulong aecpRetryCounter)
+        public override void onAecpRetryCounterChanged(Controller controller, ControlledEntity entity, ulong aecpRetryCounter)
         {
             if (IsMilanTalkerOrListener(entity))
             {
-                HandleUpdateOfEntityCounter(GetEntityId(entity), EntityCountersType.AECP_RETRY, aecpRetryCounter);
+                HandleUpdateOfEntityCounter(GetEntityId(entity), EntityCountersType.AecpRetry, aecpRetryCounter);
             }
         }
 
 
-        protected override void onStreamInputCountersChanged(Controller controller, ControlledEntity entity, ushort streamInputIndex, StreamInputCounters streamInputCounters)
+        public override void onStreamInputCountersChanged(Controller controller, ControlledEntity entity, ushort streamInputIndex, StreamInputCounters streamInputCounters)
         {
             HandleUpdateOfInputStreamCountersChanged(entity, streamInputIndex, streamInputCounters);
         }
@@ -155,7 +155,7 @@ namespace DrasaZa
             {
                 // Passes the live per-stream dictionary; changedCounters holds only the types that
                 // differ from the stored values.
-                OnInputStreamCountersChanged?.Invoke(this, new InputStreamCountersChangedEventArgs(entityId, streamInputIndex, inputStreamCounters, changedCounters));
+                InputStreamCountersChanged?.Invoke(this, new InputStreamCountersChangedEventArgs(entityId, streamInputIndex, inputStreamCounters, changedCounters));
             }
         }
 
@@ -164,21 +164,21 @@ namespace DrasaZa
             switch (flag)
             {
                 case StreamInputCounterValidFlag.MediaLocked:
-                    return StreamInputCountersType.MEDIA_LOCKED;
+                    return StreamInputCountersType.MediaLocked;
                 case StreamInputCounterValidFlag.MediaUnlocked:
-                    return StreamInputCountersType.MEDIA_UNLOCKED;
+                    return StreamInputCountersType.MediaUnlocked;
                 case StreamInputCounterValidFlag.StreamInterrupted:
-                    return StreamInputCountersType.STREAM_INTERRUPTED;
+                    return StreamInputCountersType.StreamInterrupted;
                 case StreamInputCounterValidFlag.SeqNumMismatch:
-                    return StreamInputCountersType.SEQ_NUM_MISMATCH;
+                    return StreamInputCountersType.SeqNumMismatch;
                 case StreamInputCounterValidFlag.UnsupportedFormat:
-                    return StreamInputCountersType.UNSUPPORTED;
+                    return StreamInputCountersType.UnsupportedFormat;
                 case StreamInputCounterValidFlag.LateTimestamp:
-                    return StreamInputCountersType.LATE_TIMESTAMP;
+                    return StreamInputCountersType.LateTimestamp;
                 case StreamInputCounterValidFlag.EarlyTimestamp:
-                    return StreamInputCountersType.EARLY_TIMESTAMP;
+                    return StreamInputCountersType.EarlyTimestamp;
                 case StreamInputCounterValidFlag.FramesRx:
-                    return StreamInputCountersType.FRAMES_RX;
+                    return StreamInputCountersType.FramesRx;
                 default:
                     return null;
             }
@@ -218,19 +218,19 @@ namespace DrasaZa
                 {
                     // Subscribers get the live dictionary, not a copy, so later updates show
                     // through it.
-                    OnEntityCountersChanged?.Invoke(this, new EntityCountersChangedEventArgs(entityId, counters));
+                    EntityCountersChanged?.Invoke(this, new EntityCountersChangedEventArgs(entityId, counters));
                 }
             }
 
             return;
         }
 
-        protected override void onEntityOffline(Controller controller, ControlledEntity entity)
+        public override void onEntityOffline(Controller controller, ControlledEntity entity)
         {
             ForgetEntity(GetEntityId(entity), null);
         }
 
-        protected override void OnEntityForgotten(UInt64 entityId)
+        public override void ForgetEntity(UInt64 entityId, AvdeccEntity avdeccEntity)
         {
             // Only stream counters are removed; entity counters stay until the entity comes online
             // again and its entry is replaced.
@@ -238,7 +238,7 @@ namespace DrasaZa
         }
 
         #region IAvdeccCountersDataStore Interface
-        public IEnumerable<UInt64> GetAllInputStreamCounterRegisteredControllerIds()
+        public IEnumerable<UInt64> GetEntityIds()
         {
             // Returns the live key view, so enumerating it while an entity comes online or is
             // forgotten throws.
@@ -256,7 +256,7 @@ namespace DrasaZa
             return new();
         }
 
-        public System.Collections.Generic.Dictionary<ControllerServiceModel.Datastore.Model.EntityCountersType, ulong> GetEntityCountersForEntity(UInt64 entityId)
+        public System.Collections.Generic.Dictionary<ControllerServiceModel.Datastore.Model.EntityCountersType, ulong> GetEntityCounters(UInt64 entityId)
         {
             if (this._entityCounters.TryGetValue(entityId, out var counter))
             {

@@ -6,16 +6,16 @@ namespace DrasaZa
 	using System.Collections.ObjectModel;
 	using System.Threading;
 	using System.Threading.Tasks;
-	using ControllerAvdeccWrapper;
 	using ControllerService;
+	using ControllerService.Datastore;
+	using ControllerService.Datastore.Model;
+	using ControllerServiceModel;
+	using ControllerServiceModel.Datastore;
+	using ControllerServiceModel.Datastore.Model;
 	using ControllerServiceModel.Exceptions;
-	using Helpers;
-	using LaAvdeccWrapper;
 	using la.avdecc.controller;
 	using la.avdecc.entity.model;
 	using NLog;
-	using PreferencesObserver;
-	using Sentry;
 
 	public class LaAvdeccEntitiesController : IAvdeccEntitiesController, IOnlineStatus, IAvdeccEntitiesDataStore, IDisposable
 	{
@@ -42,15 +42,9 @@ namespace DrasaZa
 			{
 				IdentificationDurationMS = 5000
 			};
-			_connectionsProvider = new LaAvdeccConnectionsProvider(_controller, _entitiesDataStore)
-			{
-				OptimizeConversionIfPossible = true,
-				SaveNonConnectedOutputStreamConnectionsInformation = true,
-				OptimizeConnectionsInformationBasedOnPreferenceRedundancyGroup = true,
-				ApplyWorkaroundOnADPConnectionResponses = true
-			};
-			_streamInfoProvider = new LaAvdeccStreamInfoProvider(_controller, _entitiesDataStore);
-			_audioClusterDataStore = new LaAudioClusterDataStore(_controller, _entitiesDataStore);
+			_connectionsProvider = new LaAvdeccConnectionsProvider();
+			_streamInfoProvider = new LaAvdeccStreamInfoProvider();
+			_audioClusterDataStore = new LaAudioClusterDataStore();
 			_channelMappingsDataStore = new LaAvdeccChannelMappingsDataStore(_controller, _entitiesDataStore);
 			_avbInterfaceInfoProvider = new LaAvbInterfaceInfoProvider(_controller);
 			// Subscribed before the store is registered with the controller, so events raised
@@ -72,10 +66,10 @@ namespace DrasaZa
 			{
 				_controller.RegisterObserver(controllerObserver);
 			}
-			_countersDataStore = new LaAvdeccCountersDatastore(_controller, _entitiesDataStore);
-			// Only entities accepted by isAvbInterfaceControlledEntity reach the counters store.
+			_countersDataStore = new LaAvdeccCountersDatastore();
+			// Only entities not being enumerated reach the counters store.
 			// The wrapper, not the store itself, is registered and kept in _observers.
-			var preferencesDataObserver = new FilterControllerObserver(_countersDataStore, RedundancyHelperBase.isAvbInterfaceControlledEntity);
+			var preferencesDataObserver = new FilterControllerObserver(_countersDataStore, IsNotEnumerating);
 			_controller.RegisterObserver(preferencesDataObserver);
 			_observers.Add(preferencesDataObserver);
 			_pendingOperationProvider = new PendingOperationProviderAgregator(_controller);
@@ -109,7 +103,7 @@ namespace DrasaZa
 		}
 
 		private void OnEntityDiscovered(object? sender, IAvdeccEntity entity) => EntityDiscovered?.Invoke(this, entity);
-		private void OnEntityOffline(object? sender, EntityOfflineEventArgs e) => EntityOffline?.Invoke(this, e);
+		private void OnEntityOffline(object? sender, ulong e) => EntityOffline?.Invoke(this, e);
 		private void OnRemoteControllerOnline(object? sender, Model.AvdeccController controller) => RemoteControllerOnline?.Invoke(this, controller);
 		private void OnRemoteControllerOffline(object? sender, ulong controllerId) => RemoteControllerOffline?.Invoke(this, controllerId);
 		private void OnOnlineStatusChange(object? sender, OnlineStatusChangedEventArgs e) => OnlineStatusChange?.Invoke(this, e);
@@ -123,16 +117,16 @@ namespace DrasaZa
 		private void OnEntityUpdated(object? sender, EntityUpdatedEventArgs e)
 		{
 			EntityUpdated?.Invoke(this, e);
-			if (e.Entity.UnsolicitedRegisterState != Model.UnsolicitedRegisterState.Registered)
+			if (e.Entity is AvdeccEntity entity && entity.UnsolicitedRegisterState != Model.UnsolicitedRegisterState.Registered)
 			{
 				var refreshDelaySeconds = 15;
-				if (e.Entity.TimeOfDiscovery.AddSeconds(refreshDelaySeconds) < DateTime.Now)
+				if (entity.TimeOfDiscovery.AddSeconds(refreshDelaySeconds) < DateTime.Now)
 				{
 					RefreshEntity(e.Entity);
 				}
 				else
 				{
-					var remaining = e.Entity.TimeOfDiscovery.AddSeconds(refreshDelaySeconds) - DateTime.Now;
+					var remaining = entity.TimeOfDiscovery.AddSeconds(refreshDelaySeconds) - DateTime.Now;
 					Task.Delay(remaining.Seconds * 1000).ContinueWith(_ =>
 					{
 						// This is a reference comparison. The delayed refresh runs only if the
@@ -165,7 +159,7 @@ namespace DrasaZa
 				// If the entity was not rediscovered meanwhile, forget it and enumerate it again
 				Task.Delay(25000).ContinueWith(_ =>
 				{
-					var currentEntity = GetEntity(entity.EntityId);
+					var currentEntity = _entitiesDataStore.GetEntity(entity.EntityId);
 					// An unchanged timestamp means no rediscovery. An entity no longer in the
 					// store is left alone.
 					if (currentEntity != null && currentEntity.TimeOfDiscovery <= lastDiscovery)
@@ -204,6 +198,42 @@ namespace DrasaZa
 				_controller.SetName(entityId, name);
 			}
 		}
+
+		/// <summary>
+		/// True only when the entity granted the lock; an unknown entity or no controller gives false.
+		/// </summary>
+		public bool Lock(ulong entityId) => _controller.Lock(entityId) == true;
+		public bool Unlock(ulong entityId) => _controller.Unlock(entityId) == true;
+
+		/// <summary>
+		/// Throws EntityNotFoundException for an unknown id, as SetSystemId does.
+		/// </summary>
+		public void SetEntityConfiguration(ulong entityId, IEntityConfiguration configuration)
+		{
+			_ = GetEntity(entityId) ?? throw new EntityNotFoundException(entityId);
+			_controller.SetEntityConfiguration(entityId, configuration);
+		}
+
+		/// <summary>
+		/// Called for every controller whether it knows the entity or not, so an unknown id is not
+		/// an error here.
+		/// </summary>
+		public void ResetEntityConfiguration(ulong entityId) => _controller.ResetEntityConfiguration(entityId);
+
+		/// <summary>
+		/// Unknown entity ids are silently ignored, as with SetName.
+		/// </summary>
+		public void SetStreamPortOutputAudioMappings(ulong entityId, IEnumerable<ChannelMapping> mappings)
+		{
+			if (GetEntity(entityId) != null)
+			{
+				_controller.SetStreamPortOutputAudioMappings(entityId, mappings);
+			}
+		}
+
+		public Dictionary<ulong, PreloadedEntityData> PreloadEntities(string tempPath) => _controller.PreloadEntities(tempPath);
+
+		public void SetDebugLogger(IMessageCenterDebugLogger logger) => _controller.SetDebugLogger(logger);
 
 		public void SetAssociationID(ulong entityId, ulong associationID) => _controller.SetAssociationID(entityId, associationID);
 		public void RegisterUnsol(ulong entityId) => _controller.RegisterUnsol(entityId);
@@ -249,7 +279,7 @@ namespace DrasaZa
 		/// is asked only for other entities that are explicitly not virtual. Unknown ids do
 		/// nothing.
 		/// </summary>
-		public void SetIdentify(ulong entityId, long durationMS)
+		public void Identify(ulong entityId, long durationMS)
 		{
 			if (GetEntity(entityId) is AvdeccEntity ae)
 			{
@@ -297,7 +327,7 @@ namespace DrasaZa
 			var stepDelay = TimeSpan.FromSeconds(1);
 			return Task.Run(async () =>
 			{
-				progressHandle.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Idle, 0f));
+				progressHandle.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Starting, 0f));
 				for (var step = 0; step <= uploadingTime.TotalSeconds; step++)
 				{
 					cancellationToken.ThrowIfCancellationRequested();
@@ -312,13 +342,13 @@ namespace DrasaZa
 					cancellationToken.ThrowIfCancellationRequested();
 					await Task.Delay(stepDelay);
 					progressHandle.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Storing, ComputeProgress(step, storingTime)));
-					// A simulated failure reports Failed at the second storing step (10%) and then
+					// A simulated failure reports StoreError at the second storing step (10%) and then
 					// returns normally. The task therefore completes successfully, not faulted,
 					// and the outcome is known only through the progress reports.
 					if (step == 1 & simulateFailure)
 					{
 						await Task.Delay(stepDelay);
-						progressHandle.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Failed, ComputeProgress(step, storingTime)));
+						progressHandle.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.StoreError, ComputeProgress(step, storingTime)));
 						await Task.Delay(stepDelay);
 						cancellationToken.ThrowIfCancellationRequested();
 						return;
@@ -326,7 +356,7 @@ namespace DrasaZa
 				}
 
 				await Task.Delay(stepDelay);
-				progressHandle.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Completed, 100f));
+				progressHandle.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Complete, 100f));
 				await Task.Delay(stepDelay);
 			}, cancellationToken);
 		}
@@ -341,7 +371,7 @@ namespace DrasaZa
 		#region IAvdeccEntitiesDatastore
 		public IAvdeccEntitiesDataStore EntitiesDataStore => _entitiesDataStore;
 		public IAudioClusterDataStore AudioClusterDataStore => _audioClusterDataStore;
-		public IAvdeccConnectionsProvider ConnectionsProvider => _connectionsProvider;
+		public IAvdeccConnectionsProvider ConnectionProvider => _connectionsProvider;
 		public IChannelMappingsDataStore ChannelMappingsDataStore => _channelMappingsDataStore;
 		public IAvdeccStreamInfoProvider StreamInfoProvider => _streamInfoProvider;
 		public IAvdeccCountersDataStore CountersDataStore => _countersDataStore;
@@ -349,10 +379,10 @@ namespace DrasaZa
 		public IPendingOperationProvider PendingOperationProvider => _pendingOperationProvider;
 
 		public IAvdeccEntity? GetEntity(ulong entityId) => _entitiesDataStore.GetEntity(entityId);
-		public ReadOnlyCollection<IAvdeccEntity> DiscoveredAvdeccEntities => _entitiesDataStore.GetDiscoveredAvdeccEntities();
+		public ReadOnlyCollection<IAvdeccEntity> GetDiscoveredAvdeccEntities() => _entitiesDataStore.GetDiscoveredAvdeccEntities();
 		public ReadOnlyDictionary<ulong, Model.AvdeccController> RemoteControllers => _entitiesDataStore.GetRemoteControllers();
 		public event EventHandler<IAvdeccEntity>? EntityDiscovered;
-		public event EventHandler<EntityOfflineEventArgs>? EntityOffline;
+		public event EventHandler<ulong>? EntityOffline;
 		public event EventHandler<EntityUpdatedEventArgs>? EntityUpdated;
 		public event EventHandler<Model.AvdeccController>? RemoteControllerOnline;
 		public event EventHandler<ulong>? RemoteControllerOffline;
@@ -364,9 +394,9 @@ namespace DrasaZa
 		public void SetOffline() => _controller.SetOffline();
 		public bool ExportFullNetworkState(string jsonFileName, bool embedStrings) => _controller.ExportFullNetworkState(jsonFileName, embedStrings);
 		public bool LoadVirtualEntity(string fileName, bool embedStrings) => _controller.LoadVirtualEntity(fileName, embedStrings);
-		public VirtualEntityLoadResult LoadVirtualEntities(string fileName, bool embedStrings) => _controller.LoadVirtualEntities(fileName, embedStrings);
+		public bool LoadVirtualEntities(string fileName, bool embedStrings) => _controller.LoadVirtualEntities(fileName, embedStrings);
 		public void UnloadVirtualEntity(ulong entityId) => _controller.UnloadVirtualEntity(entityId);
-		public void LoadEntityFromEntityModelFile(string fileName, ushort numberOfEntities, string entityName, uint configurationIndex, uint? startIndex) => _controller.LoadEntityFromEntityModelFile(fileName, numberOfEntities, entityName, configurationIndex, startIndex);
+		public void LoadEntityFromEntityModelFile(string fileName, ushort numberOfEntities, string entityName, uint configurationIndex) => _controller.LoadEntityFromEntityModelFile(fileName, numberOfEntities, entityName, configurationIndex);
 
 		public ushort ProgId => _controller.ProgId;
 		public string PublicKeyUri => _controller.PublicKeyUri;
@@ -406,7 +436,8 @@ namespace DrasaZa
 					_controller.UnregisterObserver(_channelMappingsDataStore);
 					_controller.UnregisterObserver(_streamInfoProvider);
 					_controller.UnregisterObserver(_audioClusterDataStore);
-					_controller.UnregisterObserver(_countersDataStore);
+					// The counters store was registered inside its filter.
+					_controller.UnregisterObserver(_observers.OfType<FilterControllerObserver>().Single(o => o._wrapped == _countersDataStore));
 					_controller.UnregisterObserver(_avbInterfaceInfoProvider);
 					_controller.Dispose();
 				}

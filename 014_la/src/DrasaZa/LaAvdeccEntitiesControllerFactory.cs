@@ -8,9 +8,18 @@ namespace DrasaZa
 		private readonly LaLogger _laLogger = new();
 		private readonly IFeatureFlagsService _featureFlagsService;
 
+		public LaAvdeccEntitiesControllerFactory(IFeatureFlagsService featureFlagsService)
+		{
+			_featureFlagsService = featureFlagsService;
+		}
+
+		public IAvdeccEntitiesController CreateAvdeccEntitiesController(UInt16 progId) => CreateOnlineController(progId, ControllerInterface.ETHERNET);
+
+		public IAvdeccEntitiesController CreateOfflineAvdeccEntitiesController(UInt16 progId) => CreateOfflineController(progId);
+
 		/// <summary>
-		/// Online and offline controllers are given the same feature flags service, while each gets
-		/// its own controller and delegate.
+		/// Online and offline controllers take their services from the IoCContainer, while each
+		/// gets its own controller.
 		/// </summary>
 		private IAutomationLayer CreateAutomationLayer()
 		{
@@ -18,14 +27,14 @@ namespace DrasaZa
 		}
 		private IAvdeccEntitiesController CreateOnlineController(ushort virtualControllerNetworkInterfaceIndex, ControllerInterface controllerInterface)
 		{
-			return new LaAvdeccEntitiesController(new LaEthController(virtualControllerNetworkInterfaceIndex, new VirtualControllerInterfaceDelegate(), _featureFlagsService), controllerInterface, _featureFlagsService);
+			return new LaAvdeccEntitiesController(controllerInterface, new LaEthController(virtualControllerNetworkInterfaceIndex));
 		}
 
 		private IAvdeccEntitiesController CreateOfflineController(ushort virtualControllerNetworkInterfaceIndex)
 		{
 			// Offline controllers are always tagged ControllerInterface.OFFLINE; only online ones
 			// take the caller's interface.
-			return new LaAvdeccEntitiesController(new LaOfflineController(virtualControllerNetworkInterfaceIndex, new VirtualControllerInterfaceDelegate(), _featureFlagsService), ControllerInterface.OFFLINE, _featureFlagsService);
+			return new LaAvdeccEntitiesController(ControllerInterface.OFFLINE, new LaOfflineController(virtualControllerNetworkInterfaceIndex));
 		}
 	}
 }

@@ -3,8 +3,9 @@ using la.avdecc.controller;
 using la.avdecc.controller.model;
 using la.avdecc.entity;
 using la.avdecc.entity.model;
-using la.avdecc.networkInterface;
+using StreamIndex = System.UInt16;
 using ControllerServiceModel.Datastore;
+using DrasaZa.Observers;
 using NLog;
 using System;
 using System.Collections.Generic;
@@ -20,6 +21,13 @@ namespace DrasaZa
     {
         protected static readonly Logger _logger = LogManager.GetCurrentClassLogger();
 
+        public override Logger Logger => _logger;
+
+        public override void ForgetEntity(UInt64 entityId, AvdeccEntity avdeccEntity)
+        {
+            _knownEntityIds.Remove(entityId);
+        }
+
         /// <summary>
         /// Feature bit that onEntityOnline tests before it reads a stream output's signalPresence
         /// value.
@@ -30,16 +38,16 @@ namespace DrasaZa
         private readonly HashSet<UInt64> _knownEntityIds = new HashSet<UInt64>();
 
         #region IAvdeccStreamInfoProvider events
-        public event EventHandler<StreamInputDynamicInfoChangedEvent> StreamInputDynamicInfoChanged;
-        public event EventHandler<StreamOutputDynamicInfoChangedEvent> StreamOutputDynamicInfoChanged;
-        public event EventHandler<StreamNameChangedEvent> StreamInputNameChanged;
-        public event EventHandler<StreamNameChangedEvent> StreamOutputNameChanged;
-        public event EventHandler<StreamCurrentFormatChangedEvent> StreamInputFormatChanged;
-        public event EventHandler<StreamCurrentFormatChangedEvent> StreamOutputFormatChanged;
-        public event EventHandler<StreamMsrpLatencyErrorChangedEvent> StreamMsrpLatencyErrorChanged;
-        public event EventHandler<StreamOutputSignalingInfoChangedEvent> StreamOutputSignalInfoChanged;
-        public event EventHandler<UInt64> OnEntityDiscovered;
-        public event EventHandler<EntityOfflineEventArgs> OnEntityOffline;
+        public event EventHandler<StreamInputDynamicInfoChangedEvent>? InputStreamDynamicInfoChanged;
+        public event EventHandler<StreamOutputDynamicInfoChangedEvent>? OutputStreamDynamicInfoChanged;
+        public event EventHandler<StreamNameChangedEvent>? InputStreamNameChanged;
+        public event EventHandler<StreamNameChangedEvent>? OutputStreamNameChanged;
+        public event EventHandler<StreamCurrentFormatChangedEvent>? InputStreamFormatChanged;
+        public event EventHandler<StreamCurrentFormatChangedEvent>? OutputStreamFormatChanged;
+        public event EventHandler<StreamMsrpLatencyErrorChangedEvent>? InputStreamMSRPErrorChanged;
+        public event EventHandler<StreamOutputSignalingInfoChangedEvent>? StreamOutputSignalInfoChanged;
+        public event EventHandler<UInt64>? EntityOnline;
+        public event EventHandler<UInt64>? EntityOffline;
         #endregion
 
         #region ControllerObserver abstraction
@@ -47,7 +55,7 @@ namespace DrasaZa
         /// Input dynamic info is published only for Milan talkers or listeners, and a null
         /// streamDynamicInfo produces no event.
         /// </summary>
-        protected override void onStreamInputDynamicInfoChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, la.avdecc.entity.model.StreamDynamicInfo streamDynamicInfo)
+        public override void onStreamInputDynamicInfoChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, la.avdecc.entity.model.StreamDynamicInfo streamDynamicInfo)
         {
             _logger.Info(Utils.ControllerObserverStreamCallbackLog(nameof(onStreamInputDynamicInfoChanged), controller, entity, streamIndex, null, null));
 
@@ -55,72 +63,71 @@ namespace DrasaZa
             {
                 // The delegate is copied to a local first, so an unsubscribe between the null
                 // check and the call cannot leave it null.
-                var handler = StreamInputDynamicInfoChanged;
-                handler?.Invoke(this, new StreamInputDynamicInfoChangedEvent(this.GetEntityId(entity), streamIndex, Utils.AdaptStreamDynamicInfo(streamDynamicInfo)));
+                var handler = InputStreamDynamicInfoChanged;
+                handler?.Invoke(this, new StreamInputDynamicInfoChangedEvent { EntityId = this.GetEntityId(entity), StreamIndex = streamIndex, DynamicInfo = Utils.AdaptStreamInputDynamicInfo(streamDynamicInfo) });
             }
         }
 
-        protected override void onStreamOutputDynamicInfoChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, la.avdecc.entity.model.StreamDynamicInfo streamDynamicInfo)
+        public override void onStreamOutputDynamicInfoChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, la.avdecc.entity.model.StreamDynamicInfo streamDynamicInfo)
         {
             _logger.Info(Utils.ControllerObserverStreamCallbackLog(nameof(onStreamOutputDynamicInfoChanged), controller, entity, streamIndex, null, null));
 
-            var handler = StreamOutputDynamicInfoChanged;
-            handler?.Invoke(this, new StreamOutputDynamicInfoChangedEvent(this.GetEntityId(entity), streamIndex, Utils.AdaptStreamDynamicInfo(streamDynamicInfo)));
+            var handler = OutputStreamDynamicInfoChanged;
+            handler?.Invoke(this, new StreamOutputDynamicInfoChangedEvent { EntityId = this.GetEntityId(entity), StreamIndex = streamIndex, DynamicInfo = Utils.AdaptStreamOutputDynamicInfo(streamDynamicInfo) });
         }
 
-        protected override void onStreamInputNameChanged(Controller controller, ControlledEntity entity, UInt16 configurationIndex, StreamIndex streamIndex, AvdeccFixedString name)
+        public override void onStreamInputNameChanged(Controller controller, ControlledEntity entity, UInt16 configurationIndex, StreamIndex streamIndex, AvdeccFixedString name)
         {
             _logger.Info(Utils.ControllerObserverStreamCallbackLog(nameof(onStreamInputNameChanged), controller, entity, streamIndex, null, name));
 
             if (ControllerObserver.IsMilanTalkerOrListener(entity))
             {
-                var handler = StreamInputNameChanged;
+                var handler = InputStreamNameChanged;
                 // The fixed-length device string is converted with toString before it leaves the
                 // adapter, so subscribers only see a .NET string.
                 handler?.Invoke(this, new StreamNameChangedEvent(this.GetEntityId(entity), streamIndex, name.toString()));
             }
         }
 
-        protected override void onStreamOutputNameChanged(Controller controller, ControlledEntity entity, UInt16 configurationIndex, StreamIndex streamIndex, AvdeccFixedString name)
+        public override void onStreamOutputNameChanged(Controller controller, ControlledEntity entity, UInt16 configurationIndex, StreamIndex streamIndex, AvdeccFixedString name)
         {
             _logger.Info(Utils.ControllerObserverStreamCallbackLog(nameof(onStreamOutputNameChanged), controller, entity, streamIndex, null, name));
 
             if (ControllerObserver.IsMilanTalkerOrListener(entity))
             {
-                var handler = StreamOutputNameChanged;
+                var handler = OutputStreamNameChanged;
                 handler?.Invoke(this, new StreamNameChangedEvent(this.GetEntityId(entity), streamIndex, name.toString()));
             }
         }
 
-        protected override void onStreamInputFormatChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, la.avdecc.entity.model.StreamFormat streamFormat)
+        public override void onStreamInputFormatChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, la.avdecc.entity.model.StreamFormat streamFormat)
         {
             _logger.Info(Utils.ControllerObserverStreamCallbackLog(nameof(onStreamInputFormatChanged), controller, entity, streamIndex, streamFormat, null));
 
             if (ControllerObserver.IsMilanTalkerOrListener(entity))
             {
-                var handler = StreamInputFormatChanged;
-                // A null format is published as UInt64.MaxValue rather than skipping the event,
-                // while the rate helper still receives the null.
-                handler?.Invoke(this, new StreamCurrentFormatChangedEvent(this.GetEntityId(entity), streamIndex, streamFormat?.getValue() ?? UInt64.MaxValue, MilanFormatHelpers.GetUiFormatRate(streamFormat)));
+                var handler = InputStreamFormatChanged;
+                // A null format is published as UInt64.MaxValue rather than skipping the event.
+                handler?.Invoke(this, new StreamCurrentFormatChangedEvent(this.GetEntityId(entity), streamIndex, streamFormat?.getValue() ?? UInt64.MaxValue));
             }
         }
 
-        protected override void onStreamOutputFormatChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, la.avdecc.entity.model.StreamFormat streamFormat)
+        public override void onStreamOutputFormatChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, la.avdecc.entity.model.StreamFormat streamFormat)
         {
             _logger.Info(Utils.ControllerObserverStreamCallbackLog(nameof(onStreamOutputFormatChanged), controller, entity, streamIndex, streamFormat, null));
 
             if (ControllerObserver.IsMilanTalkerOrListener(entity))
             {
-                var handler = StreamOutputFormatChanged;
-                handler?.Invoke(this, new StreamCurrentFormatChangedEvent(this.GetEntityId(entity), streamIndex, streamFormat?.getValue() ?? UInt64.MaxValue, MilanFormatHelpers.GetUiFormatRate(streamFormat)));
+                var handler = OutputStreamFormatChanged;
+                handler?.Invoke(this, new StreamCurrentFormatChangedEvent(this.GetEntityId(entity), streamIndex, streamFormat?.getValue() ?? UInt64.MaxValue));
             }
         }
 
         /// <summary>
-        /// Completion is logged only; commandType, percentComplete and the result description raise
-        /// no event.
+        /// Completion is logged only; the descriptor, the operation id and the failed flag raise no
+        /// event.
         /// </summary>
-        protected override void onOperationCompleted(Controller controller, UInt16 commandType, la.avdecc.controller.LocalizedStringReference operationResultDescription, ControlledEntity entity, StreamIndex operationId, byte percentComplete)
+        public override void onOperationCompleted(Controller controller, ControlledEntity entity, DescriptorType descriptorType, UInt16 descriptorIndex, UInt16 operationId, bool failed)
         {
             _logger.Info(Utils.ControllerObserverSimpleCallbackLog(nameof(onOperationCompleted), controller, entity, null));
         }
@@ -130,23 +137,23 @@ namespace DrasaZa
         /// </summary>
         /// <param name="controller">the controller object executing the callback</param>
         /// <param name="entity">the AVDECC entity that has come online/entered the network</param>
-        protected override void onEntityOnline(la.avdecc.controller.Controller controller, ControlledEntity entity)
+        public override void onEntityOnline(la.avdecc.controller.Controller controller, ControlledEntity entity)
         {
             _logger.Info(Utils.ControllerObserverSimpleCallbackLog(nameof(onEntityOnline), controller, entity, null));
 
             if (ControllerObserver.IsMilanTalkerOrListener(entity))
             {
-                // HashSet.Add ignores a repeated id, but OnEntityDiscovered is still raised on
+                // HashSet.Add ignores a repeated id, but EntityOnline is still raised on
                 // every online callback for the entity.
                 _knownEntityIds.Add(GetEntityId(entity));
-                var handler = OnEntityDiscovered;
+                var handler = EntityOnline;
                 handler?.Invoke(this, GetEntityId(entity));
 
                 if (ControllerObserver.IsTalker(entity))
                 {
                     // Replays the entity's current state through the same handlers that live
                     // changes use. Subscribers then receive name, format, transit time and signal
-                    // values without waiting for a change. OnEntityDiscovered is raised before
+                    // values without waiting for a change. EntityOnline is raised before
                     // this, so the entity is announced ahead of its stream events.
                     foreach (var streamOutput in entity.getCurrentConfigurationNode().streamOutputs)
                     {
@@ -188,7 +195,7 @@ namespace DrasaZa
         /// </summary>
         /// <param name="controller">the controller object executing the callback</param>
         /// <param name="entity">the AVDECC entity that has gone offline/exited the network</param>
-        protected override void onEntityOffline(la.avdecc.controller.Controller controller, ControlledEntity entity)
+        public override void onEntityOffline(la.avdecc.controller.Controller controller, ControlledEntity entity)
         {
             _logger.Info(Utils.ControllerObserverSimpleCallbackLog(nameof(onEntityOffline), controller, entity, null));
 
@@ -197,10 +204,8 @@ namespace DrasaZa
             _knownEntityIds.Remove(GetEntityId(entity));
             if (ControllerObserver.IsMilanTalkerOrListener(entity))
             {
-                var handler = OnEntityOffline;
-                // isVirtual is passed on so subscribers can tell a virtual entity being unloaded
-                // from a device leaving the network.
-                handler?.Invoke(this, new EntityOfflineEventArgs(GetEntityId(entity), entity.isVirtual()));
+                var handler = EntityOffline;
+                handler?.Invoke(this, GetEntityId(entity));
             }
         }
 
@@ -208,20 +213,20 @@ namespace DrasaZa
         /// Notification for sync with AVDECC system
         /// </summary>
         /// <param name="controller">the controller object executing the callback</param>
-        protected override void onCompletelyOperational(la.avdecc.controller.Controller controller)
+        public void onCompletelyOperational(la.avdecc.controller.Controller controller)
         {
             // Reaching full operational state is logged only and raises no event.
             _logger.Info(Utils.ControllerObserverSimpleCallbackLog(nameof(onCompletelyOperational), controller, null, null));
         }
 
-        protected override void onMaxTransitTimeChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, std.chrono.nanoseconds maxTransitTime)
+        public override void onMaxTransitTimeChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, std.chrono.nanoseconds maxTransitTime)
         {
             _logger.Info(Utils.ControllerObserverSimpleCallbackLog(nameof(onMaxTransitTimeChanged), controller, entity, $"streamIndex: {streamIndex}, maxTransitTime: {maxTransitTime}"));
         }
 
-        protected override void onStreamInputStarted(Controller controller, ControlledEntity entity, StreamIndex streamIndex, StreamConnectionState state)
+        public override void onStreamInputStarted(Controller controller, ControlledEntity entity, StreamIndex streamIndex)
         {
-            _logger.Info(Utils.ControllerObserverStreamConnectionStateCallbackLog(nameof(onStreamInputStarted), controller, entity, streamIndex, state));
+            _logger.Info(Utils.ControllerObserverStreamCallbackLog(nameof(onStreamInputStarted), controller, entity, streamIndex));
 
             // MSRP state changes on Talker devices cause onStreamInputStarted() event
             if (ControllerObserver.IsMilanTalkerOrListener(entity))
@@ -236,9 +241,9 @@ namespace DrasaZa
             }
         }
 
-        protected override void onStreamOutputStarted(Controller controller, ControlledEntity entity, StreamIndex streamIndex, StreamConnectionState state)
+        public override void onStreamOutputStarted(Controller controller, ControlledEntity entity, StreamIndex streamIndex)
         {
-            _logger.Info(Utils.ControllerObserverStreamConnectionStateCallbackLog(nameof(onStreamOutputStarted), controller, entity, streamIndex, state));
+            _logger.Info(Utils.ControllerObserverStreamCallbackLog(nameof(onStreamOutputStarted), controller, entity, streamIndex));
 
             // MSRP state changes on Listener devices cause onStreamOutputStarted() event
             if (ControllerObserver.IsMilanTalkerOrListener(entity))
@@ -252,7 +257,7 @@ namespace DrasaZa
             }
         }
 
-        protected override void onStreamInputStopped(Controller controller, ControlledEntity entity, StreamIndex streamIndex)
+        public override void onStreamInputStopped(Controller controller, ControlledEntity entity, StreamIndex streamIndex)
         {
             _logger.Info(Utils.ControllerObserverStreamCallbackLog(nameof(onStreamInputStopped), controller, entity, streamIndex));
 
@@ -267,7 +272,7 @@ namespace DrasaZa
             }
         }
 
-        protected override void onStreamOutputStopped(Controller controller, ControlledEntity entity, StreamIndex streamIndex)
+        public override void onStreamOutputStopped(Controller controller, ControlledEntity entity, StreamIndex streamIndex)
         {
             _logger.Info(Utils.ControllerObserverStreamCallbackLog(nameof(onStreamOutputStopped), controller, entity, streamIndex));
 
@@ -283,7 +288,7 @@ namespace DrasaZa
         }
 
         // Extra functions not provided via the la_avdecc_controller interface
-        protected override void onStreamInputInfoChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, la.avdecc.entity.model.StreamInfo streamInfo)
+        public void onStreamInputInfoChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, la.avdecc.entity.model.StreamInfo streamInfo)
         {
             _logger.Info(Utils.ControllerObserverStreamInfoCallbackLog(nameof(onStreamInputInfoChanged), controller, entity, null, null, streamInfo));
 
@@ -291,23 +296,23 @@ namespace DrasaZa
             // in that order. Each handler applies its own filter and raises its own event.
             var configurationIndex = entity.getCurrentConfigurationIndex();
             var streamFormat = streamInfo.streamFormat;
-            onStreamInputNameChanged(controller, entity, configurationIndex, streamIndex, streamInfo.streamDescriptor.objectName);
+            onStreamInputNameChanged(controller, entity, configurationIndex, streamIndex, entity.getCurrentConfigurationNode().streamInputs[streamIndex].dynamicModel.objectName);
             onStreamInputFormatChanged(controller, entity, streamIndex, streamFormat);
-            onStreamInputDynamicInfoChanged(controller, entity, streamIndex, streamInfo.streamDynamicInfo);
+            onStreamInputDynamicInfoChanged(controller, entity, streamIndex, entity.getCurrentConfigurationNode().streamInputs[streamIndex].dynamicModel.streamDynamicInfo);
         }
 
-        protected override void onStreamOutputInfoChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, la.avdecc.entity.model.StreamInfo streamInfo)
+        public void onStreamOutputInfoChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, la.avdecc.entity.model.StreamInfo streamInfo)
         {
             _logger.Info(Utils.ControllerObserverStreamInfoCallbackLog(nameof(onStreamOutputInfoChanged), controller, entity, null, null, streamInfo));
 
             var configurationIndex = entity.getCurrentConfigurationIndex();
             var streamFormat = streamInfo.streamFormat;
-            onStreamOutputNameChanged(controller, entity, configurationIndex, streamIndex, streamInfo.streamDescriptor.objectName);
+            onStreamOutputNameChanged(controller, entity, configurationIndex, streamIndex, entity.getCurrentConfigurationNode().streamOutputs[streamIndex].dynamicModel.objectName);
             onStreamOutputFormatChanged(controller, entity, streamIndex, streamFormat);
-            onStreamOutputDynamicInfoChanged(controller, entity, streamIndex, streamInfo.streamDynamicInfo);
+            onStreamOutputDynamicInfoChanged(controller, entity, streamIndex, entity.getCurrentConfigurationNode().streamOutputs[streamIndex].dynamicModel.streamDynamicInfo);
         }
 
-        protected override void onDiagnosticsChanged(la.avdecc.controller.Controller controller, la.avdecc.controller.ControlledEntity entity, la.avdecc.controller.ControlledEntity.Diagnostics diagnostics)
+        public override void onDiagnosticsChanged(la.avdecc.controller.Controller controller, la.avdecc.controller.ControlledEntity entity, la.avdecc.controller.ControlledEntity.Diagnostics diagnostics)
         {
             _logger.Info(Utils.ControllerObserverSimpleCallbackLog(nameof(onDiagnosticsChanged), controller, entity, diagnostics));
 
@@ -315,7 +320,7 @@ namespace DrasaZa
             // streamInputOverLatency.
             foreach (var streamIndex in entity.getCurrentConfigurationNode().streamInputs.Keys)
             {
-                var handler = StreamMsrpLatencyErrorChanged;
+                var handler = InputStreamMSRPErrorChanged;
                 // Every input stream gets an event on each call, and the flag is true only for
                 // indices listed in streamInputOverLatency. A stream that drops out of the list
                 // therefore gets false, which clears an earlier error.
@@ -323,7 +328,7 @@ namespace DrasaZa
             }
         }
 
-        protected override void onStreamInputOutputsChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, StreamInputOutputsMap streamInputOutputsMap)
+        public void onStreamInputOutputsChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, StreamInputOutputsMap streamInputOutputsMap)
         {
             var logInput = Utils.ControllerObserverStreamCallbackLog(nameof(onStreamInputOutputsChanged), controller, entity, streamIndex);
             // string.Join formats each map element with its ToString, so the log shows whatever
@@ -334,7 +339,7 @@ namespace DrasaZa
             _logger.Info(logText);
         }
 
-        protected override void onDescriptorDynamicInfoLoaded(Controller controller, ControlledEntity entity)
+        public void onDescriptorDynamicInfoLoaded(Controller controller, ControlledEntity entity)
         {
             _logger.Info(Utils.ControllerObserverSimpleCallbackLog(nameof(onDescriptorDynamicInfoLoaded), controller, entity, null));
 
@@ -367,7 +372,7 @@ namespace DrasaZa
             }
         }
 
-        protected override void onStreamOutputSignalPresenceChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, ulong presentStatus)
+        public override void onStreamOutputSignalPresenceChanged(Controller controller, ControlledEntity entity, StreamIndex streamIndex, ulong presentStatus)
         {
             _logger.Info(Utils.ControllerObserverStreamCallbackLog(nameof(onStreamOutputSignalPresenceChanged), controller, entity, streamIndex, null, presentStatus));
 

@@ -9,6 +9,13 @@ namespace DrasaZa
     {
         private la.atdeccAutomation.ClockSource _clockSource;
 
+        public string Name => GetName();
+
+        public UInt16 Index => GetIndex();
+
+        // As for the data model's own clock sources, unless a subclass says otherwise.
+        public bool KeepWhenSelectingAsMaster => false;
+
         public string GetName()
         {
             return _clockSource.ToString();

@@ -10,18 +10,15 @@ using System.Threading.Tasks;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore.Model;
 using ControllerServiceModel.Exceptions;
-using ControllerServiceModel.Extensions;
-using ControllerServiceModel.Utils;
 using la.atdeccAutomation;
 using la.avdecc;
 using la.avdecc.controller;
 using la.avdecc.entity;
 using la.avdecc.entity.model;
-using la.networkInterfaceHelper;
 using NLog;
 using ControllerService;
-using EntityType = ControllerServiceModel.Datastore.Model.EntityType;
-using IProgressType = ControllerServiceModel.FirmwareUpgradeProgressData.EProgressType;
+using ControllerService.Datastore.Model;
+using ControllerManager = la.avdecc.controller.ControllerManager;
 
 namespace DrasaZa;
 
@@ -34,11 +31,6 @@ namespace DrasaZa;
 /// </summary>
 public abstract partial class LaController : AutomationController.Observer, ILaController, IOnlineStatus, IDisposable
 {
-	/// <summary>
-	/// Progress increment used to report an approximate firmware upgrade progress.
-	/// </summary>
-	private const float _firmwareUpgradeProgressStep = 0.1f;
-
 	private readonly NLog.Logger _logger;
 	private readonly List<SafeControllerObserver> _controllerObservers;
 	private Controller? _controller;
@@ -112,6 +104,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 
 				// Destroy the Avdecc Controller
 				ControllerManager.getInstance().destroyControllerEndStation(_controller);
+				DestroyExecutor();
 				// Cleared before rebuilding. When the new id takes the native "disabled"/"auto"
 				// branch, every method then sees no controller and returns its empty result.
 				_controller = null;
@@ -191,7 +184,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 			// is "auto" or connected.
 			var captureMode = interfaceId != "disabled" && isNative && (interfaceId is "auto" || effectiveStatus.isConnected);
 			_logger.Info("Raising OnlineStatusChanged {0} {1}, mode is {2}captured", effectiveStatus.isOnline == true ? "online" : "offline", effectiveStatus.isConnected == true ? "connected" : "disconnected", captureMode ? "" : "not ");
-			onlineStatusChanged?.Invoke(this, new OnlineStatusChangedEventArgs(OnlineStatus.instance, effectiveStatus));
+			onlineStatusChanged?.Invoke(this, new OnlineStatusChangedEventArgs { IsOnline = effectiveStatus.isConnected });
 		}
 	}
 
@@ -396,11 +389,11 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 		using var waitHandle = new AutoResetEvent(false);
 		var result = AvdeccHelper.EStatusCode.EInternalError;
 		var status = LaControlledEntity.FirmwareUpgradeStatus.ErrorWritingFlash;
-		progress.Report(new FirmwareUpgradeProgressData(IProgressType.Configuration, "Writing image to memory object").WithUpgradeStep(ConfigurationStateStep.Initializing));
+		progress.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Starting, 0f));
 		// Only the image length is passed here, with no data pointer. The bytes themselves are
 		// sent later by the executor in step 2.
 		if (_controller is not null)
-			_controller.startOtaUpdate(entityId, configurationIndex, (UInt16)memoryObject.id, IntPtr.Zero, (uint)image.Length, (in ControlledEntity _, OtaUpdateStatusCode companionStatus) =>
+			_controller.startOtaUpdate(entityId, configurationIndex, memoryObject.DescriptorIndex, IntPtr.Zero, (uint)image.Length, (in ControlledEntity _, OtaUpdateStatusCode companionStatus) =>
 			{
 				if (companionStatus == OtaUpdateStatusCode.Success)
 				{
@@ -431,23 +424,14 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 			result = AvdeccHelper.EStatusCode.ETimeout;
 		}
 		// Only ESuccess runs the automation sequence, and it returns from inside the switch. A
-		// timeout throws LocalTimeoutException. The logging and return after the switch are
+		// timeout throws AvdeccOperationTimeoutException. The logging and return after the switch are
 		// therefore reached only for other failures, which return false.
 		switch (result)
 		{
 			case AvdeccHelper.EStatusCode.ESuccess: // LaControlledEntity.FirmwareUpgradeStatus.WritingFlashFinished
-				progress.Report(new FirmwareUpgradeProgressData(IProgressType.Configuration, "Writing image to flash memory").WithUpgradeStep(ConfigurationStateStep.UploadingMemory));
-				// Width of the hash-validation band: the gap from WritingFlash to Verifying, minus
-				// three 0.1 steps, truncated to a whole number by the uint cast. Both the hash
-				// progress and INTERMEDIARY_STEP2 are scaled by it.
-				const uint split = (uint)((float)ConfigurationStateStep.Verifying - (float)ConfigurationStateStep.WritingFlash - (3 * _firmwareUpgradeProgressStep));
-				// Upload progress advances one 0.1 step per image byte, so a 1000-byte image puts
-				// INTERMEDIARY_STEP 100 above UploadingMemory. The cast to the enum drops any
-				// fraction.
-				var INTERMEDIARY_STEP = (ConfigurationStateStep)((float)ConfigurationStateStep.UploadingMemory + _firmwareUpgradeProgressStep * image.Length);
-				var INTERMEDIARY_STEP2 = (ConfigurationStateStep)((float)INTERMEDIARY_STEP + split);
-				// Lower bound for the final store step, one 0.1 step below WritingFlash.
-				var FINAL_STEP = (ConfigurationStateStep)((float)ConfigurationStateStep.WritingFlash - _firmwareUpgradeProgressStep); // last step is fixed in the automation commands
+				// Progress is reported in percent: Uploading follows the bytes sent, the hash
+				// validation fills the first half of Storing and the store command the second.
+				progress.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Uploading, 0f));
 
 				// Starts as Error so the caller gets an exception if the sequence ends without
 				// setting a result. acp writes r through the closure, and every step that fails or
@@ -486,10 +470,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 						return;
 					}
 
-					// Reported as one 0.1 step past WritingFlash before the memory object is
-					// added.
-					progress.Report(new FirmwareUpgradeProgressData(IProgressType.Configuration, "Adding download memory object").WithUpgradeStep((ConfigurationStateStep)((float)ConfigurationStateStep.WritingFlash + _firmwareUpgradeProgressStep)));
-					var commandResult = await _executor.ExecuteAddDownloadMemoryObject(entityId, configurationIndex, memoryObject.startAddress, (UInt32)image.Length);
+					var commandResult = await _executor.ExecuteAddDownloadMemoryObject(entityId, configurationIndex, memoryObject.StartAddress, (UInt32)image.Length);
 					if (commandResult.resultType == AutomationCommandResult.CommandResultType.Error)
 					{
 						r = new(AutomationCommandResult.CommandResultType.Error, $"AutomationCommand ExecuteAddDownloadMemoryObject: {commandResult.errorMessage}");
@@ -497,33 +478,28 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 					}
 
 					// Step 2 - Upload image
-					_executor.BeginUploadDownloadMemoryData(entityId, configurationIndex, memoryObject.startAddress,
+					_executor.BeginUploadDownloadMemoryData(entityId, configurationIndex, memoryObject.StartAddress,
 						image,
 						(u) =>
 						{
 							// Progress reports stop once cancellation is requested. The cancel
 							// itself is acted on only at the checks between steps.
 							if (cancellationToken.IsCancellationRequested) return;
-							progress.Report(new FirmwareUpgradeProgressData(IProgressType.Configuration, "Writing image to flash memory",
-								ConfigurationStateStep.UploadingMemory, INTERMEDIARY_STEP, ConfigurationStateStep.HashValidation,
-								u.statusCode).WithUpgradeStep((ConfigurationStateStep)((ulong)ConfigurationStateStep.UploadingMemory +
-								u.curImageUploadedBytes * _firmwareUpgradeProgressStep)));
+							progress.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Uploading, 100f * u.curImageUploadedBytes / image.Length));
 						}
 					);
 
-					// Step 3 - Hash Validation (0.3f=3*0.1f increments)
+					// Step 3 - Hash Validation
 					if (cancellationToken.IsCancellationRequested)
 					{
 						r = new(AutomationCommandResult.CommandResultType.Cancel, "Firmware upgrade cancelled");
 						return;
 					}
-					commandResult = await _executor.ExecuteValidateHash(entityId, configurationIndex, memoryObject.startAddress,
+					commandResult = await _executor.ExecuteValidateHash(entityId, configurationIndex, memoryObject.StartAddress,
 						(UInt32)image.Length, (u) =>
 						{
 							if (cancellationToken.IsCancellationRequested) return;
-							progress.Report(new FirmwareUpgradeProgressData(IProgressType.Configuration, "Executing hash validation command",
-								INTERMEDIARY_STEP, INTERMEDIARY_STEP2, ConfigurationStateStep.Verifying, LocalEntity.ControlStatus.Success)
-								.WithUpgradeStep((ConfigurationStateStep)((float)INTERMEDIARY_STEP + ((float)u.progress / 100 * split))));
+							progress.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Storing, u.progress / 2f));
 						}
 					);
 					if (commandResult.resultType == AutomationCommandResult.CommandResultType.Error)
@@ -538,10 +514,8 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 						r = new(AutomationCommandResult.CommandResultType.Cancel, "Firmware upgrade cancelled");
 						return;
 					}
-					// Reported as two 0.1 steps past INTERMEDIARY_STEP2 before the store command
-					// runs.
-					progress.Report(new FirmwareUpgradeProgressData(IProgressType.Configuration, "Writing Final image in flash", INTERMEDIARY_STEP2, FINAL_STEP).WithUpgradeStep((ConfigurationStateStep)((float)INTERMEDIARY_STEP2 + 2 * _firmwareUpgradeProgressStep)));
-					commandResult = await _executor.ExecuteStoreDownloadMemoryObjectInFlashMemory(entityId, configurationIndex, memoryObject.startAddress);
+					progress.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Storing, 50f));
+					commandResult = await _executor.ExecuteStoreDownloadMemoryObjectInFlashMemory(entityId, configurationIndex, memoryObject.StartAddress);
 					if (commandResult.resultType == AutomationCommandResult.CommandResultType.Error)
 					{
 						r = new(AutomationCommandResult.CommandResultType.Error, $"AutomationCommand ExecuteStoreDownloadMemoryObjectInFlashMemory: {commandResult.errorMessage}");
@@ -552,7 +526,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 					r = commandResult;
 				}
 			case AvdeccHelper.EStatusCode.ETimeout:
-				throw new LocalTimeoutException();
+				throw new AvdeccOperationTimeoutException("Timeout");
 
 			default: // LaControlledEntity.FirmwareUpgradeStatus.ErrorWritingFlash
 				status = LaControlledEntity.FirmwareUpgradeStatus.ErrorWritingFlash;
@@ -621,11 +595,11 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 				{
 					// The state comes from controlledEntity, so every listener in the loop sees
 					// the same value. Only Connected inputs are reported.
-					var stream = controlledEntity.getStreamInputConnection(new StreamIdentification(entityId, streamInputId));
+					var stream = controlledEntity.getStreamInputConnection(new StreamIdentification(new UniqueIdentifier(entityId), streamInputId));
 					if (stream.state == StreamInputConnectionInfo.State.Connected)
 					{
-						outputStreamConnetions.Add(new AvdeccConnection(stream.talkerStream.entityId, stream.talkerStream.streamIndex,
-							listener.getControlledEntity(entityId)!.getEntityName(), streamInputId, AvdeccConnectionType.Avdecc));
+						outputStreamConnetions.Add(new AvdeccConnection(entityId, streamInputId,
+							stream.talkerStream.entityID.getValue(), stream.talkerStream.streamIndex, AvdeccConnectionType.Audio));
 					}
 				}
 			}
@@ -651,7 +625,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 					// Details come from the controller's patch bay, while the talker node is
 					// resolved in each listener group's own patch bay. Only input nodes with an
 					// input stream port are reported.
-					var revPatchBay = ecgPatchBay!.patchBayDetails(new(entityId, streamInputId));
+					var revPatchBay = ecgPatchBay!.patchBayDetails(new(new UniqueIdentifier(entityId), streamInputId));
 					foreach (var talkerPorts in revPatchBay.outputConnectionsPort)
 					{
 						var talker = ecg.getPatchBay()!.patchBayNode(talkerPorts.sourcePortID);
@@ -659,8 +633,8 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 						{
 							if (talker.hasInputStreamPort)
 							{
-								outputStreamConnetions.Add(new AvdeccConnection(talker.attachedEntityID, talker.streamPort.streamIndex, entityListener.getEntityName(),
-									streamInputId, AvdeccConnectionType.Avdecc));
+								outputStreamConnetions.Add(new AvdeccConnection(entityId, streamInputId, talker.attachedEntityID,
+									talker.streamPort.streamIndex, AvdeccConnectionType.Audio));
 							}
 						}
 					}
@@ -678,16 +652,15 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 		}
 		HashSet<IAvdeccConnection?> outputStreamConnetions = new();
 
-		// Only the first talker group that knows the entity is used, and the listener entity name
-		// is left empty.
+		// Only the first talker group that knows the entity is used.
 		if (_controller.getEntitiesTalker().FirstOrDefault(x => x.getControlledEntity(entityId) != null) is { } entity)
 		{
 			foreach (var streamOutputId in entity.getControlledEntity(entityId)!.getStreamOutputs())
 			{
-				foreach (var listener in entity.getPatchBay()!.patchBayDetails(new(entityId, streamOutputId)).inputConnectionsPort)
+				foreach (var listener in entity.getPatchBay()!.patchBayDetails(new(new UniqueIdentifier(entityId), streamOutputId)).inputConnectionsPort)
 				{
 					var stream = listener.sourcePortID.streamIdentification;
-					outputStreamConnetions.Add(new AvdeccConnection(entityId, streamOutputId, string.Empty, stream.streamIndex, AvdeccConnectionType.Avdecc));
+					outputStreamConnetions.Add(new AvdeccConnection(stream.entityID.getValue(), stream.streamIndex, entityId, streamOutputId, AvdeccConnectionType.Audio));
 				}
 			}
 		}
@@ -709,7 +682,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 			{
 				foreach (var streamInputId in entityListener.getStreamInputs())
 				{
-					var revPatchBay = ecgPatchBay!.patchBayDetails(new(entityId, streamInputId));
+					var revPatchBay = ecgPatchBay!.patchBayDetails(new(new UniqueIdentifier(entityId), streamInputId));
 					foreach (var talkerPorts in revPatchBay.outputConnectionsPort)
 					{
 						var talker = ecg.getPatchBay()!.patchBayNode(talkerPorts.sourcePortID);
@@ -719,8 +692,8 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 						{
 							if (talker.hasInputStreamPort)
 							{
-								outputStreamConnetions.Add(new AvdeccConnection(talker.attachedEntityID, talker.streamPort.streamIndex, entityListener.getEntityName(),
-									streamInputId, AvdeccConnectionType.Avdecc));
+								outputStreamConnetions.Add(new AvdeccConnection(entityId, streamInputId, talker.attachedEntityID,
+									talker.streamPort.streamIndex, AvdeccConnectionType.Audio));
 							}
 						}
 					}
@@ -768,23 +741,21 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 					{
 						foreach (var streamInfo in acecpEntity.getStreamInputs())
 						{
-							var connectionFromList = acecpEntity.getStreamInputConnection(new StreamIdentification(entityId, streamInfo));
+							var connectionFromList = acecpEntity.getStreamInputConnection(new StreamIdentification(new UniqueIdentifier(entityId), streamInfo));
 							if (connectionFromList.state == StreamInputConnectionInfo.State.Connected)
 							{
 								{
-									var taklerName = listener.getControlledEntity(listener.getEntityId())!.getEntityName();
-
 									// An input whose talker is this entity's own path is left out.
-									if (connectionFromList.talkerStream.entityId == acecpEntity.getAsPath())// it's the talker so don't show
+									if (connectionFromList.talkerStream.entityID.getValue() == acecpEntity.getAsPath())// it's the talker so don't show
 									{
 										continue;
 									}
 
 									var currentConnection = new AvdeccConnection(
-										connectionFromList.talkerStream.entityId,
-										connectionFromList.talkerStream.streamIndex,
-										taklerName,
+										listener.getEntityId(),
 										streamInfo,
+										connectionFromList.talkerStream.entityID.getValue(),
+										connectionFromList.talkerStream.streamIndex,
 										GetEntityType(entityId, talkerTypeId));
 
 									if (outputStreamConnections.All(item => !item?.Equals(currentConnection) ?? false))
@@ -796,7 +767,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 							else
 							{
 								{
-									var currentConnection = new AvdeccConnection(entityId, 0, listener.getControlledEntity(listener.getEntityId())!.getEntityName(), streamInfo, GetEntityType(entityId, talkerTypeId));
+									var currentConnection = new AvdeccConnection(listener.getEntityId(), streamInfo, entityId, 0, GetEntityType(entityId, talkerTypeId));
 									if (outputStreamConnections.All(item => !item?.Equals(currentConnection) ?? false))
 									{
 										outputStreamConnections.Add(currentConnection);
@@ -843,10 +814,10 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 
 						{
 							currentConnection = new AvdeccConnection(talkerEntityId,
-								0,
-								entity.getEntityName(),
 								stream,
-								AvdeccConnectionType.Avdecc);
+								talkerEntityId,
+								0,
+								AvdeccConnectionType.Audio);
 						}
 
 						if (!outputStreamConnections.Contains(currentConnection))
@@ -862,14 +833,12 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 
 	public Task<DeviceActionStatus> ConnectStream(IAvdeccConnection avdeccConnection)
 	{
-		// The connection's target is passed as the source (talker) side, and its own entity and
-		// stream as the listener side.
-		return ConnectStream(avdeccConnection.TargetEntityId, avdeccConnection.TargetStreamId, avdeccConnection.EntityId, avdeccConnection.StreamId);
+		return ConnectStream(avdeccConnection.TalkerEntityId, avdeccConnection.TalkerStreamIndex, avdeccConnection.ListenerEntityId, avdeccConnection.ListenerStreamIndex);
 	}
 
 	public Task<DeviceActionStatus> DisConnectStream(IAvdeccConnection avdeccConnection)
 	{
-		return DisConnectStream(avdeccConnection.TargetEntityId, avdeccConnection.TargetStreamId, avdeccConnection.EntityId, avdeccConnection.StreamId);
+		return DisConnectStream(avdeccConnection.TalkerEntityId, avdeccConnection.TalkerStreamIndex, avdeccConnection.ListenerEntityId, avdeccConnection.ListenerStreamIndex);
 	}
 
 	/// <summary>
@@ -898,7 +867,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 		var status = DeviceActionStatus.ErrorConnecting;
 		// Blocks the caller for up to the shared timeout, and the returned task is already
 		// completed. A timeout leaves ErrorConnecting and is only logged.
-		_controller.connectStream(new StreamIdentification(sourceEntityId, sourceStreamId), new (targetEntityId, targetStreamId), (ControlledEntity entity, ushort _, LocalEntity.ControlStatus companionStatus) =>
+		_controller.connectStream(new StreamIdentification(new UniqueIdentifier(sourceEntityId), sourceStreamId), new(new UniqueIdentifier(targetEntityId), targetStreamId), (ControlledEntity entity, ushort _, LocalEntity.ControlStatus companionStatus) =>
 			{
 				// Update UI.
 				if (companionStatus == LocalEntity.ControlStatus.Success)
@@ -945,7 +914,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 		var status = DeviceActionStatus.ErrorDisconnecting;
 		// Same blocking pattern as ConnectStream; a timeout leaves ErrorDisconnecting and is only
 		// logged.
-		_controller.disconnectStream(new StreamIdentification(sourceEntityId, sourceStreamId), new(targetEntityId, targetStreamId),
+		_controller.disconnectStream(new StreamIdentification(new UniqueIdentifier(sourceEntityId), sourceStreamId), new(new UniqueIdentifier(targetEntityId), targetStreamId),
 			(ControlledEntity _, ushort _, LocalEntity.ControlStatus companionStatus) =>
 			{
 				if (companionStatus == LocalEntity.ControlStatus.Success)
@@ -1109,7 +1078,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 		{
 			return Task.FromResult<LaStreamInfo?>(null);
 		}
-		var controlledEntity = _controller.getControlledEntity(streamIdentification.entityId);
+		var controlledEntity = _controller.getControlledEntity(streamIdentification.entityID.getValue());
 		if (controlledEntity == null)
 		{
 			return Task.FromResult<LaStreamInfo?>(null);
@@ -1138,7 +1107,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 			}
 		}
 
-		return !info.HasValue ? Task.FromResult<LaStreamInfo?>(null) : Task.FromResult<LaStreamInfo?>(isInput ? new(streamIdentification.streamIndex, info.Value, StreamDirection.Input) : new LaStreamInfo?(new(streamIdentification.streamIndex, info.Value, StreamDirection.Output)));
+		return info == null ? Task.FromResult<LaStreamInfo?>(null) : Task.FromResult<LaStreamInfo?>(isInput ? new(streamIdentification.streamIndex, info, StreamDirection.Input) : new LaStreamInfo?(new(streamIdentification.streamIndex, info, StreamDirection.Output)));
 	}
 
 	public Task<LaRateInfo?> GetStreamFormatOutput(StreamIdentification streamIdentification)
@@ -1147,7 +1116,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 		{
 			return Task.FromResult<LaRateInfo?>(null);
 		}
-		var controlledEntity = _controller.getControlledEntity(streamIdentification.entityId);
+		var controlledEntity = _controller.getControlledEntity(streamIdentification.entityID.getValue());
 		if (controlledEntity == null)
 		{
 			return Task.FromResult<LaRateInfo?>(null);
@@ -1167,9 +1136,9 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 				info = controlledEntity.getStreamInputInfo(streamIdentification.streamIndex);
 			}
 
-			var format = info.streamFormat;
+			var format = StreamFormatInfo.create(info.streamFormat);
 			var type = GetRateInfo(format);
-			return Task.FromResult<LaRateInfo?>(new(format.getSampleRate(), type.Item1, type.Item2));
+			return Task.FromResult<LaRateInfo?>(new(format.getSamplingRate().getNominalSampleRate(), type.Item1, type.Item2));
 		}
 		catch (Exception)
 		{
@@ -1189,7 +1158,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 			// counter entries for the stream.
 			return Task.FromResult<uint?>(0);
 		}
-		var controlledEntity = _controller.getControlledEntity(streamIdentification.entityId);
+		var controlledEntity = _controller.getControlledEntity(streamIdentification.entityID.getValue());
 		if (controlledEntity == null)
 		{
 			return Task.FromResult<uint?>(0);
@@ -1203,7 +1172,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 		{
 			return Task.FromResult<uint?>(0);
 		}
-		var controlledEntity = _controller.getControlledEntity(streamIdentification.entityId);
+		var controlledEntity = _controller.getControlledEntity(streamIdentification.entityID.getValue());
 		if (controlledEntity == null)
 		{
 			return Task.FromResult<uint?>(0);
@@ -1280,7 +1249,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 	public void onEntityModelChanged(UInt64 entityId, ref EntityTree? modelTree)
 	{
 		// Entity id 0 is the broadcast case used by setNetworkInterface: every observer gets the
-		// model root as an EntityModelChanged value. Other ids forward the received model only to
+		// model tree as an EntityModelChanged value. Other ids forward the received model only to
 		// wrapped observers that are ControllerObserver instances.
 		if (entityId == 0)
 		{
@@ -1288,7 +1257,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 			{
 				if (observer == null) continue;
 				var property = new EntityProperty(EntitySignalTypes.EntityModelChanged, entityId, EntityOperationModes.None);
-				var argument = new Value<object?>(property, modelTree!.rootNode, EntityValueFlags.None);
+				var argument = new Value<object?>(property, modelTree, EntityValueFlags.None);
 				if (_controller is not null)
 					observer.onValueDetailsChanged(_controller.getControlledEntity(entityId), new EntityPropertyValue(argument));
 				else
@@ -1369,11 +1338,11 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 
 	private static AvdeccConnectionType GetEntityType(UInt64 entityId, UInt16 talkerTypeId)
 	{
-		// Virtual only when talkerTypeId numerically equals entityId. With the default
+		// Unknown (a virtual source) only when talkerTypeId numerically equals entityId. With the default
 		// talkerTypeId of 0, that happens only for entity id 0.
 		return (UInt64)talkerTypeId == entityId
-			? AvdeccConnectionType.Virtual
-			: AvdeccConnectionType.Avdecc;
+			? AvdeccConnectionType.Unknown
+			: AvdeccConnectionType.Audio;
 	}
 
 	private static Tuple<UInt16, UInt16> GetRateInfo(StreamFormatInfo format)
@@ -1469,7 +1438,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 		if (controller == _controller)
 		{
 			_logger.Info("Raising OnlineStatusChanged Offline");
-			onlineStatusChanged?.Invoke(this, new OnlineStatusChangedEventArgs(this, new(false, false)));
+			onlineStatusChanged?.Invoke(this, new OnlineStatusChangedEventArgs { IsOnline = false });
 		}
 		else
 		{
@@ -1484,7 +1453,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 		if (controller == _controller)
 		{
 			_logger.Info("Raising OnlineStatusChanged Online");
-			onlineStatusChanged?.Invoke(this, new OnlineStatusChangedEventArgs(this, new(false, true)));
+			onlineStatusChanged?.Invoke(this, new OnlineStatusChangedEventArgs { IsOnline = true });
 		}
 	}
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using ControllerServiceModel.Datastore;
+using ControllerService.Datastore;
 using ControllerServiceModel.Datastore.Model;
 using la.networkInterface;
 using NLog;
@@ -16,29 +16,44 @@ namespace DrasaZa
     /// </summary>
     public class LaNetworkInterfacesProvider : NetworkInterfaceHelper.Observer, INetworkInterfacesProvider
     {
-        public event EventHandler<NetworkInterface> onInterfaceConnectedEvent;
-        public event EventHandler<NetworkInterface> onInterfaceDisconnectedEvent;
-        public event EventHandler<NetworkInterface> onInterfaceChangedEvent;
+        public event EventHandler<NetworkInterface> InterfaceAdded;
+        public event EventHandler<NetworkInterface> InterfaceRemoved;
+        public event EventHandler<NetworkInterface> InterfaceChanged;
 
         private static readonly Logger _logger = LogManager.GetCurrentClassLogger();
 
         #region NetworkInterfaceHelperObserver
 
-        public override void onInterfaceConnected(la.networkInterface.Interface intf)
+        public override void onInterfaceAdded(la.networkInterface.Interface intf)
         {
             // Each callback builds a new model object. With no subscribers the null-conditional
             // call skips the conversion entirely.
-            onInterfaceConnectedEvent?.Invoke(this, CreateNetworkInterface(intf));
+            InterfaceAdded?.Invoke(this, CreateNetworkInterface(intf));
         }
 
-        public override void onInterfaceDisconnected(la.networkInterface.Interface intf)
+        public override void onInterfaceRemoved(la.networkInterface.Interface intf)
         {
-            onInterfaceDisconnectedEvent?.Invoke(this, CreateNetworkInterface(intf));
+            InterfaceRemoved?.Invoke(this, CreateNetworkInterface(intf));
         }
 
-        public override void onInterfaceChanged(la.networkInterface.Interface intf)
+        public override void onInterfaceEnabledStateChanged(la.networkInterface.Interface intf, bool isEnabled)
         {
-            onInterfaceChangedEvent?.Invoke(this, CreateNetworkInterface(intf));
+            InterfaceChanged?.Invoke(this, CreateNetworkInterface(intf));
+        }
+
+        public override void onInterfaceConnectedStateChanged(la.networkInterface.Interface intf, bool isConnected)
+        {
+            InterfaceChanged?.Invoke(this, CreateNetworkInterface(intf));
+        }
+
+        public override void onInterfaceAliasChanged(la.networkInterface.Interface intf, string alias)
+        {
+            InterfaceChanged?.Invoke(this, CreateNetworkInterface(intf));
+        }
+
+        public override void onInterfaceIPAddressInfosChanged(la.networkInterface.Interface intf, IPAddressInfos ipAddressInfos)
+        {
+            InterfaceChanged?.Invoke(this, CreateNetworkInterface(intf));
         }
 
         #endregion
@@ -62,14 +77,13 @@ namespace DrasaZa
 
         private NetworkInterface.InterfaceType LaTypeToLocal(Interface.Type type)
         {
-            // Any library type without a match here maps to NONE.
+            // Any library type without a match here maps to None.
             return type switch
             {
-                Interface.Type.Ethernet => NetworkInterface.InterfaceType.ETHERNET,
-                Interface.Type.Wifi => NetworkInterface.InterfaceType.WIFI,
-                Interface.Type.Loopback => NetworkInterface.InterfaceType.LOOPBACK,
-                Interface.Type.Other => NetworkInterface.InterfaceType.OTHER,
-                _ => NetworkInterface.InterfaceType.NONE
+                Interface.Type.Ethernet => NetworkInterface.InterfaceType.Ethernet,
+                Interface.Type.WiFi => NetworkInterface.InterfaceType.WiFi,
+                Interface.Type.Loopback => NetworkInterface.InterfaceType.Loopback,
+                _ => NetworkInterface.InterfaceType.None
             };
         }
         #endregion

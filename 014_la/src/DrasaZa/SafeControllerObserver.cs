@@ -4,7 +4,6 @@ using la.avdecc.controller;
 using la.avdecc.entity;
 using la.avdecc.entity.model;
 using la.avdecc;
-using la.avdecc.logger;
 
 namespace DrasaZa
 {
@@ -13,7 +12,7 @@ namespace DrasaZa
     /// through SafeInvoke, which catches what the wrapped observer throws and warns about callbacks
     /// slower than 100 ms.
     /// </summary>
-    public class SafeControllerObserver : ControllerObserver
+    public partial class SafeControllerObserver : ControllerObserver
     {
         /// <summary>
         /// Set once in the constructor and never replaced, so the target of every forwarded event
@@ -352,9 +351,9 @@ namespace DrasaZa
             SafeInvoke(() => _wrapped.onTransportError(controller), nameof(onTransportError));
         }
 
-        public override void onUnsolicitedRegistrationChanged(Controller controller, ControlledEntity entity, bool isSubscribed, bool triggeredByEntity)
+        public override void onUnsolicitedRegistrationChanged(Controller controller, ControlledEntity entity, bool isSubscribed)
         {
-            SafeInvoke(() => _wrapped.onUnsolicitedRegistrationChanged(controller, entity, isSubscribed, triggeredByEntity), nameof(onUnsolicitedRegistrationChanged));
+            SafeInvoke(() => _wrapped.onUnsolicitedRegistrationChanged(controller, entity, isSubscribed), nameof(onUnsolicitedRegistrationChanged));
         }
 
         /// <summary>

@@ -1,5 +1,5 @@
-using DrasaZa.Extensions;
 using la.avdecc.controller;
+using la.avdecc.entity.model;
 using NLog;
 using System;
 using System.Threading;
@@ -13,16 +13,22 @@ namespace DrasaZa
 	/// </summary>
 	public class StoreOperationObserver : ControllerObserver
 	{
-		private static readonly Logger Logger = LogManager.GetCurrentClassLogger();
+		public override Logger Logger { get; } = LogManager.GetCurrentClassLogger();
 
 		private readonly ulong _entityId;
         private EventHandler<float>? _onProgressPercentageChanged;
 		private EventHandler<bool>? _onFinished; // true if failed, false if success
 		private bool _finished;
 		private ushort? _setAvbInterfaceIndex;
-		public StoreOperationObserver()
+		public StoreOperationObserver(ulong entityId)
 		{
+			_entityId = entityId;
 		}
+
+		/// <summary>
+		/// The id the controller gave the store operation when it started.
+		/// </summary>
+		public ushort OperationId { get; set; }
 
 		public ushort? SetAvbInterfaceIndex
 		{
@@ -61,7 +67,7 @@ namespace DrasaZa
 			}
 		}
 
-		public event EventHandler<float>? ProgressPercentageChanged
+		public event EventHandler<float>? ProgressUpdated
 		{
 			add
 			{
@@ -89,12 +95,19 @@ namespace DrasaZa
 			}
 		}
 
+		/// <summary>
+		/// Nothing is kept per entity.
+		/// </summary>
+		public override void ForgetEntity(UInt64 entityId, AvdeccEntity avdeccEntity)
+		{
+		}
+
 		public void Forget(ControlledEntity entity)
 		{
 			ForgetEntity(GetEntityId(entity), null);
 		}
 
-		public override void OnMachinesChanged(Controller controller, ControlledEntity entity, float percentComplete, ushort index)
+		public override void onOperationProgress(Controller controller, ControlledEntity entity, DescriptorType descriptorType, ushort index, ushort operationId, float percentComplete)
 		{
 			// Callbacks for other entities are logged and ignored.
 			if (_entityId == GetEntityId(entity))
@@ -109,7 +122,7 @@ namespace DrasaZa
 			}
 		}
 
-		public override void OnEntityOperationCompleted(Controller controller, ControlledEntity entity, bool success, ushort eventType)
+		public override void onOperationCompleted(Controller controller, ControlledEntity entity, DescriptorType descriptorType, ushort descriptorIndex, ushort operationId, bool success)
 		{
 			if (_entityId == GetEntityId(entity))
 			{
@@ -125,7 +138,7 @@ namespace DrasaZa
 			}
 		}
 
-        public override void OnControllerOperationCompleted(Controller controller, ulong operationId, bool success)
+        public void OnControllerOperationCompleted(Controller controller, ulong operationId, bool success)
         {
 			// Raised only when the entity-level completion has not already reported.
 			if (!_finished)

@@ -78,6 +78,13 @@ namespace la {
 						}
 					}
 
+					public global::MacAddress macAddress {
+						get {
+							IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_AvbInterfaceNodeDynamicModel_macAddress_get(swigCPtr);
+							return (cPtr == IntPtr.Zero) ? null : new global::MacAddress(cPtr, false);
+						}
+					}
+
 					public AvbInterfaceInfo avbInterfaceInfo {
 						set {
 							// Null becomes an empty optional, which clears the native value

@@ -2,16 +2,25 @@ using System.Runtime.InteropServices;
 using Avalonia;
 using Avalonia.Controls.ApplicationLifetimes;
 using Avalonia.Threading;
+using ControllerService;
+using ControllerService.Datastore;
+using ControllerServiceModel;
+using DrasaZa;
+using la.networkInterface;
 
 namespace DorriZo;
 
 /// <summary>
 /// The Avalonia application that Bootstrap configures. It has no window yet, so closing the
 /// program (SIGINT or SIGTERM) shuts the desktop lifetime down and lets AppMain finish.
+/// Once the framework is up it runs the controller service over the native adapters, and stops
+/// it on exit.
 /// </summary>
 public class App : Application
 {
     private readonly List<PosixSignalRegistration> _closeSignals = new();
+    private ControllerManager? _controllerManager;
+    private LaNetworkInterfacesProvider? _networkInterfacesProvider;
 
     public override void OnFrameworkInitializationCompleted()
     {
@@ -25,8 +34,43 @@ public class App : Application
                     Dispatcher.UIThread.Post(() => desktop.Shutdown());
                 }));
             }
+
+            StartControllerService();
+            desktop.Exit += (_, _) => StopControllerService();
         }
 
         base.OnFrameworkInitializationCompleted();
+    }
+
+    /// <summary>
+    /// The controllers take their services from the IoCContainer, so those are registered first.
+    /// The online service selects the interfaces saved in the SettingsManager; the provider is
+    /// registered with the native helper last, so the interfaces it reports reach the service's
+    /// NetworkInterfacesDataStore.
+    /// </summary>
+    private void StartControllerService()
+    {
+        var featureFlagsService = new FeatureFlagsService();
+        IoCContainer.Register<IVirtualControllerInterfaceDelegate>(new VirtualControllerInterfaceDelegate());
+        IoCContainer.Register<IFeatureFlagsService>(featureFlagsService);
+        IoCContainer.Register(new EntitiesModelBuilderProvider());
+        IoCContainer.Register(new LaNativeHelper());
+
+        _networkInterfacesProvider = new LaNetworkInterfacesProvider();
+        _controllerManager = new ControllerManager(new ControllerServiceConfig
+        {
+            ControllerFactory = new LaAvdeccEntitiesControllerFactory(featureFlagsService),
+            NetworkInterfacesProvider = _networkInterfacesProvider,
+        });
+        NetworkInterfaceHelper.getInstance().registerObserver(_networkInterfacesProvider);
+    }
+
+    private void StopControllerService()
+    {
+        if (_networkInterfacesProvider != null)
+        {
+            NetworkInterfaceHelper.getInstance().unregisterObserver(_networkInterfacesProvider);
+        }
+        _controllerManager?.Stop();
     }
 }

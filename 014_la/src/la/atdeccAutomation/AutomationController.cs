@@ -1,6 +1,6 @@
 namespace la.atdeccAutomation {
 
-public class AutomationController : global::System.IDisposable {
+public partial class AutomationController : global::System.IDisposable {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -185,7 +185,7 @@ public class AutomationController : global::System.IDisposable {
     return ret;
   }
 
-  public class Observer : global::System.IDisposable {
+  public partial class Observer : global::System.IDisposable {
     private global::System.Runtime.InteropServices.HandleRef swigCPtr;
     protected bool swigCMemOwn;
     private SwigDelegateObserver_0 swigDelegate0;
@@ -221,6 +221,10 @@ public class AutomationController : global::System.IDisposable {
     internal Observer(global::System.IntPtr cPtr, bool cMemoryOwn) {
       swigCMemOwn = cMemoryOwn;
       swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    }
+
+    public Observer() : this(atdeccAutomationPINVOKE.new_la_atdeccAutomation_AutomationController_Observer(), true) {
+      SwigDirectorConnect();
     }
 
     internal static global::System.Runtime.InteropServices.HandleRef getCPtr(Observer obj) {

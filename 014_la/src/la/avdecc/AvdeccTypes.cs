@@ -13,6 +13,13 @@ public class UniqueIdentifier : IDisposable {
   ~UniqueIdentifier() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_UniqueIdentifier(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public UniqueIdentifier(ulong value) : this(avdeccPINVOKE.new_la_avdecc_UniqueIdentifier__SWIG_1(value), true) { }
+  public UniqueIdentifier(UniqueIdentifier other) : this(avdeccPINVOKE.new_la_avdecc_UniqueIdentifier__SWIG_2(UniqueIdentifier.getCPtr(other)), true) {
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public static UniqueIdentifier getNullUniqueIdentifier() { return new UniqueIdentifier(avdeccPINVOKE.la_avdecc_UniqueIdentifier_getNullUniqueIdentifier(), true); }
+  public ulong getValue() { return avdeccPINVOKE.la_avdecc_UniqueIdentifier_getValue(swigCPtr); }
+  public bool isValid() { return avdeccPINVOKE.la_avdecc_UniqueIdentifier_isValid(swigCPtr); }
 }
 
 }

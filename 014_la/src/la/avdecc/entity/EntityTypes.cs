@@ -11,12 +11,30 @@ public class LocalEntity : Entity {
   public static HandleRef getCPtr(LocalEntity obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
   protected override void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_talvoto_entity_LocalEntity(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } base.Dispose(disposing); } }
   public enum AemCommandStatus {
+    Success = 0,
+    NotImplemented = 1,
+    LockedByOther = 3,
+    EntityMisbehaving = 10,
+    TimedOut = 997,
+    UnknownEntity = 998,
+    InternalError = 999
   }
   public enum AaCommandStatus {
+    Success = 0,
+    NotImplemented = 1,
+    UnknownEntity = 998
   }
   public enum MvuCommandStatus {
+    Success = 0,
+    NotImplemented = 1,
+    EntityLocked,
+    AuthenticationWithAdpDuplicateOrMaxOutOfSession,
+    UnknownEntity = 998
   }
   public enum ControlStatus {
+    Success = 0,
+    NotSupported = 31,
+    UnknownEntity = 998
   }
   public virtual bool enableEntityAdvertising(uint availableDuration, ushort? interfaceIndex) {
     IntPtr optional_interfaceIndex = IntPtr.Zero;
@@ -59,6 +77,34 @@ public class LocalEntity : Entity {
     avdeccPINVOKE.talvoto_entity_LocalEntity_setAutomaticDiscoveryDelay(swigCPtr, std.chrono.milliseconds.getCPtr(delay));
     if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
   }
+}
+
+public enum TalkerCapability : ushort {
+  Implemented = 1
+}
+
+public enum ListenerCapability : ushort {
+  Implemented = 1
+}
+
+public enum ControllerCapability : uint {
+  Implemented = 1
+}
+
+public enum MilanInfoFeaturesFlag : uint {
+}
+
+public enum StreamInputCounterValidFlag : uint {
+  MediaLocked = 1,
+  MediaUnlocked = 2,
+  StreamInterrupted = 4,
+  SeqNumMismatch = 8,
+  MediaReset = 16,
+  TimestampUncertain = 32,
+  UnsupportedFormat = 256,
+  LateTimestamp = 512,
+  EarlyTimestamp = 1024,
+  FramesRx = 2048
 }
 
 }

@@ -30,6 +30,7 @@ public class AcmpStatusTypedDefine : IDisposable {
   ~AcmpStatusTypedDefine() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_la_avdecc_protocol_AcmpStatusTypedDefine(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public byte getValue() { return avdeccEntityModelPINVOKE.la_avdecc_protocol_AcmpStatusTypedDefine_getValue(swigCPtr); }
 }
 
 public class AecpStatus : IDisposable {
@@ -51,6 +52,8 @@ public class ProtocolInterface : IDisposable {
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_la_avdecc_protocol_ProtocolInterface(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
   public enum Type {
+    PCap = 1,
+    Virtual = 8
   }
 }
 

@@ -8,6 +8,26 @@ namespace la.avdecc.controller.model {
 public enum AcquireState {
 }
 
+public class ChannelIdentification : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ChannelIdentification(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ChannelIdentification obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ChannelIdentification() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_la_avdecc_controller_model_ChannelIdentification(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class ClusterIdentification : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ClusterIdentification(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ClusterIdentification obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ClusterIdentification() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_la_avdecc_controller_model_ClusterIdentification(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
 public class EntityModelNode : Node {
   private HandleRef swigCPtr;
   public EntityModelNode(IntPtr cPtr, bool cMemoryOwn) : base(avdeccControllerPINVOKE.la_avdecc_controller_model_EntityModelNode_SWIGUpcast(cPtr), cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
@@ -20,6 +40,18 @@ public class EntityNode : EntityModelNode {
   public EntityNode(IntPtr cPtr, bool cMemoryOwn) : base(avdeccControllerPINVOKE.la_avdecc_controller_model_EntityNode_SWIGUpcast(cPtr), cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
   public static HandleRef getCPtr(EntityNode obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
   protected override void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_la_avdecc_controller_model_EntityNode(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } base.Dispose(disposing); } }
+  public la.avdecc.entity.model.EntityNodeDynamicModel dynamicModel {
+    get {
+      IntPtr cPtr = avdeccControllerPINVOKE.la_avdecc_controller_model_EntityNode_dynamicModel_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new la.avdecc.entity.model.EntityNodeDynamicModel(cPtr, false);
+    }
+  }
+  public ConfigurationNodeMap configurations {
+    get {
+      IntPtr cPtr = avdeccControllerPINVOKE.la_avdecc_controller_model_EntityNode_configurations_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new ConfigurationNodeMap(cPtr, false);
+    }
+  }
 }
 
 public class JackInputNode : JackNode {
@@ -70,7 +102,7 @@ public class Node : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_la_avdecc_controller_model_Node(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
-public class StreamPortOutputNode : EntityModelNode {
+public class StreamPortOutputNode : StreamPortNode {
   private HandleRef swigCPtr;
   public StreamPortOutputNode(IntPtr cPtr, bool cMemoryOwn) : base(avdeccControllerPINVOKE.la_avdecc_controller_model_StreamPortOutputNode_SWIGUpcast(cPtr), cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
   public static HandleRef getCPtr(StreamPortOutputNode obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }

@@ -26,6 +26,39 @@ public class AudioClusterNodeStaticModel : IDisposable {
   ~AudioClusterNodeStaticModel() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_AudioClusterNodeStaticModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public LocalizedStringReference localizedDescription {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_AudioClusterNodeStaticModel_localizedDescription_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new LocalizedStringReference(cPtr, false);
+    }
+  }
+}
+
+public class AudioMapping : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AudioMapping(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AudioMapping obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~AudioMapping() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_AudioMapping(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public AudioMapping() : this(avdeccPINVOKE.new_la_avdecc_entity_model_AudioMapping(), true) { }
+  public ushort streamIndex {
+    set { avdeccPINVOKE.la_avdecc_entity_model_AudioMapping_streamIndex_set(swigCPtr, value); }
+    get { return avdeccPINVOKE.la_avdecc_entity_model_AudioMapping_streamIndex_get(swigCPtr); }
+  }
+  public ushort streamChannel {
+    set { avdeccPINVOKE.la_avdecc_entity_model_AudioMapping_streamChannel_set(swigCPtr, value); }
+    get { return avdeccPINVOKE.la_avdecc_entity_model_AudioMapping_streamChannel_get(swigCPtr); }
+  }
+  public ushort clusterOffset {
+    set { avdeccPINVOKE.la_avdecc_entity_model_AudioMapping_clusterOffset_set(swigCPtr, value); }
+    get { return avdeccPINVOKE.la_avdecc_entity_model_AudioMapping_clusterOffset_get(swigCPtr); }
+  }
+  public ushort clusterChannel {
+    set { avdeccPINVOKE.la_avdecc_entity_model_AudioMapping_clusterChannel_set(swigCPtr, value); }
+    get { return avdeccPINVOKE.la_avdecc_entity_model_AudioMapping_clusterChannel_get(swigCPtr); }
+  }
 }
 
 public class AudioMapNodeStaticModel : IDisposable {
@@ -46,6 +79,12 @@ public class AudioUnitNodeDynamicModel : IDisposable {
   ~AudioUnitNodeDynamicModel() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_AudioUnitNodeDynamicModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public SamplingRate currentSamplingRate {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_AudioUnitNodeDynamicModel_currentSamplingRate_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new SamplingRate(cPtr, false);
+    }
+  }
 }
 
 public class AudioUnitNodeStaticModel : IDisposable {
@@ -86,6 +125,10 @@ public class AvdeccFixedString : IDisposable {
   ~AvdeccFixedString() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_AvdeccFixedString(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public AvdeccFixedString() : this(avdeccPINVOKE.new_la_avdecc_entity_model_AvdeccFixedString(), true) { }
+  public AvdeccFixedString(string str) : this(avdeccPINVOKE.new_la_avdecc_entity_model_AvdeccFixedString__SWIG_1(str), true) { }
+  public string str() { return avdeccPINVOKE.la_avdecc_entity_model_AvdeccFixedString_str(swigCPtr); }
+  public string toString() { return avdeccPINVOKE.la_avdecc_entity_model_AvdeccFixedString_str(swigCPtr); }
 }
 
 public class ClockDomainNodeDynamicModel : IDisposable {
@@ -146,6 +189,12 @@ public class ConfigurationNodeDynamicModel : IDisposable {
   ~ConfigurationNodeDynamicModel() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_ConfigurationNodeDynamicModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public AvdeccFixedString objectName {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_ConfigurationNodeDynamicModel_objectName_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new AvdeccFixedString(cPtr, false);
+    }
+  }
 }
 
 public class ConfigurationNodeStaticModel : IDisposable {
@@ -191,6 +240,34 @@ public class ControlValues : IDisposable {
 public enum DescriptorType : ushort {
 }
 
+public class EntityNodeDynamicModel : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public EntityNodeDynamicModel(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(EntityNodeDynamicModel obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~EntityNodeDynamicModel() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_EntityNodeDynamicModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public AvdeccFixedString entityName {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_EntityNodeDynamicModel_entityName_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new AvdeccFixedString(cPtr, false);
+    }
+  }
+  public AvdeccFixedString groupName {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_EntityNodeDynamicModel_groupName_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new AvdeccFixedString(cPtr, false);
+    }
+  }
+  public AvdeccFixedString firmwareVersion {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_EntityNodeDynamicModel_firmwareVersion_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new AvdeccFixedString(cPtr, false);
+    }
+  }
+}
+
 public class EntityTree : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
@@ -209,6 +286,7 @@ public class LocalizedStringReference : IDisposable {
   ~LocalizedStringReference() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_LocalizedStringReference(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public bool isValid() { return avdeccPINVOKE.la_avdecc_entity_model_LocalizedStringReference_isValid(swigCPtr); }
 }
 
 public class MediaClockReferenceInfo : IDisposable {
@@ -221,6 +299,28 @@ public class MediaClockReferenceInfo : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_MediaClockReferenceInfo(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
+public class MilanInfo : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public MilanInfo(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(MilanInfo obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~MilanInfo() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_MilanInfo(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public global::MilanInfoFeaturesFlags featuresFlags {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_MilanInfo_featuresFlags_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new global::MilanInfoFeaturesFlags(cPtr, false);
+    }
+  }
+  public MilanVersion specificationVersion {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_MilanInfo_specificationVersion_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new MilanVersion(cPtr, false);
+    }
+  }
+}
+
 public class MilanVersion : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
@@ -229,6 +329,12 @@ public class MilanVersion : IDisposable {
   ~MilanVersion() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_MilanVersion(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public MilanVersion(byte major, byte minor) : this(avdeccPINVOKE.new_la_avdecc_entity_model_MilanVersion(major, minor), true) { }
+  public uint getValue() { return avdeccPINVOKE.la_avdecc_entity_model_MilanVersion_getValue(swigCPtr); }
+  /// <summary>
+  /// The major number in the high byte and the minor in the low byte: 1.2 is 0x0102.
+  /// </summary>
+  public int getNumberAsInt() { return avdeccPINVOKE.la_avdecc_entity_model_MilanVersion_getNumberAsInt(swigCPtr); }
 }
 
 public enum MsrpFailureCode : byte {
@@ -278,6 +384,9 @@ public class SamplingRate : IDisposable {
   ~SamplingRate() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_SamplingRate(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public SamplingRate(uint value) : this(avdeccPINVOKE.new_la_avdecc_entity_model_SamplingRate(value), true) { }
+  public uint getNominalSampleRate() { return avdeccPINVOKE.la_avdecc_entity_model_SamplingRate_getNominalSampleRate(swigCPtr); }
+  public uint getValue() { return avdeccPINVOKE.la_avdecc_entity_model_SamplingRate_getValue(swigCPtr); }
 }
 
 public class StreamFormat : IDisposable {
@@ -288,6 +397,8 @@ public class StreamFormat : IDisposable {
   ~StreamFormat() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamFormat(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public StreamFormat(ulong value) : this(avdeccPINVOKE.new_la_avdecc_entity_model_StreamFormat(value), true) { }
+  public ulong getValue() { return avdeccPINVOKE.la_avdecc_entity_model_StreamFormat_getValue(swigCPtr); }
 }
 
 public class StreamIdentification : IDisposable {
@@ -298,16 +409,96 @@ public class StreamIdentification : IDisposable {
   ~StreamIdentification() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamIdentification(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public StreamIdentification() : this(avdeccPINVOKE.new_la_avdecc_entity_model_StreamIdentification__SWIG_0(), true) { }
+  public StreamIdentification(UniqueIdentifier entityID, ushort streamIndex) : this(avdeccPINVOKE.new_la_avdecc_entity_model_StreamIdentification__SWIG_1(UniqueIdentifier.getCPtr(entityID), streamIndex), true) {
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public UniqueIdentifier entityID {
+    set {
+      avdeccPINVOKE.la_avdecc_entity_model_StreamIdentification_entityID_set(swigCPtr, UniqueIdentifier.getCPtr(value));
+    }
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_StreamIdentification_entityID_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new UniqueIdentifier(cPtr, false);
+    }
+  }
+  public ushort streamIndex {
+    set {
+      avdeccPINVOKE.la_avdecc_entity_model_StreamIdentification_streamIndex_set(swigCPtr, value);
+    }
+    get {
+      return avdeccPINVOKE.la_avdecc_entity_model_StreamIdentification_streamIndex_get(swigCPtr);
+    }
+  }
 }
 
-public class StreamInputNodeDynamicModel : IDisposable {
+public class StreamInputNodeDynamicModel : StreamNodeDynamicModel {
+  private HandleRef swigCPtr;
+  public StreamInputNodeDynamicModel(IntPtr cPtr, bool cMemoryOwn) : base(avdeccPINVOKE.la_avdecc_entity_model_StreamInputNodeDynamicModel_SWIGUpcast(cPtr), cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamInputNodeDynamicModel obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  protected override void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamInputNodeDynamicModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } base.Dispose(disposing); } }
+  public global::StreamInputCounters counters {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_StreamInputNodeDynamicModel_counters_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new global::StreamInputCounters(cPtr, false);
+    }
+  }
+  public StreamInputConnectionInfo connectionInfo {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_StreamInputNodeDynamicModel_connectionInfo_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new StreamInputConnectionInfo(cPtr, false);
+    }
+  }
+}
+
+public class StreamInfo : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
-  public StreamInputNodeDynamicModel(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
-  public static HandleRef getCPtr(StreamInputNodeDynamicModel obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
-  ~StreamInputNodeDynamicModel() { Dispose(false); }
+  public StreamInfo(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamInfo obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamInfo() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
-  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamInputNodeDynamicModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamInfo(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public StreamFormat streamFormat {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_StreamInfo_streamFormat_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new StreamFormat(cPtr, false);
+    }
+  }
+}
+
+public class StreamNodeDynamicModel : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamNodeDynamicModel(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamNodeDynamicModel obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamNodeDynamicModel() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamNodeDynamicModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public AvdeccFixedString objectName {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_StreamNodeDynamicModel_objectName_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new AvdeccFixedString(cPtr, false);
+    }
+  }
+  public StreamFormat streamFormat {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_StreamNodeDynamicModel_streamFormat_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new StreamFormat(cPtr, false);
+    }
+  }
+  public StreamDynamicInfo streamDynamicInfo {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_StreamNodeDynamicModel_streamDynamicInfo_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new StreamDynamicInfo(cPtr, false);
+    }
+  }
+  public std.chrono.nanoseconds presentationTimeOffset {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_StreamNodeDynamicModel_presentationTimeOffset_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new std.chrono.nanoseconds(cPtr, false);
+    }
+  }
 }
 
 public class StreamNodeStaticModel : IDisposable {
@@ -318,6 +509,18 @@ public class StreamNodeStaticModel : IDisposable {
   ~StreamNodeStaticModel() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamNodeStaticModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public LocalizedStringReference localizedDescription {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_StreamNodeStaticModel_localizedDescription_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new LocalizedStringReference(cPtr, false);
+    }
+  }
+  public global::StreamFormatSet formats {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_StreamNodeStaticModel_formats_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new global::StreamFormatSet(cPtr, false);
+    }
+  }
 }
 
 public class StreamOutputCounters : IDisposable {
@@ -328,16 +531,23 @@ public class StreamOutputCounters : IDisposable {
   ~StreamOutputCounters() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamOutputCounters(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public int Count {
+    get { return (int)avdeccPINVOKE.la_avdecc_entity_model_StreamOutputCounters_size(swigCPtr); }
+  }
 }
 
-public class StreamOutputNodeDynamicModel : IDisposable {
+public class StreamOutputNodeDynamicModel : StreamNodeDynamicModel {
   private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-  public StreamOutputNodeDynamicModel(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public StreamOutputNodeDynamicModel(IntPtr cPtr, bool cMemoryOwn) : base(avdeccPINVOKE.la_avdecc_entity_model_StreamOutputNodeDynamicModel_SWIGUpcast(cPtr), cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
   public static HandleRef getCPtr(StreamOutputNodeDynamicModel obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
-  ~StreamOutputNodeDynamicModel() { Dispose(false); }
-  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
-  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamOutputNodeDynamicModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  protected override void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamOutputNodeDynamicModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } base.Dispose(disposing); } }
+  public ulong? signalPresence {
+    get {
+      if (!avdeccPINVOKE.la_avdecc_entity_model_StreamOutputNodeDynamicModel_signalPresence_has_value(swigCPtr))
+        return null;
+      return avdeccPINVOKE.la_avdecc_entity_model_StreamOutputNodeDynamicModel_signalPresence_get(swigCPtr);
+    }
+  }
 }
 
 public class StreamPortNodeDynamicModel : IDisposable {
@@ -348,6 +558,12 @@ public class StreamPortNodeDynamicModel : IDisposable {
   ~StreamPortNodeDynamicModel() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamPortNodeDynamicModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public global::AudioMappingVector dynamicAudioMap {
+    get {
+      IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_StreamPortNodeDynamicModel_dynamicAudioMap_get(swigCPtr);
+      return (cPtr == IntPtr.Zero) ? null : new global::AudioMappingVector(cPtr, false);
+    }
+  }
 }
 
 public class StreamPortNodeStaticModel : IDisposable {
@@ -358,6 +574,9 @@ public class StreamPortNodeStaticModel : IDisposable {
   ~StreamPortNodeStaticModel() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamPortNodeStaticModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public ushort baseCluster {
+    get { return avdeccPINVOKE.la_avdecc_entity_model_StreamPortNodeStaticModel_baseCluster_get(swigCPtr); }
+  }
 }
 
 public class StringsDescriptor : IDisposable {

@@ -1,0 +1,13 @@
+namespace ControllerServiceModel
+{
+    public interface IAutomationLayer
+    {
+    }
+}
+
+namespace DrasaZa
+{
+    public class LaAutomationLayer : ControllerServiceModel.IAutomationLayer
+    {
+    }
+}

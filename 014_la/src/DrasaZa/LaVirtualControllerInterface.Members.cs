@@ -1,0 +1,35 @@
+using System;
+using ControllerServiceModel;
+
+namespace DrasaZa
+{
+    /// <summary>
+    /// The members LaController uses. The replies to virtual entity commands exist only as steps
+    /// (LaVirtualControllerInterface.cs, left out), so no native interface stands behind this one
+    /// and the controller gets none for its virtual entities.
+    /// </summary>
+    public partial class LaVirtualControllerInterface : la.avdecc.entity.controller.Interface
+    {
+        private readonly IVirtualControllerInterfaceDelegate _virtualControllerInterfaceDelegate;
+        private readonly bool _isNative;
+        private string? _interfaceId;
+
+        public LaVirtualControllerInterface(IVirtualControllerInterfaceDelegate virtualControllerInterfaceDelegate, bool isNative)
+            : base(IntPtr.Zero, false)
+        {
+            _virtualControllerInterfaceDelegate = virtualControllerInterfaceDelegate;
+            _isNative = isNative;
+        }
+
+        /// <summary>
+        /// A native controller is built only on an interface the online state manager found
+        /// connected; a virtual one has no network behind it.
+        /// </summary>
+        public bool isConnected => _isNative;
+
+        public void setInterfaceId(string interfaceId)
+        {
+            _interfaceId = interfaceId;
+        }
+    }
+}
