@@ -158,6 +158,8 @@ public class RedundantAvdeccEntitiesController :
     public event EventHandler<ulong>? EntityOffline;
     public event EventHandler<EntityUpdatedEventArgs>? EntityUpdated;
     public event EventHandler<PendingOperationStateChangeEvent>? PendingOperationStateChanged;
+    public event EventHandler<AvdeccController>? RemoteControllerOnline;
+    public event EventHandler<ulong>? RemoteControllerOffline;
 
     /// <summary>
     /// Static, so Bind and the locked batch operations are serialized across every instance of this
@@ -195,6 +197,27 @@ public class RedundantAvdeccEntitiesController :
 
         var result = entities.Values.ToList();
         return result.AsReadOnly();
+    }
+
+    /// <summary>
+    /// Merged like the entities: the first controller's entry wins for an id seen on both
+    /// interfaces.
+    /// </summary>
+    public ReadOnlyDictionary<ulong, AvdeccController> RemoteControllers
+    {
+        get
+        {
+            var remoteControllers = new Dictionary<ulong, AvdeccController>();
+            foreach (var controller in _controllers)
+            {
+                foreach (var (id, remoteController) in controller.RemoteControllers)
+                {
+                    remoteControllers.TryAdd(id, remoteController);
+                }
+            }
+
+            return remoteControllers.AsReadOnly();
+        }
     }
 
     public IAvdeccEntity? GetEntity(ulong entityId)
@@ -313,6 +336,11 @@ public class RedundantAvdeccEntitiesController :
         return _controllers[(int)interfaceIndex].ProgId;
     }
 
+    public ulong GetControllerEntityId(uint interfaceIndex)
+    {
+        return _controllers[(int)interfaceIndex].ControllerEntityId;
+    }
+
     /// <summary>
     /// Takes the old controller offline and detaches its handlers before the new one is installed,
     /// so events from the old controller cannot reach this object after the swap.
@@ -358,6 +386,8 @@ public class RedundantAvdeccEntitiesController :
         controller.EntityDiscovered += OnEntityDiscovered;
         controller.EntityUpdated += OnEntityUpdated;
         controller.EntityOffline += OnEntityOffline;
+        controller.RemoteControllerOnline += OnRemoteControllerOnline;
+        controller.RemoteControllerOffline += OnRemoteControllerOffline;
     }
 
     private void UnsubscribeController(IAvdeccEntitiesController controller)
@@ -365,7 +395,14 @@ public class RedundantAvdeccEntitiesController :
         controller.EntityDiscovered -= OnEntityDiscovered;
         controller.EntityUpdated -= OnEntityUpdated;
         controller.EntityOffline -= OnEntityOffline;
+        controller.RemoteControllerOnline -= OnRemoteControllerOnline;
+        controller.RemoteControllerOffline -= OnRemoteControllerOffline;
     }
+
+    // Re-raised with this object as sender, as the entity events are.
+    private void OnRemoteControllerOnline(object? sender, AvdeccController e) => RemoteControllerOnline?.Invoke(this, e);
+
+    private void OnRemoteControllerOffline(object? sender, ulong e) => RemoteControllerOffline?.Invoke(this, e);
 
     /// <summary>
     /// Finds a stream listed as redundant to the given one. Only interface indexes 0 and 1 qualify,
@@ -1294,6 +1331,36 @@ public class RedundantAvdeccEntitiesController :
                 _lockingControllersForEntity[entityId] = ctrl;
             }
         });
+    }
+
+    /// <summary>
+    /// The id before the request is the one the entity reports, so a lock this service already
+    /// holds reads as 0 there.
+    /// </summary>
+    public (AemCommandStatus Status, ulong LockedById, ulong PreviouslyLockedById) Lock(ulong entityId)
+    {
+        var previouslyLockedById = (GetEntity(entityId) ?? throw new EntityNotFoundException(entityId)).LockingControllerEntityId;
+        RequestExclusiveAccess(entityId);
+        if (_lockingControllersForEntity.TryGetValue(entityId, out var ctrl))
+        {
+            return (AemCommandStatus.Success, ctrl.ControllerEntityId, previouslyLockedById);
+        }
+
+        return (AemCommandStatus.LockedByOther, GetEntity(entityId)?.LockingControllerEntityId ?? 0, previouslyLockedById);
+    }
+
+    public AemCommandStatus AcquireEntity(ulong entityId, uint flags)
+    {
+        var status = AemCommandStatus.UnknownEntity;
+        PerformActionForDiscoveredEntity(entityId, (ctrl, _) => status = ctrl.AcquireEntity(entityId, flags));
+        return status;
+    }
+
+    public (AemCommandStatus Status, uint ValidFlags) GetCounterValidFlags(ulong entityId, ushort avbInterfaceIndex)
+    {
+        (AemCommandStatus Status, uint ValidFlags) result = (AemCommandStatus.UnknownEntity, 0);
+        PerformActionForDiscoveredEntity(entityId, (ctrl, _) => result = ctrl.GetCounterValidFlags(entityId, avbInterfaceIndex));
+        return result;
     }
 
     public void ReleaseExclusiveAccess(ulong entityId)

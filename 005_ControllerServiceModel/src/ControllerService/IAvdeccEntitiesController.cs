@@ -2,6 +2,7 @@ using ControllerService.Datastore.Model;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore;
 using ControllerServiceModel.Datastore.Model;
+using System.Collections.ObjectModel;
 
 namespace ControllerService
 {
@@ -69,5 +70,19 @@ namespace ControllerService
         /// </summary>
         Task PerformFirmwareUpgrade(ulong entityId, FirmwareUpgradeMemoryObject descriptor, byte[] bytes, IProgress<ControllerServiceModel.FirmwareUpgradeProgressData> progressHandle, CancellationToken cancellationToken = default(CancellationToken));
         void Reboot(ulong entityId);
+
+        /// <summary>
+        /// Sends ACQUIRE_ENTITY with the given flags (AECP_AEM.AcquireEntityPDUFlags) and returns
+        /// the status the entity answers.
+        /// </summary>
+        AemCommandStatus AcquireEntity(ulong entityId, uint flags);
+        /// <summary>
+        /// Reads the counters of the entity's AVB interface and returns which of them are valid.
+        /// </summary>
+        (AemCommandStatus Status, uint ValidFlags) GetCounterValidFlags(ulong entityId, ushort avbInterfaceIndex);
+
+        ReadOnlyDictionary<ulong, AvdeccController> RemoteControllers { get; }
+        event EventHandler<AvdeccController>? RemoteControllerOnline;
+        event EventHandler<ulong>? RemoteControllerOffline;
     }
 }

@@ -2,6 +2,7 @@ using ControllerService;
 using ControllerService.Datastore;
 using ControllerService.Datastore.Model;
 using ControllerServiceModel.Datastore.Model;
+using System.Collections.ObjectModel;
 
 
 namespace ControllerServiceModel
@@ -72,5 +73,26 @@ namespace ControllerServiceModel
         /// </summary>
         Task PerformFirmwareUpgrade(UInt64 entityId, byte[] bytes, IProgress<FirmwareUpgradeProgressData> progressHandle, CancellationToken cancellationToken = default(CancellationToken));
         void Reboot(UInt64 entityId);
+
+        void ResetEntityConfiguration(UInt64 entityId);
+        /// <summary>
+        /// The entity id this program's controller has on the interface of that index.
+        /// </summary>
+        UInt64 GetControllerEntityId(uint interfaceIndex);
+        /// <summary>
+        /// Requests exclusive access like RequestExclusiveAccess and reports the outcome with the
+        /// controller that holds the lock after the request and the one that held it before.
+        /// </summary>
+        (AemCommandStatus Status, UInt64 LockedById, UInt64 PreviouslyLockedById) Lock(UInt64 entityId);
+        /// <summary>
+        /// flags are the ACQUIRE_ENTITY flags (AECP_AEM.AcquireEntityPDUFlags).
+        /// </summary>
+        AemCommandStatus AcquireEntity(UInt64 entityId, uint flags);
+        (AemCommandStatus Status, uint ValidFlags) GetCounterValidFlags(UInt64 entityId, UInt16 avbInterfaceIndex);
+
+        // Remote controllers seen on any interface, keyed by their entity id
+        ReadOnlyDictionary<UInt64, AvdeccController> RemoteControllers { get; }
+        event EventHandler<AvdeccController>? RemoteControllerOnline;
+        event EventHandler<UInt64>? RemoteControllerOffline;
     }
 }

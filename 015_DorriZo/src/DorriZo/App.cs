@@ -2,6 +2,9 @@ using System.Runtime.InteropServices;
 using Avalonia;
 using Avalonia.Controls.ApplicationLifetimes;
 using Avalonia.Threading;
+using ControllerGrpc;
+using ControllerServiceModel;
+using ElleLioApp;
 
 namespace DorriZo;
 
@@ -12,6 +15,7 @@ namespace DorriZo;
 public class App : Application
 {
     private readonly List<PosixSignalRegistration> _closeSignals = new();
+    private GrpcHost? _grpcHost;
 
     public override void OnFrameworkInitializationCompleted()
     {
@@ -28,5 +32,15 @@ public class App : Application
         }
 
         base.OnFrameworkInitializationCompleted();
+    }
+
+    /// <summary>
+    /// Serves the online controller over gRPC on 127.0.0.1 at ApplicationSettings.GrpcPort; called
+    /// once the controller service runs. The host stops when the program exits.
+    /// </summary>
+    private void StartGrpcHost(IClassicDesktopStyleApplicationLifetime desktop, IControllerManager controllerManager)
+    {
+        _grpcHost = GrpcHost.StartAsync(controllerManager.OnlineController, ApplicationSettings.GrpcPort).GetAwaiter().GetResult();
+        desktop.Exit += (_, _) => _grpcHost.StopAsync().GetAwaiter().GetResult();
     }
 }

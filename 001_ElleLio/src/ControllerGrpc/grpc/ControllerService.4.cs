@@ -1,4 +1,3 @@
-using ControllerCommon;
 using ElleLio.GRPC;
 
 using Google.Protobuf.WellKnownTypes;
@@ -10,8 +9,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Threading.Tasks;
-
-using static ControllerServiceModel.ControllerServiceApi;
 
 namespace ControllerGrpc.grpc
 {
@@ -60,13 +57,10 @@ namespace ControllerGrpc.grpc
         {
             // Task.Run unwraps the Task returned by the lambda, so the await yields the response
             // itself. The controller call runs on a thread-pool thread, not on the handler's own.
+            // The controller's reset has no entity-name option, so ResetEntityName is not passed.
             return await Task.Run(() =>
             {
-                _controllerManager.RedundantAvdeccEntitiesController.ResetMilanConfiguration(request.EntityIdList.ToList(), 
-                    new ControllerServiceModel.ResetPreloadEntityDataOptions()
-                    {
-                        ResetEntityName = request.ResetEntityName
-                    });
+                request.EntityIdList.ToList().ForEach(_controllerManager.RedundantAvdeccEntitiesController.ResetEntityConfiguration);
 
                 return Task.FromResult(new ResetEntityStateResponse());
             });

@@ -2,18 +2,12 @@ using Grpc.Core;
 using System.Collections.Concurrent;
 using Google.Protobuf;
 using System.Buffers.Binary;
+using ControllerService.Datastore.Model;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore.Model;
 using ControllerServiceModel.Datastore;
+using ControllerServiceModel.Exceptions;
 using ElleLio.GRPC;
-using System.Threading.Tasks.Dataflow;
-using Version = ElleLio.GRPC.Version;
-using ControllerServiceModel.Logic.AecpCommands;
-using ControllerServiceModel.Logic.AecpCommands.Descriptor;
-using ControllerServiceModel.Logic.AecpCommands.Stream;
-using ControllerServiceModel.Logic.AecpCommands.Acquire;
-using ControllerServiceModel.Logic.AecpCommands.Counters;
-using ControllerServiceModel.Logic.AecpCommands.AudioMap;
 
 namespace ControllerGrpc.grpc
 {
@@ -46,16 +40,17 @@ namespace ControllerGrpc.grpc
             // HandleRequestSafe, so every RPC goes through the same wrapper.
             async Task<BindStreamsResponse> issueRequests()
             {
-                var bindRequests = request.Requests.ToAsyncEnumerable<BindStreamRequest>();
-                // Item1 is the overall status and Item2 holds the per-request reports that are
-                // copied into the response.
-                var ans = await _controllerManager.GetConnectionManager().ConnectAsync(bindRequests);
+                // The requests are bound one after the other; a failing bind ends the call with
+                // its error, and the binds before it stay.
+                foreach (var bindRequest in request.Requests)
+                {
+                    GetRedundantAvdeccEntitiesControllerManager().Bind(new AvdeccConnection(bindRequest.ListenerEntityId, (ushort)bindRequest.ListenerStreamIndex, bindRequest.TalkerEntityId, (ushort)bindRequest.TalkerStreamIndex, AvdeccConnectionType.Audio));
+                }
 
                 var response = new BindStreamsResponse
                 {
-                    CommonStatus = ans.Item1.ToProtoMessageResponse()
+                    CommonStatus = AemCommandStatus.Success.ToProtoMessageResponse()
                 };
-                response.Reports.AddRange(ans.Item2);
                 return response;
             }
 
@@ -66,18 +61,21 @@ namespace ControllerGrpc.grpc
         {
             async Task<UnbindStreamsResponse> issueRequests()
             {
-                var unbindRequests = request.Requests.ToAsyncEnumerable<UnbindStreamsRequest.Types.UnbindStreamRequest>();
-                var ans = await _controllerManager.GetConnectionManager().DisconnectAsync(unbindRequests);
+                foreach (var unbindRequest in request.Requests)
+                {
+                    GetRedundantAvdeccEntitiesControllerManager().UnbindListener(unbindRequest.ListenerEntityId, (ushort)unbindRequest.ListenerStreamIndex);
+                }
 
                 var response = new UnbindStreamsResponse
                 {
-                    CommonStatus = ans.ToProtoMessageResponse()
+                    CommonStatus = AemCommandStatus.Success.ToProtoMessageResponse()
                 };
                 return response;
             }
             return RequestHandlerHelper.HandleRequestSafe(issueRequests);
         }
 
+#if FIRST_COMMIT_RESET_ENTITY_STATE // Stale: the request has no EntityId; ControllerService.4.cs holds the built ResetEntityState (see README.md).
         public override Task<ResetEntityStateResponse> ResetEntityState(ResetEntityStateRequest request, ServerCallContext context)
         {
             async Task<ResetEntityStateResponse> issueRequests()
@@ -91,20 +89,24 @@ namespace ControllerGrpc.grpc
             }
             return RequestHandlerHelper.HandleRequestSafe(issueRequests);
         }
+#endif
 
         public override Task<DeviceSystemID> GetDeviceSystemID(Google.Protobuf.WellKnownTypes.Empty request, ServerCallContext context)
         {
             async Task<DeviceSystemID> issueRequests()
             {
-                var rawId = await _controllerManager.CommandManager.ReadDeviceSystemIdAsync();
-                // When no system ID is read, an empty message is returned, and its fields keep
-                // their protobuf defaults.
+                // The controller's identity on the primary interface: its entity id and the
+                // interface's alias and MAC address.
+                var interfaceId = GetRedundantAvdeccEntitiesControllerManager().GetInterfaceId(0);
+                var rawId = string.IsNullOrEmpty(interfaceId) ? null : _controllerManager.NetworkInterfacesDataStore.GetInterface(interfaceId);
+                // When the primary interface is not chosen or not present, an empty message is
+                // returned, and its fields keep their protobuf defaults.
                 if(rawId != null)
                 {
                     return new DeviceSystemID
                     {
-                        ControllerID = rawId.ControllerID,
-                        ControllerLabel = rawId.ControllerLabel,
+                        ControllerID = GetRedundantAvdeccEntitiesControllerManager().GetControllerEntityId(0),
+                        ControllerLabel = rawId.Alias,
                         MacAddress = rawId.MacAddress,
                     };
                 }
@@ -117,9 +119,9 @@ namespace ControllerGrpc.grpc
         {
             async Task<DestroyResponse> issueRequests()
             {
-                // The synchronous Destroy runs on the thread pool, and the response is sent only
+                // The synchronous Stop runs on the thread pool, and the response is sent only
                 // after it has finished.
-                await Task.Run(_controllerManager.Destroy);
+                await Task.Run(_controllerManager.Stop);
                 return new DestroyResponse { };
             }
             return RequestHandlerHelper.HandleRequestSafe(issueRequests);
@@ -129,7 +131,7 @@ namespace ControllerGrpc.grpc
         {
             async Task<GetCounterValidFlagsResponse> issueRequests()
             {
-                var ans = await _controllerManager.GetCounterValidFlags(request.EntityId, request.AvbInterIndex);
+                var ans = GetRedundantAvdeccEntitiesControllerManager().GetCounterValidFlags(request.EntityId, (ushort)request.AvbInterIndex);
                 var response = new GetCounterValidFlagsResponse
                 {
                     CommonStatus = ans.Status.ToProtoMessageResponse(),
@@ -143,18 +145,15 @@ namespace ControllerGrpc.grpc
         {
             async Task<LockEntityResponse> issueRequests()
             {
-                // GetAvailableIndex(request.EntityId) gives the index passed along with the entity
-                // ID. The same call is used by the lock, acquire and name reads.
-                var ans = await _controllerManager.CommandManager.LockEntityAsync(request.EntityId, GetAvailableIndex(request.EntityId));
-                // The tuple maps in order to status, boot count, locked state, current locker and
-                // previous locker.
+                // The redundant controller locks through the first interface that knows the entity.
+                var ans = GetRedundantAvdeccEntitiesControllerManager().Lock(request.EntityId);
+                // The tuple maps in order to status, current locker and previous locker.
                 var response = new LockEntityResponse
                 {
-                    CommonStatus = ans.Item1.ToProtoMessageResponse(),
-                    BootCount = ans.Item2,
-                    Locked = ans.Item3,
-                    LocekdById = ans.Item4,
-                    PreviouslyLockedById = ans.Item5
+                    CommonStatus = ans.Status.ToProtoMessageResponse(),
+                    Locked = ans.Status == AemCommandStatus.Success,
+                    LocekdById = ans.LockedById,
+                    PreviouslyLockedById = ans.PreviouslyLockedById
                 };
 
                 return response;
@@ -167,18 +166,16 @@ namespace ControllerGrpc.grpc
         {
             async Task<AcquireEntityResponse> issueRequests()
             {
-                // The owning controller is always sent as 0 here; only the flags differ between
-                // the three acquire types.
-                var OwningControllerWhenSuccess = 0u;
+                // Only the flags differ between the acquire types.
                 var flags = 0u;
                 // A temporary release sends no flags at all and returns at once, skipping the
                 // persistent branches below.
                 if (request.Type == AcquireEntityRequest.Types.AcquireType.ReleaseTemporary)
                 {
-                    var ans = await _controllerManager.GetAecpCommandIssuer().AcquireEntityAsync(request.EntityId, GetAvailableIndex(request.EntityId), flags, OwningControllerWhenSuccess);
+                    var ans = GetRedundantAvdeccEntitiesControllerManager().AcquireEntity(request.EntityId, flags);
                     var response = new AcquireEntityResponse
                     {
-                        CommonStatus = ans.Status.ToProtoMessageResponse()
+                        CommonStatus = ans.ToProtoMessageResponse()
                     };
                     return response;
                 }
@@ -193,10 +190,10 @@ namespace ControllerGrpc.grpc
                     flags = AECP_AEM.AcquireEntityPDUFlags.Release | AECP_AEM.AcquireEntityPDUFlags.EntityPersistentAcquire;
                 }
                 {
-                    var ans = await _controllerManager.GetAecpCommandIssuer().AcquireEntityAsync(request.EntityId, GetAvailableIndex(request.EntityId), flags, OwningControllerWhenSuccess);
+                    var ans = GetRedundantAvdeccEntitiesControllerManager().AcquireEntity(request.EntityId, flags);
                     var response = new AcquireEntityResponse
                     {
-                        CommonStatus = ans.Status.ToProtoMessageResponse()
+                        CommonStatus = ans.ToProtoMessageResponse()
                     };
                     return response;
                 }
@@ -213,14 +210,13 @@ namespace ControllerGrpc.grpc
                 switch(request.DescriptorType)
                 {
                     case DescriptorType.Entity:
-                        // The entity name and the group name are read one after the other, both at
-                        // index 0, against the same entity and index.
-                        var entityName = await _controllerManager.CommandManager.ReadEntityNameAsync(request.EntityId, CommandManagerBase.ReadDescriptorReferenceType.EntityName, 0, GetAvailableIndex(request.EntityId), true);
-                        var groupName = await _controllerManager.CommandManager.ReadEntityNameAsync(request.EntityId, CommandManagerBase.ReadDescriptorReferenceType.GroupName, 0, GetAvailableIndex(request.EntityId), true);
+                        // The entity name and the group name are those the controller holds for the
+                        // entity.
+                        var entity = GetRedundantAvdeccEntitiesControllerManager().GetEntity(request.EntityId) ?? throw new EntityNotFoundException(request.EntityId);
                         var response = new EntityModelEnumerateResponse
                         {
-                            EntityName = entityName.Item2,
-                            GroupName = groupName.Item2,
+                            EntityName = entity.Name,
+                            GroupName = entity.GroupName,
                         };
                         return response;
                     default:
@@ -245,7 +241,7 @@ namespace ControllerGrpc.grpc
             // The loop runs until EnlistSubscriberAsync returns null. Each time it returns an
             // observer context, a fresh snapshot of the current keys is published to that context
             // only.
-            while ((observerContext = await EnlistSubscriberAsync(responseStream, subscriptionOptions)) != null)
+            while ((observerContext = await EnlistSubscriberAsync(responseStream, context, subscriptionOptions)) != null)
             {
                 _pendingOperationStatePublisher.Publish(new PublishEvent<PendingOperationStateEvent>(observerContext, GetPendingOperationStateEvent(PendingOperationDataStore.GetPendingOperationStates().Keys)));
             }

@@ -28,6 +28,7 @@ namespace ControllerService.Datastore.Model
         string EntityIdStr { get; }
         ICollection<IAvdeccStream> InputStreams { get; }
         string Name { get; set; }
+        string GroupName { get; }
         string Vendor { get; }
         string Firmware { get; }
         string ModelType { get; }

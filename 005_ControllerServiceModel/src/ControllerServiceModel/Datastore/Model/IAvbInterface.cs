@@ -13,5 +13,10 @@ namespace ControllerServiceModel.Datastore.Model
         List<ulong> AsPath { get; }
         UInt32 PropagationDeley { get; }
         UInt64 ClockIdentity { get; }
+        UInt64 GPTPGrandLeader { get; }
+        /// <summary>
+        /// Whether the interface reports gPTP information that does not match the network.
+        /// </summary>
+        bool IncorrectGPTPInformation { get; }
     }
 }

@@ -1,0 +1,8 @@
+namespace ControllerGrpc.grpc;
+
+/// <summary>
+/// Marks the classes that the program's gRPC host serves.
+/// </summary>
+public interface IGrpcService
+{
+}

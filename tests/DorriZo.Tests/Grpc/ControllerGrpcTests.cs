@@ -1,0 +1,128 @@
+using System.Net;
+using System.Net.Sockets;
+using ControllerGrpc;
+using ControllerService;
+using ControllerService.Datastore;
+using ControllerService.Datastore.Model;
+using ControllerServiceModel;
+using ControllerServiceModel.Datastore.Model;
+using ElleLio.GRPC;
+using Google.Protobuf.WellKnownTypes;
+using Grpc.Core;
+using Grpc.Net.Client;
+
+namespace DorriZo.Tests.Grpc;
+
+/// <summary>
+/// The program's gRPC host on a free loopback port over the program's ControllerManager, called
+/// with a gRPC client.
+/// </summary>
+public class ControllerGrpcTests : IAsyncLifetime
+{
+    private readonly (ControllerManager Manager, List<IAvdeccEntitiesController> Controllers) _program = CreateManager();
+    private GrpcHost _host = null!;
+    private ElleLio.GRPC.Controller.ControllerClient _client = null!;
+
+    /// <summary>
+    /// The ControllerManager over interface controllers that discover nothing, and the interface
+    /// controllers it created.
+    /// </summary>
+    private static (ControllerManager, List<IAvdeccEntitiesController>) CreateManager()
+    {
+        var controllers = new List<IAvdeccEntitiesController>();
+        var factory = Fake.Create<IAvdeccEntitiesControllerFactory>(f => f.Returns["CreateAvdeccEntitiesController"] = a =>
+        {
+            bool online = false;
+            var controller = Fake.Create<IAvdeccEntitiesController>(c =>
+            {
+                c.Returns["get_ProgId"] = _ => a[0];
+                c.Returns["GetEntity"] = _ => null;
+                c.Returns["GetDiscoveredAvdeccEntities"] = _ => new List<IAvdeccEntity>().AsReadOnly();
+                c.Returns["get_RemoteControllers"] = _ => new Dictionary<ulong, AvdeccController>().AsReadOnly();
+                c.Returns["get_IsOnline"] = _ => online;
+                c.Returns["SetOnline"] = _ => online = true;
+                c.Returns["SetOffline"] = _ => online = false;
+            });
+            controllers.Add(controller);
+            return controller;
+        });
+        var config = new ControllerServiceConfig { ControllerFactory = factory, NetworkInterfacesProvider = Fake.Create<INetworkInterfacesProvider>() };
+        return (new ControllerManager(config), controllers);
+    }
+
+    public async Task InitializeAsync()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        _host = await GrpcHost.StartAsync(_program.Manager.OnlineController, port);
+        _client = new ElleLio.GRPC.Controller.ControllerClient(GrpcChannel.ForAddress($"http://127.0.0.1:{port}"));
+    }
+
+    public Task DisposeAsync() => _host.StopAsync();
+
+    [Fact]
+    public async Task GetProgIdAnswersTheControllersProgIdForEachIndex()
+    {
+        foreach (uint index in new uint[] { 0, 1 })
+        {
+            var reply = await _client.GetProgIdAsync(new GetProgIdRequest { Index = index });
+            Assert.Equal(index, reply.Index);
+            Assert.Equal(_program.Manager.OnlineController.GetProgId(index), reply.ProgId);
+        }
+    }
+
+    [Fact]
+    public async Task StreamsCarryTheCurrentStateAndNoEntity()
+    {
+        var deadline = DateTime.UtcNow.AddMilliseconds(500);
+        var entities = _client.GetEntityDiscoverEvents(new Empty(), deadline: deadline).ResponseStream;
+        var remoteControllers = _client.GetRemoteControllerDiscoveryEvents(new Empty(), deadline: deadline).ResponseStream;
+        Assert.Equal(StatusCode.DeadlineExceeded, (await Assert.ThrowsAsync<RpcException>(() => entities.MoveNext())).StatusCode);
+        Assert.Equal(StatusCode.DeadlineExceeded, (await Assert.ThrowsAsync<RpcException>(() => remoteControllers.MoveNext())).StatusCode);
+
+        var current = _program.Manager.OnlineController.PendingOperationsDataStore.GetPendingOperationStates().Keys;
+        foreach (var call in new[] { _client.ListenPendingOperationState(new Empty()), _client.GetPendingOperationStateEvents(new Empty()) })
+        {
+            using (call)
+            {
+                Assert.True(await call.ResponseStream.MoveNext());
+                Assert.Equal(current, call.ResponseStream.Current.PendingEntityIds);
+            }
+        }
+    }
+
+    [Fact]
+    public async Task CommandsOnAnEntityNeverDiscoveredAnswerThatItIsNotDiscovered()
+    {
+        const ulong unknown = 0xBAD;
+        var calls = new Func<Task>[]
+        {
+            async () => await _client.BindStreamsAsync(new BindStreamsRequest { Requests = { new BindStreamRequest { TalkerEntityId = 1, ListenerEntityId = unknown } } }),
+            async () => await _client.LockEntityAsync(new LockEntityRequest { EntityId = unknown }),
+            async () => await _client.AcquireEntityAsync(new AcquireEntityRequest { EntityId = unknown }),
+            async () => await _client.EnumerateEntityModelAsync(new EntityModelEnumerateRequest { EntityId = unknown }),
+            async () => await _client.GetCounterValidFlagsAsync(new GetCounterValidFlagsRequest { EntityId = unknown }),
+        };
+        foreach (var call in calls)
+        {
+            var error = await Assert.ThrowsAsync<RpcException>(call);
+            Assert.Equal(StatusCode.NotFound, error.StatusCode);
+            Assert.Contains("EntityId=0000000000000BAD is not discovered", error.Status.Detail);
+        }
+
+        var preview = await Assert.ThrowsAsync<RpcException>(async () => await _client.PreviewCreateChannelConnectionsAsync(new PreviewCreateChannelConnectionsRequest { TalkerEntityId = unknown }));
+        Assert.Contains("EntityId=0000000000000BAD is not discovered", preview.Status.Detail);
+    }
+
+    [Fact]
+    public async Task DestroyStopsTheController()
+    {
+        _program.Controllers.ForEach(c => c.SetOnline("eth0"));
+
+        await _client.DestroyAsync(new Empty());
+
+        Assert.All(_program.Controllers, c => Assert.False(c.IsOnline));
+    }
+}
