@@ -14,7 +14,7 @@ namespace ControllerService
 {
     /// <summary>
     /// Turns datastore events into MessageCenterLog entries, keeps still-open errors per entity id,
-    /// and republishes every entry through NewLogEntry.
+    /// and republishes every entry through NewLogEntry and to its observers.
     /// </summary>
     public class MessageCenterService : IMessageCenter, IMessageCenterDebugLogger
     {
@@ -33,6 +33,7 @@ namespace ControllerService
         /// lost-talker log for a stream that once worked.
         /// </summary>
         private readonly HashSet<String> _everConnectedStream = new();
+        private readonly ConcurrentDictionary<IObserver<MessageCenterLog>, bool> _observers = new();
 
         public MessageCenterService(IAvdeccConnectionsDataStore connectionsDatastore, IAvdeccEntitiesDataStore entitiesDatastore, IAvdeccCountersDataStore countersDatastore)
         {
@@ -87,6 +88,16 @@ namespace ControllerService
         public void Register(INetworkInterfacesDataStore networkInterfacesDataStore)
         {
             networkInterfacesDataStore.InterfaceAdded += (s, e) => ProcessNotification(new NetworkInterfaceLog($"{e.Description} ({e.Alias}) (IP:{e.IPAddresses.FirstOrDefault()} Mac: {e.MacAddress} )"));
+        }
+
+        public void AddObserver(IObserver<MessageCenterLog> observer)
+        {
+            _observers[observer] = true;
+        }
+
+        public void RemoveObserver(IObserver<MessageCenterLog> observer)
+        {
+            _observers.TryRemove(observer, out bool _);
         }
 
         public void DebugLog(string message)
@@ -265,6 +276,10 @@ namespace ControllerService
                 }
             }
             NewLogEntry?.Invoke(this, logEntry);
+            foreach (var observer in _observers.Keys)
+            {
+                observer.OnNext(logEntry);
+            }
         }
 
         private void AddToRemembered(ulong entityId, MessageCenterLog log)

@@ -33,9 +33,13 @@ public sealed class GrpcHost
         builder.Services.AddSingleton(controller);
         // One service instance per host, so its event subscriptions are made once.
         builder.Services.AddSingleton<grpc.ControllerService>();
+        builder.Services.AddSingleton(controller.MessageCenter);
+        // One instance, so the SetupDebugLogs switch holds for the streams of later calls.
+        builder.Services.AddSingleton<grpc.MessageCenterService>();
 
         var app = builder.Build();
         app.MapGrpcService<grpc.ControllerService>();
+        app.MapGrpcService<grpc.MessageCenterService>();
         await app.StartAsync();
         return new GrpcHost(app);
     }

@@ -12,5 +12,12 @@ namespace ControllerServiceModel
 
         void TriggerDummyNotificaitons(UInt32 v);
         ICollection<MessageCenterLog> GetExistingErrors();
+
+        /// <summary>
+        /// Each new log entry reaches the observer's OnNext, as it reaches NewLogEntry, until the
+        /// observer is removed.
+        /// </summary>
+        void AddObserver(IObserver<MessageCenterLog> observer);
+        void RemoveObserver(IObserver<MessageCenterLog> observer);
     }
 }

@@ -17,17 +17,18 @@ namespace DorriZo.Tests.Grpc;
 /// The program's gRPC host on a free loopback port over the program's ControllerManager, called
 /// with a gRPC client.
 /// </summary>
-public class ControllerGrpcTests : IAsyncLifetime
+public partial class ControllerGrpcTests : IAsyncLifetime
 {
-    private readonly (ControllerManager Manager, List<IAvdeccEntitiesController> Controllers) _program = CreateManager();
+    private readonly (ControllerManager Manager, List<IAvdeccEntitiesController> Controllers, INetworkInterfacesProvider Interfaces) _program = CreateManager();
     private GrpcHost _host = null!;
     private ElleLio.GRPC.Controller.ControllerClient _client = null!;
+    private GrpcChannel _channel = null!;
 
     /// <summary>
-    /// The ControllerManager over interface controllers that discover nothing, and the interface
-    /// controllers it created.
+    /// The ControllerManager over interface controllers that discover nothing, the interface
+    /// controllers it created and its network-interface provider.
     /// </summary>
-    private static (ControllerManager, List<IAvdeccEntitiesController>) CreateManager()
+    private static (ControllerManager, List<IAvdeccEntitiesController>, INetworkInterfacesProvider) CreateManager()
     {
         var controllers = new List<IAvdeccEntitiesController>();
         var factory = Fake.Create<IAvdeccEntitiesControllerFactory>(f => f.Returns["CreateAvdeccEntitiesController"] = a =>
@@ -47,7 +48,7 @@ public class ControllerGrpcTests : IAsyncLifetime
             return controller;
         });
         var config = new ControllerServiceConfig { ControllerFactory = factory, NetworkInterfacesProvider = Fake.Create<INetworkInterfacesProvider>() };
-        return (new ControllerManager(config), controllers);
+        return (new ControllerManager(config), controllers, config.NetworkInterfacesProvider);
     }
 
     public async Task InitializeAsync()
@@ -57,7 +58,8 @@ public class ControllerGrpcTests : IAsyncLifetime
         int port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
         _host = await GrpcHost.StartAsync(_program.Manager.OnlineController, port);
-        _client = new ElleLio.GRPC.Controller.ControllerClient(GrpcChannel.ForAddress($"http://127.0.0.1:{port}"));
+        _channel = GrpcChannel.ForAddress($"http://127.0.0.1:{port}");
+        _client = new ElleLio.GRPC.Controller.ControllerClient(_channel);
     }
 
     public Task DisposeAsync() => _host.StopAsync();

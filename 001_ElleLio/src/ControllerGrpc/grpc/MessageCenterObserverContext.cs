@@ -1,9 +1,7 @@
-using Google.Api;
 using Grpc.Core;
 using ElleLio.GRPC;
-using NLog;
-using System.Threading.Tasks.Dataflow;
-using Ute.Utils;
+using System.Threading.Channels;
+using ControllerServiceModel.MessageCenter;
 
 namespace ControllerGrpc.grpc;
 
@@ -11,12 +9,23 @@ namespace ControllerGrpc.grpc;
 /// Holds one subscriber's message-center stream; the per-subscriber debug-logging switch lives
 /// here.
 /// </summary>
-public class MessageCenterObserverContext : ObserverContext<MessageCenterNotification>
+public class MessageCenterObserverContext : ObserverContext<MessageCenterNotification>, IObserver<MessageCenterLog>
 {
+    private readonly Channel<MessageCenterLog> _logs = Channel.CreateUnbounded<MessageCenterLog>();
+
     /// <summary>
     /// Whether debug logging is enabled for this specific subscriber.
     /// </summary>
     public bool DebugLogsEnabled { get; set; }
+
+    /// <summary>
+    /// The log entries the message center posted, in order, for the owner to read.
+    /// </summary>
+    public ChannelReader<MessageCenterLog> HasMsgToSend => _logs.Reader;
+
+    public MessageCenterObserverContext()
+    {
+    }
 
     /// <summary>
     /// Passes stream and call straight to the base; DebugLogsEnabled starts false until set.
@@ -25,4 +34,10 @@ public class MessageCenterObserverContext : ObserverContext<MessageCenterNotific
                                   ServerCallContext context) : base(responseStream,context)
     {
     }
+
+    public void OnNext(MessageCenterLog value) => _logs.Writer.TryWrite(value);
+
+    public void OnCompleted() => _logs.Writer.TryComplete();
+
+    public void OnError(Exception error) => _logs.Writer.TryComplete(error);
 } // end class

@@ -1,8 +1,6 @@
 using ControllerServiceModel;
 using Google.Protobuf.WellKnownTypes;
 using ElleLio.GRPC;
-using NLog;
-using System.Collections.Concurrent;
 using ControllerServiceModel.MessageCenter;
 using Grpc.Core;
 
@@ -47,13 +45,13 @@ public partial class MessageCenterService : MessageCenter.MessageCenterBase, IGr
                         await responseStream.WriteAsync(CreateEntityLog(entityOfflineLog, MessageCenterNotificationType.EntityOffline, log: null));
                         break;
                     case RedundancySameGptpGrandleaderLog redundancySameGptpGrandleaderLog:
-                        await responseStream.WriteAsync(CreateMessageCenterLogWithConnection(redundancySameGptpGrandleaderLog, MessageCenterNotificationType.RedundancySamegptpgrandleaderSet, MessageCenterNotificationLogLevel.Error));
+                        await responseStream.WriteAsync(CreateMessageCenterLogWithEntity(redundancySameGptpGrandleaderLog, MessageCenterNotificationType.RedundancySamegptpgrandleaderSet, MessageCenterNotificationLogLevel.Error));
                         break;
                     case RedundancySameGptpGrandleaderClearedLog redundancySameGptpGrandleaderClearedLog:
-                        await responseStream.WriteAsync(CreateMessageCenterLogWithConnection(redundancySameGptpGrandleaderClearedLog, MessageCenterNotificationType.RedundancySamegptpgrandleaderCleared, MessageCenterNotificationLogLevel.Info));
+                        await responseStream.WriteAsync(CreateMessageCenterLogWithEntity(redundancySameGptpGrandleaderClearedLog, MessageCenterNotificationType.RedundancySamegptpgrandleaderCleared, MessageCenterNotificationLogLevel.Info));
                         break;
                     case StreamInputMsrpErrorSetLog streamInputMsrpErrorSetLog:
-                        await responseStream.WriteAsync(CreateStreamInputMsrpErrorSetLog(streamInputMsrpErrorSetLog));
+                        await responseStream.WriteAsync(CreateStreamInputMsrpError(streamInputMsrpErrorSetLog)[0]);
                         break;
                     case StreamInputMsrpErrorClearedLog streamInputMsrpErrorClearedLog:
                         await responseStream.WriteAsync(CreateStreamInputMsrpErrorCleared(streamInputMsrpErrorClearedLog));
@@ -65,13 +63,13 @@ public partial class MessageCenterService : MessageCenter.MessageCenterBase, IGr
                         await responseStream.WriteAsync(CreateStreamInputNotLockedClearedLog(streamInputNotLockedClearedLog));
                         break;
                     case ListenerConnectionLostTalkerSetLog listenerConnectionLostTalkerSetLog:
-                        await responseStream.WriteAsync(CreateListenerConnectionLostTalkerSetLog(listenerConnectionLostTalkerSetLog));
+                        await responseStream.WriteAsync(CreateListenerConnectionLostTalkerSet(listenerConnectionLostTalkerSetLog)[0]);
                         break;
                     case ListenerConnectionLostTalkerClearLog listenerConnectionLostTalkerClearLog:
-                        await responseStream.WriteAsync(CreateListenerConnectionLostTalkerClearLog(listenerConnectionLostTalkerClearLog));
+                        await responseStream.WriteAsync(CreateListenerConnectionLostTalkerCleared(listenerConnectionLostTalkerClearLog)[0]!);
                         break;
                     case CaptureLibraryVersionLog captureLibraryVersionLog:
-                        await responseStream.WriteAsync(CreateCaptureLibraryVersionLog(captureLibraryVersionLog));
+                        await responseStream.WriteAsync(CreateCaptureLibraryVersionLog(captureLibraryVersionLog)[0]);
                         break;
                     case NetworkInterfaceLog networkInterfaceLog:
                         await responseStream.WriteAsync(CreateNetworkInterfaceLog(networkInterfaceLog));
@@ -79,8 +77,8 @@ public partial class MessageCenterService : MessageCenter.MessageCenterBase, IGr
                     case EntityDowngradedToNonMilanLog newEntityDowngradedToNonMilanLog:
                         await responseStream.WriteAsync(CreateEntityDowngradedToNonMilanLog(newEntityDowngradedToNonMilanLog));
                         break;
-                    case DebugSystemLog debugSystemLog:
-                        await responseStream.WriteAsync(CreateDebugSystemLog(debugSystemLog));
+                    case DebugSystemLog debugSystemLog when defaultContext.DebugLogsEnabled:
+                        await responseStream.WriteAsync(CreateDebugSystemLog(debugSystemLog)[0]);
                         break;
                     case MultipleClockDomainsError multipleClockDomainsError:
                         await responseStream.WriteAsync(CreateMessageCenterLogSetLog(multipleClockDomainsError, MessageCenterNotificationType.MultipleClockDomainsErrorSet));
@@ -124,7 +122,7 @@ public partial class MessageCenterService : MessageCenter.MessageCenterBase, IGr
                     continue;
                 }
 
-                MessageCenterLog messageCenterLog = await observer.HasMsgToSend.ReceiveAsync(context.CancellationToken);
+                MessageCenterLog messageCenterLog = await observer.HasMsgToSend.ReadAsync(context.CancellationToken);
 
                 // Do not echo any messages older than the latest timestamp already sent to the client
                 if (latestTimestamp.HasValue)
@@ -166,13 +164,13 @@ public partial class MessageCenterService : MessageCenter.MessageCenterBase, IGr
                         }
                         break;
                     case RedundancySameGptpGrandleaderLog redundancySameGptpGrandleaderLog:
-                        await responseStream.WriteAsync(CreateMessageCenterLogWithConnection(redundancySameGptpGrandleaderLog, MessageCenterNotificationType.RedundancySamegptpgrandleaderSet, MessageCenterNotificationLogLevel.Error));
+                        await responseStream.WriteAsync(CreateMessageCenterLogWithEntity(redundancySameGptpGrandleaderLog, MessageCenterNotificationType.RedundancySamegptpgrandleaderSet, MessageCenterNotificationLogLevel.Error));
                         break;
                     case RedundancySameGptpGrandleaderClearedLog redundancySameGptpGrandleaderClearedLog:
-                        await responseStream.WriteAsync(CreateMessageCenterLogWithConnection(redundancySameGptpGrandleaderClearedLog, MessageCenterNotificationType.RedundancySamegptpgrandleaderCleared, MessageCenterNotificationLogLevel.Info));
+                        await responseStream.WriteAsync(CreateMessageCenterLogWithEntity(redundancySameGptpGrandleaderClearedLog, MessageCenterNotificationType.RedundancySamegptpgrandleaderCleared, MessageCenterNotificationLogLevel.Info));
                         break;
                     case StreamInputMsrpErrorSetLog streamInputMsrpErrorSetLog:
-                        await responseStream.WriteAsync(CreateStreamInputMsrpErrorSetLog(streamInputMsrpErrorSetLog));
+                        await responseStream.WriteAsync(CreateStreamInputMsrpError(streamInputMsrpErrorSetLog)[0]);
                         break;
                     case StreamInputMsrpErrorClearedLog streamInputMsrpErrorClearedLog:
                         await responseStream.WriteAsync(CreateStreamInputMsrpErrorCleared(streamInputMsrpErrorClearedLog));
@@ -184,13 +182,13 @@ public partial class MessageCenterService : MessageCenter.MessageCenterBase, IGr
                         await responseStream.WriteAsync(CreateStreamInputNotLockedClearedLog(streamInputNotLockedClearedLog));
                         break;
                     case ListenerConnectionLostTalkerSetLog listenerConnectionLostTalkerSetLog:
-                        await responseStream.WriteAsync(CreateListenerConnectionLostTalkerSetLog(listenerConnectionLostTalkerSetLog));
+                        await responseStream.WriteAsync(CreateListenerConnectionLostTalkerSet(listenerConnectionLostTalkerSetLog)[0]);
                         break;
                     case ListenerConnectionLostTalkerClearLog listenerConnectionLostTalkerClearLog:
-                        await responseStream.WriteAsync(CreateListenerConnectionLostTalkerClearLog(listenerConnectionLostTalkerClearLog));
+                        await responseStream.WriteAsync(CreateListenerConnectionLostTalkerCleared(listenerConnectionLostTalkerClearLog)[0]!);
                         break;
                     case CaptureLibraryVersionLog captureLibraryVersionLog:
-                        await responseStream.WriteAsync(CreateCaptureLibraryVersionLog(captureLibraryVersionLog));
+                        await responseStream.WriteAsync(CreateCaptureLibraryVersionLog(captureLibraryVersionLog)[0]);
                         break;
                     case NetworkInterfaceLog networkInterfaceLog:
                         await responseStream.WriteAsync(CreateNetworkInterfaceLog(networkInterfaceLog));
@@ -198,8 +196,8 @@ public partial class MessageCenterService : MessageCenter.MessageCenterBase, IGr
                     case EntityDowngradedToNonMilanLog newEntityDowngradedToNonMilanLog:
                         await responseStream.WriteAsync(CreateEntityDowngradedToNonMilanLog(newEntityDowngradedToNonMilanLog));
                         break;
-                    case DebugSystemLog debugSystemLog:
-                        await responseStream.WriteAsync(CreateDebugSystemLog(debugSystemLog));
+                    case DebugSystemLog debugSystemLog when defaultContext.DebugLogsEnabled:
+                        await responseStream.WriteAsync(CreateDebugSystemLog(debugSystemLog)[0]);
                         break;
                     case MultipleClockDomainsError multipleClockDomainsError:
                         await responseStream.WriteAsync(CreateMessageCenterLogSetLog(multipleClockDomainsError, MessageCenterNotificationType.MultipleClockDomainsErrorSet));

@@ -1,19 +1,29 @@
 using Google.Protobuf.WellKnownTypes;
 using Grpc.Core;
 using ElleLio.GRPC;
-using NLog;
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.ServiceModel.Channels;
 using System.Threading.Tasks;
 using System.Runtime.InteropServices;
+using ControllerServiceModel;
 using ControllerServiceModel.MessageCenter;
 
 namespace ControllerGrpc.grpc
 {
     public partial class MessageCenterService : ElleLio.GRPC.MessageCenter.MessageCenterBase, IGrpcService
     {
+        private readonly IMessageCenter _messageCenter;
+        /// <summary>
+        /// The service's one debug-logs switch: ObserveMessageCenter streams DebugSystemLog entries
+        /// only while SetupDebugLogs has turned it on.
+        /// </summary>
+        private readonly MessageCenterObserverContext defaultContext = new();
+
+        public MessageCenterService(IMessageCenter messageCenter)
+        {
+            _messageCenter = messageCenter;
+        }
+
 #pragma warning disable IDE1006
 
         public override Task<SetupDebugLogsResponse> SetupDebugLogs(SetupDebugLogsRequest request, ServerCallContext context)
@@ -48,7 +58,7 @@ namespace ControllerGrpc.grpc
             // Same single-slot pattern as above; index 0 is the only valid position.
             CollectionsMarshal.SetCount(notifications, listSize);
             var spanNotif = CollectionsMarshal.AsSpan(notifications);
-            spanNotif[0] = CreateStreamInputNotLockedSet(log);
+            spanNotif[0] = CreateStreamInputNotLockedSetLog(log);
             return notifications;
         }
 
@@ -58,7 +68,7 @@ namespace ControllerGrpc.grpc
             var notifications = new List<MessageCenterNotification>(listSize);
             CollectionsMarshal.SetCount(notifications, listSize);
             var spanNotif = CollectionsMarshal.AsSpan(notifications);
-            spanNotif[0] = CreateMessageCenterLogWithConnection(log, MessageCenterNotificationType.RedundancyGptpGrandleaderSet, MessageCenterNotificationLogLevel.Error);
+            spanNotif[0] = CreateMessageCenterLogWithEntity(log, MessageCenterNotificationType.RedundancySamegptpgrandleaderSet, MessageCenterNotificationLogLevel.Error);
             return notifications;
         }
 
@@ -68,7 +78,7 @@ namespace ControllerGrpc.grpc
             var notifications = new List<MessageCenterNotification>(listSize);
             CollectionsMarshal.SetCount(notifications, listSize);
             var spanNotif = CollectionsMarshal.AsSpan(notifications);
-            spanNotif[0] = CreateMessageCenterLogWithConnection(log, MessageCenterNotificationType.RedundancyGptpGrandleaderCleared, MessageCenterNotificationLogLevel.Info);
+            spanNotif[0] = CreateMessageCenterLogWithEntity(log, MessageCenterNotificationType.RedundancySamegptpgrandleaderCleared, MessageCenterNotificationLogLevel.Info);
             return notifications;
         }
 
@@ -85,7 +95,7 @@ namespace ControllerGrpc.grpc
                 Timestamp = Timestamp.FromDateTimeOffset(verLog.DateTimeOffset),
                 Parameters = Any.Pack(new MessageCenterParametersCaptureLibraryVersion
                 {
-                    VersionInfo = verLog.VersionInfo
+                    VersionInfo = verLog.Text
                 })
             };
             return notifications;
@@ -172,7 +182,7 @@ namespace ControllerGrpc.grpc
             [
                 new MessageCenterNotification()
                 {
-                    Type = MessageCenterNotificationType.GptpGrandleaderIsNotStable,
+                    Type = MessageCenterNotificationType.UnstableGptpGrandleaderSet,
                     LogLevel = MessageCenterNotificationLogLevel.Info,
                     Timestamp = Timestamp.FromDateTimeOffset(log.DateTimeOffset),
                     Parameters = Any.Pack(new MessageCenterParametersIsNotStable())
@@ -191,6 +201,133 @@ namespace ControllerGrpc.grpc
 
             spanNotif[0] = CreateMessageCenterLogWithConnection(log, MessageCenterNotificationType.PacketsStoppedArrivingSet, MessageCenterNotificationLogLevel.Error);
             return notifications;
+        }
+
+        /// <summary>
+        /// An entity-scoped notification at the given level; a null level means Info.
+        /// </summary>
+        private static MessageCenterNotification CreateEntityLog(
+            MessageCenterLogWithEntity entityLog,
+            MessageCenterNotificationType notificationType,
+            MessageCenterNotificationLogLevel? log)
+        {
+            return CreateMessageCenterLogWithEntity(entityLog, notificationType, log ?? MessageCenterNotificationLogLevel.Info);
+        }
+
+        /// <summary>
+        /// Carries both ends of the connection and the AVB interface index. Type and level come
+        /// from the caller, so one builder serves every connection-scoped log.
+        /// </summary>
+        private static MessageCenterNotification CreateMessageCenterLogWithConnection(
+            MessageCenterLogWithConnection log,
+            MessageCenterNotificationType notificationType,
+            MessageCenterNotificationLogLevel logLevel)
+        {
+            var parameter = new MessageCenterParametersConnection
+            {
+                ListenerEntityId = log.ListenerEntityId,
+                ListenerStreamIndex = log.ListenerStreamIndex,
+                TalkerEntityId = log.TalkerEntityId,
+                TalkerStreamIndex = log.TalkerStreamIndex,
+                AvbInterfaceIndex = log.AvbInterfaceIndex
+            };
+
+            return new MessageCenterNotification
+            {
+                Type = notificationType,
+                LogLevel = logLevel,
+                Timestamp = Timestamp.FromDateTimeOffset(log.DateTimeOffset),
+                Parameters = Any.Pack(parameter)
+            };
+        }
+
+        private static MessageCenterNotification CreateStreamInputMsrpErrorCleared(StreamInputMsrpErrorClearedLog log)
+        {
+            return CreateMessageCenterLogWithConnection(log, MessageCenterNotificationType.StreamInputMsrperrorCleared, MessageCenterNotificationLogLevel.Info);
+        }
+
+        /// <summary>
+        /// The counterpart of CreateStreamInputNotLockedSetLog, at Info level.
+        /// </summary>
+        private static MessageCenterNotification CreateStreamInputNotLockedClearedLog(StreamInputNotLockedClearedLog log)
+        {
+            return new MessageCenterNotification
+            {
+                Type = MessageCenterNotificationType.StreamInputNotLockedCleared,
+                LogLevel = MessageCenterNotificationLogLevel.Info,
+                Timestamp = Timestamp.FromDateTimeOffset(log.DateTimeOffset),
+                Parameters = Any.Pack(new MessageCenterParametersStream
+                {
+                    EntityId = log.EntityId,
+                    StreamIndex = log.StreamIndex
+                })
+            };
+        }
+
+        /// <summary>
+        /// The log's text describes the interface (name, alias, IP and MAC address).
+        /// </summary>
+        private static MessageCenterNotification CreateNetworkInterfaceLog(NetworkInterfaceLog log)
+        {
+            return new MessageCenterNotification
+            {
+                Type = MessageCenterNotificationType.NetworkInterfaceDiscovered,
+                LogLevel = MessageCenterNotificationLogLevel.Info,
+                Timestamp = Timestamp.FromDateTimeOffset(log.DateTimeOffset),
+                Parameters = Any.Pack(new MessageCenterParametersNetworkInterface
+                {
+                    Text = log.Text
+                })
+            };
+        }
+
+        private static MessageCenterNotification CreateEntityDowngradedToNonMilanLog(EntityDowngradedToNonMilanLog log)
+        {
+            return CreateMessageCenterLogWithEntity(log, MessageCenterNotificationType.EntityDowngradedToNonMilan, MessageCenterNotificationLogLevel.Warning);
+        }
+
+        /// <summary>
+        /// A network-wide state that has begun: Warning level, no parameters.
+        /// </summary>
+        private static MessageCenterNotification CreateMessageCenterLogSetLog(MessageCenterLog log, MessageCenterNotificationType notificationType)
+        {
+            return new MessageCenterNotification
+            {
+                Type = notificationType,
+                LogLevel = MessageCenterNotificationLogLevel.Warning,
+                Timestamp = Timestamp.FromDateTimeOffset(log.DateTimeOffset)
+            };
+        }
+
+        /// <summary>
+        /// A network-wide state that has ended: Info level, no parameters.
+        /// </summary>
+        private static MessageCenterNotification CreateMessageCenterLogClearedLog(MessageCenterLog log, MessageCenterNotificationType notificationType)
+        {
+            return new MessageCenterNotification
+            {
+                Type = notificationType,
+                LogLevel = MessageCenterNotificationLogLevel.Info,
+                Timestamp = Timestamp.FromDateTimeOffset(log.DateTimeOffset)
+            };
+        }
+
+        /// <summary>
+        /// The AVB interface and the new grandleader's id travel as MessageCenterPerametersAvbIndex.
+        /// </summary>
+        private static MessageCenterNotification CreateGPTPGrandleaderChangedLog(GPTPGrandleaderChanged log)
+        {
+            return new MessageCenterNotification
+            {
+                Type = MessageCenterNotificationType.GptpGrandleaderChanged,
+                LogLevel = MessageCenterNotificationLogLevel.Info,
+                Timestamp = Timestamp.FromDateTimeOffset(log.DateTimeOffset),
+                Parameters = Any.Pack(new MessageCenterPerametersAvbIndex
+                {
+                    AvbInterfaceIndex = log.AvbInterfaceIndex,
+                    UniqueIdentifier = log.GrandleaderId
+                })
+            };
         }
     }
 }

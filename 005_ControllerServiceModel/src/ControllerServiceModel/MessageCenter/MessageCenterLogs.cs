@@ -113,6 +113,10 @@ public class EntityOfflineLog : MessageCenterLogWithEntity
 	public EntityOfflineLog(ulong entityId) : base(entityId)
 	{
 	}
+	/// <summary>
+	/// False unless the creator sets it.
+	/// </summary>
+	public bool WasStreamingCRF { get; init; }
 	public override bool IsRemembered => false;
 }
 
@@ -295,6 +299,11 @@ public class DebugSystemLog : MessageCenterLogWithText
 	/// </summary>
 	public ulong? EntityId { get; }
 
+	/// <summary>
+	/// Empty unless the creator sets it.
+	/// </summary>
+	public string DevicePath { get; init; } = string.Empty;
+
 	public DebugSystemLog(string message) : base(message)
 	{
 	}
@@ -304,5 +313,70 @@ public class DebugSystemLog : MessageCenterLogWithText
 		EntityId = entityId;
 	}
 
+	public override bool IsRemembered => false;
+}
+
+/// <summary>
+/// An entity that no longer meets Milan; dropped with the entity's other open errors when it goes
+/// offline.
+/// </summary>
+public class EntityDowngradedToNonMilanLog : MessageCenterLogWithEntity
+{
+	public EntityDowngradedToNonMilanLog(ulong entityId) : base(entityId)
+	{
+	}
+	public override bool IsRemembered => true;
+}
+
+public class PacketsStoppedArrivingSetLog : MessageCenterLogWithConnection
+{
+	public PacketsStoppedArrivingSetLog(IAvdeccConnection connection, UInt16 avbInterfaceIndex) : base(connection.ListenerEntityId, connection.ListenerStreamIndex, connection.TalkerEntityId, connection.TalkerStreamIndex, avbInterfaceIndex)
+	{
+	}
+	public override bool IsRemembered => true;
+}
+
+/// <summary>
+/// The gPTP grandleader seen on one AVB interface is now GrandleaderId.
+/// </summary>
+public class GPTPGrandleaderChanged : MessageCenterLog
+{
+	public UInt16 AvbInterfaceIndex { get; }
+	public ulong GrandleaderId { get; }
+
+	public GPTPGrandleaderChanged(UInt16 avbInterfaceIndex, ulong grandleaderId)
+	{
+		AvbInterfaceIndex = avbInterfaceIndex;
+		GrandleaderId = grandleaderId;
+	}
+	public override bool IsRemembered => false;
+}
+
+//
+// Network-wide states; each carries only its time.
+//
+
+public class GPTPGrandleaderIsNotStable : MessageCenterLog
+{
+	public override bool IsRemembered => true;
+}
+
+public class MultipleClockDomainsError : MessageCenterLog
+{
+	public override bool IsRemembered => true;
+}
+
+public class MultipleClockDomainsErrorCleared : MessageCenterLog
+{
+	public override bool IsRemembered => false;
+}
+
+public class MultipleGPTPGrandleadersSet : MessageCenterLog
+{
+	public override bool IsRemembered => true;
+}
+
+public class MultipleGPTPGrandleadersClear : MessageCenterLog
+{
 	public override bool IsRemembered => false;
 }
