@@ -860,6 +860,19 @@ EXPORT void la_avdecc_controller_Controller_unregisterUnsolicitedNotifications(C
 	if (handler)
 		handler(nullptr, UnknownEntityStatus);
 }
+EXPORT void la_avdecc_controller_Controller_acquireEntity(Controller* /*controller*/, void const* /*targetEntityID*/, bool /*isPersistent*/, EntityStatusHandler handler) {
+	if (handler)
+		handler(nullptr, UnknownEntityStatus);
+}
+EXPORT void la_avdecc_controller_Controller_releaseEntity(Controller* /*controller*/, void const* /*targetEntityID*/, EntityStatusHandler handler) {
+	if (handler)
+		handler(nullptr, UnknownEntityStatus);
+}
+// GET_COUNTERS: no entity is known, so no counter is valid.
+EXPORT void la_avdecc_controller_Controller_getAvbInterfaceCounters(Controller* /*controller*/, void const* /*targetEntityID*/, uint16_t /*avbInterfaceIndex*/, void (*handler)(void* entity, int status, uint32_t validFlags)) {
+	if (handler)
+		handler(nullptr, UnknownEntityStatus, 0);
+}
 EXPORT void la_avdecc_controller_Controller_reboot(Controller* /*controller*/, void const* /*targetEntityID*/, EntityStatusHandler handler) {
 	if (handler)
 		handler(nullptr, UnknownEntityStatus);

@@ -423,6 +423,8 @@ class avdeccControllerPINVOKE {
   [DllImport(Library)] public static extern bool la_avdecc_controller_Controller_isMediaClockStreamFormat(HandleRef jarg1);
   [DllImport(Library)] public static extern IntPtr la_avdecc_controller_Controller_loadVirtualEntitiesFromJsonNetworkState(HandleRef jarg1, string jarg2, HandleRef jarg3, bool jarg4);
   [DllImport(Library)] public static extern IntPtr la_avdecc_controller_Controller_loadVirtualEntityFromJson(HandleRef jarg1, string jarg2, HandleRef jarg3);
+  [DllImport(Library)] public static extern void la_avdecc_controller_Controller_acquireEntity(HandleRef jarg1, HandleRef jarg2, bool jarg3, global::la.avdecc.controller.Controller.SwigDelegateEntityStatus jargHandler);
+  [DllImport(Library)] public static extern void la_avdecc_controller_Controller_getAvbInterfaceCounters(HandleRef jarg1, HandleRef jarg2, ushort jarg3, global::la.avdecc.controller.Controller.SwigDelegateEntityStatusFlags jargHandler);
   [DllImport(Library)] public static extern void la_avdecc_controller_Controller_lockEntity(HandleRef jarg1, ulong jarg2, global::la.avdecc.controller.Controller.SwigDelegateEntityStatus jarg3);
   [DllImport(Library)] public static extern void la_avdecc_controller_Controller_addDownloadMemoryObject(HandleRef jarg1, ulong jarg2, ushort jarg3, ulong jarg4, uint jarg5, global::la.avdecc.controller.Controller.SwigDelegateEntityStatus jarg6);
   [DllImport(Library)] public static extern void la_avdecc_controller_Controller_removeStreamPortOutputAudioMappings(HandleRef jarg1, HandleRef jarg2, ushort jarg3, HandleRef jarg4, global::la.avdecc.controller.Controller.SwigDelegateEntityStatus jargHandler);
@@ -495,6 +497,7 @@ class avdeccControllerPINVOKE {
   [DllImport(Library)] public static extern void la_avdecc_controller_Controller_setStreamInputCounters(HandleRef jarg1, HandleRef jarg2, ushort jarg3, HandleRef jarg4);
   [DllImport(Library)] public static extern void la_avdecc_controller_Controller_setStreamOutputCounters(HandleRef jarg1, HandleRef jarg2, ushort jarg3, HandleRef jarg4);
   [DllImport(Library)] public static extern bool la_avdecc_controller_Controller_unloadVirtualEntity(HandleRef jarg1, HandleRef jarg2);
+  [DllImport(Library)] public static extern void la_avdecc_controller_Controller_releaseEntity(HandleRef jarg1, HandleRef jarg2, global::la.avdecc.controller.Controller.SwigDelegateEntityStatus jargHandler);
   [DllImport(Library)] public static extern void la_avdecc_controller_Controller_unlockEntity(HandleRef jarg1, ulong jarg2, global::la.avdecc.controller.Controller.SwigDelegateEntityStatus jarg3);
   [DllImport(Library)] public static extern IntPtr la_avdecc_controller_VirtualControlledEntityInterfaceSwigImpl_VirtualControlledEntityInterface_GetInterfaceCPtr(IntPtr jarg1);
   [DllImport(Library)] public static extern void la_avdecc_controller_VirtualControlledEntityInterfaceSwigImpl_setAcquiredState(HandleRef jarg1, HandleRef jarg2, int jarg3, HandleRef jarg4);

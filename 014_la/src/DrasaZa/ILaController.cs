@@ -40,6 +40,8 @@ namespace DrasaZa
         void UnregisterUnsol(ulong entityId);
         void Reboot(ulong entityId);
         void RebootToFirmware(ulong entityId);
+        ControllerServiceModel.AemCommandStatus AcquireEntity(ulong entityId, uint flags);
+        (ControllerServiceModel.AemCommandStatus Status, uint ValidFlags) GetCounterValidFlags(ulong entityId, ushort avbInterfaceIndex);
         void SetOutputStreamFormat(ulong entityId, ushort index, ulong streamFormat);
         void SetInputStreamFormat(ulong entityId, ushort index, ulong streamFormat);
         void SetOutputStreamName(ulong entityId, ushort streamIndex, string name);

@@ -104,7 +104,7 @@ namespace DrasaZa
 
 		private void OnEntityDiscovered(object? sender, IAvdeccEntity entity) => EntityDiscovered?.Invoke(this, entity);
 		private void OnEntityOffline(object? sender, ulong e) => EntityOffline?.Invoke(this, e);
-		private void OnRemoteControllerOnline(object? sender, Model.AvdeccController controller) => RemoteControllerOnline?.Invoke(this, controller);
+		private void OnRemoteControllerOnline(object? sender, AvdeccController controller) => RemoteControllerOnline?.Invoke(this, controller);
 		private void OnRemoteControllerOffline(object? sender, ulong controllerId) => RemoteControllerOffline?.Invoke(this, controllerId);
 		private void OnOnlineStatusChange(object? sender, OnlineStatusChangedEventArgs e) => OnlineStatusChange?.Invoke(this, e);
 
@@ -240,6 +240,8 @@ namespace DrasaZa
 		public void UnregisterUnsol(ulong entityId) => _controller.UnregisterUnsol(entityId);
 		public void Reboot(ulong entityId) => _controller.Reboot(entityId);
 		public void RebootToFirmware(ulong entityId) => _controller.RebootToFirmware(entityId);
+		public AemCommandStatus AcquireEntity(ulong entityId, uint flags) => _controller.AcquireEntity(entityId, flags);
+		public (AemCommandStatus Status, uint ValidFlags) GetCounterValidFlags(ulong entityId, ushort avbInterfaceIndex) => _controller.GetCounterValidFlags(entityId, avbInterfaceIndex);
 		public void SetOutputStreamFormat(ulong entityId, ushort index, ulong streamFormat) => _controller.SetOutputStreamFormat(entityId, index, streamFormat);
 		public void SetInputStreamFormat(ulong entityId, ushort index, ulong streamFormat) => _controller.SetInputStreamFormat(entityId, index, streamFormat);
 		public void SetOutputStreamName(ulong entityId, ushort streamIndex, string name) => _controller.SetOutputStreamName(entityId, streamIndex, name);
@@ -380,11 +382,11 @@ namespace DrasaZa
 
 		public IAvdeccEntity? GetEntity(ulong entityId) => _entitiesDataStore.GetEntity(entityId);
 		public ReadOnlyCollection<IAvdeccEntity> GetDiscoveredAvdeccEntities() => _entitiesDataStore.GetDiscoveredAvdeccEntities();
-		public ReadOnlyDictionary<ulong, Model.AvdeccController> RemoteControllers => _entitiesDataStore.GetRemoteControllers();
+		public ReadOnlyDictionary<ulong, AvdeccController> RemoteControllers => _entitiesDataStore.GetRemoteControllers();
 		public event EventHandler<IAvdeccEntity>? EntityDiscovered;
 		public event EventHandler<ulong>? EntityOffline;
 		public event EventHandler<EntityUpdatedEventArgs>? EntityUpdated;
-		public event EventHandler<Model.AvdeccController>? RemoteControllerOnline;
+		public event EventHandler<AvdeccController>? RemoteControllerOnline;
 		public event EventHandler<ulong>? RemoteControllerOffline;
 		#endregion
 

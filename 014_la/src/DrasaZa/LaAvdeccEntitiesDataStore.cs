@@ -6,6 +6,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using ControllerService.Datastore;
 using ControllerService.Datastore.Model;
+using ControllerServiceModel.Datastore.Model;
 using la.avdecc.controller;
 using la.avdecc.entity.model;
 using NLog;
@@ -22,7 +23,7 @@ namespace DrasaZa
 
         private readonly ILaController _controller;
         private readonly ConcurrentDictionary<UInt64, AvdeccEntity> _entities = new();
-        private readonly ConcurrentDictionary<UInt64, Model.AvdeccController> _remoteControllers = new();
+        private readonly ConcurrentDictionary<UInt64, AvdeccController> _remoteControllers = new();
 
         public LaAvdeccEntitiesDataStore(ILaController controller)
         {
@@ -39,7 +40,7 @@ namespace DrasaZa
         public event EventHandler<IAvdeccEntity>? EntityDiscovered;
         public event EventHandler<UInt64>? EntityOffline;
         public event EventHandler<EntityUpdatedEventArgs>? EntityUpdated;
-        public event EventHandler<Model.AvdeccController>? RemoteControllerOnline;
+        public event EventHandler<AvdeccController>? RemoteControllerOnline;
         public event EventHandler<UInt64>? RemoteControllerOffline;
 
         /// <summary>
@@ -56,7 +57,7 @@ namespace DrasaZa
 
         public ReadOnlyCollection<IAvdeccEntity> GetDiscoveredAvdeccEntities() => _entities.Values.ToList<IAvdeccEntity>().AsReadOnly();
 
-        public ReadOnlyDictionary<UInt64, Model.AvdeccController> GetRemoteControllers() => new(new Dictionary<UInt64, Model.AvdeccController>(_remoteControllers));
+        public ReadOnlyDictionary<UInt64, AvdeccController> GetRemoteControllers() => new(new Dictionary<UInt64, AvdeccController>(_remoteControllers));
 
         /// <summary>
         /// Marks the entity as identifying for durationMS, or IdentificationDurationMS when that
@@ -82,7 +83,7 @@ namespace DrasaZa
             var entityId = GetEntityId(entity);
             if (IsController(entity) && !IsTalker(entity) && !IsListener(entity))
             {
-                var remoteController = new Model.AvdeccController(entityId);
+                var remoteController = new AvdeccController(entityId);
                 _remoteControllers[entityId] = remoteController;
                 RemoteControllerOnline?.Invoke(this, remoteController);
                 return;

@@ -78,6 +78,35 @@ namespace DrasaZa
             => RunCommand(entityId, handler => GetController().reboot(new UniqueIdentifier(entityId), handler));
         public void RebootToFirmware(ulong entityId)
             => RunCommand(entityId, handler => GetController().rebootToFirmware(new UniqueIdentifier(entityId), handler));
+
+        /// <summary>
+        /// The Release flag releases the entity; otherwise it is acquired, persistently with the
+        /// EntityPersistentAcquire flag. The entity's answer is returned, TimedOut without one.
+        /// </summary>
+        public AemCommandStatus AcquireEntity(ulong entityId, uint flags)
+        {
+            using var waitHandle = new AutoResetEvent(false);
+            var status = LocalEntity.AemCommandStatus.TimedOut;
+            Controller.AutomationCommandHandler handler = (_, answer) => { status = answer; waitHandle.Set(); };
+            if ((flags & AECP_AEM.AcquireEntityPDUFlags.Release) != 0)
+            {
+                GetController().releaseEntity(new UniqueIdentifier(entityId), handler);
+            }
+            else
+            {
+                GetController().acquireEntity(new UniqueIdentifier(entityId), (flags & AECP_AEM.AcquireEntityPDUFlags.EntityPersistentAcquire) != 0, handler);
+            }
+            return WaitForResponse(waitHandle) ? (AemCommandStatus)status : AemCommandStatus.TimedOut;
+        }
+
+        public (AemCommandStatus Status, uint ValidFlags) GetCounterValidFlags(ulong entityId, ushort avbInterfaceIndex)
+        {
+            using var waitHandle = new AutoResetEvent(false);
+            (AemCommandStatus Status, uint ValidFlags) result = (AemCommandStatus.TimedOut, 0);
+            GetController().getAvbInterfaceCounters(new UniqueIdentifier(entityId), avbInterfaceIndex, (_, status, validFlags) => { result = ((AemCommandStatus)status, validFlags); waitHandle.Set(); });
+            WaitForResponse(waitHandle);
+            return result;
+        }
         public void SetOutputStreamFormat(ulong entityId, ushort index, ulong streamFormat)
             => RunCommand(entityId, handler => GetController().setStreamOutputFormat(new UniqueIdentifier(entityId), index, new StreamFormat(streamFormat), handler));
         public void SetInputStreamFormat(ulong entityId, ushort index, ulong streamFormat)

@@ -2,10 +2,12 @@ using System.Runtime.InteropServices;
 using Avalonia;
 using Avalonia.Controls.ApplicationLifetimes;
 using Avalonia.Threading;
+using ControllerGrpc;
 using ControllerService;
 using ControllerService.Datastore;
 using ControllerServiceModel;
 using DrasaZa;
+using ElleLioApp;
 using la.networkInterface;
 
 namespace DorriZo;
@@ -13,14 +15,15 @@ namespace DorriZo;
 /// <summary>
 /// The Avalonia application that Bootstrap configures. It has no window yet, so closing the
 /// program (SIGINT or SIGTERM) shuts the desktop lifetime down and lets AppMain finish.
-/// Once the framework is up it runs the controller service over the native adapters, and stops
-/// it on exit.
+/// Once the framework is up it runs the controller service over the native adapters and serves
+/// it over gRPC; on exit the host stops, then the service.
 /// </summary>
 public class App : Application
 {
     private readonly List<PosixSignalRegistration> _closeSignals = new();
     private ControllerManager? _controllerManager;
     private LaNetworkInterfacesProvider? _networkInterfacesProvider;
+    private GrpcHost? _grpcHost;
 
     public override void OnFrameworkInitializationCompleted()
     {
@@ -36,6 +39,7 @@ public class App : Application
             }
 
             StartControllerService();
+            StartGrpcHost(desktop, _controllerManager!);
             desktop.Exit += (_, _) => StopControllerService();
         }
 
@@ -72,5 +76,16 @@ public class App : Application
             NetworkInterfaceHelper.getInstance().unregisterObserver(_networkInterfacesProvider);
         }
         _controllerManager?.Stop();
+    }
+
+    /// <summary>
+    /// Serves the online controller over gRPC on 127.0.0.1 at ApplicationSettings.GrpcPort; called
+    /// once the controller service runs. The host stops when the program exits.
+    /// </summary>
+    private void StartGrpcHost(IClassicDesktopStyleApplicationLifetime desktop, IControllerManager controllerManager)
+    {
+        _grpcHost = GrpcHost.StartAsync(controllerManager.OnlineController, ApplicationSettings.GrpcPort).GetAwaiter().GetResult();
+        // Stopped on the thread pool: the host's shutdown must not wait for this UI thread.
+        desktop.Exit += (_, _) => Task.Run(_grpcHost.StopAsync).GetAwaiter().GetResult();
     }
 }

@@ -13,19 +13,20 @@ namespace DorriZo.Tests.Adapters;
 /// </summary>
 public class AdapterTests
 {
-    internal static (ControllerManager, LaNetworkInterfacesProvider) StartControllerService()
+    internal static LaAvdeccEntitiesControllerFactory CreateFactory()
     {
         var featureFlagsService = new FeatureFlagsService();
         IoCContainer.Register<IVirtualControllerInterfaceDelegate>(new VirtualControllerInterfaceDelegate());
         IoCContainer.Register<IFeatureFlagsService>(featureFlagsService);
         IoCContainer.Register(new EntitiesModelBuilderProvider());
         IoCContainer.Register(new LaNativeHelper());
+        return new LaAvdeccEntitiesControllerFactory(featureFlagsService);
+    }
+
+    private static (ControllerManager, LaNetworkInterfacesProvider) StartControllerService()
+    {
         var provider = new LaNetworkInterfacesProvider();
-        var manager = new ControllerManager(new ControllerServiceConfig
-        {
-            ControllerFactory = new LaAvdeccEntitiesControllerFactory(featureFlagsService),
-            NetworkInterfacesProvider = provider,
-        });
+        var manager = new ControllerManager(new ControllerServiceConfig { ControllerFactory = CreateFactory(), NetworkInterfacesProvider = provider });
         NetworkInterfaceHelper.getInstance().registerObserver(provider);
         return (manager, provider);
     }

@@ -82,6 +82,28 @@ public partial class Controller {
     avdeccControllerPINVOKE.la_avdecc_controller_Controller_removeStreamPortOutputAudioMappings(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), streamPortIndex, global::AudioMappingVector.getCPtr(mappings), swigCommandCallback(handler));
     if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
   }
+  public void acquireEntity(UniqueIdentifier targetEntityID, bool isPersistent, AutomationCommandHandler handler) {
+    avdeccControllerPINVOKE.la_avdecc_controller_Controller_acquireEntity(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), isPersistent, swigCommandCallback(handler));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public void releaseEntity(UniqueIdentifier targetEntityID, AutomationCommandHandler handler) {
+    avdeccControllerPINVOKE.la_avdecc_controller_Controller_releaseEntity(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), swigCommandCallback(handler));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public delegate void CountersHandler(ControlledEntity entity, la.avdecc.entity.LocalEntity.AemCommandStatus status, uint validFlags);
+  public delegate void SwigDelegateEntityStatusFlags(IntPtr entity, int status, uint validFlags);
+
+  /// <summary>
+  /// GET_COUNTERS on the entity's AVB interface: the handler gets the status and which counters
+  /// are valid.
+  /// </summary>
+  public void getAvbInterfaceCounters(UniqueIdentifier targetEntityID, ushort avbInterfaceIndex, CountersHandler handler) {
+    SwigDelegateEntityStatusFlags callback = null;
+    callback = (entity, status, validFlags) => { swigReleaseHandler(callback); handler?.Invoke(swigEntity(entity), (la.avdecc.entity.LocalEntity.AemCommandStatus)status, validFlags); };
+    avdeccControllerPINVOKE.la_avdecc_controller_Controller_getAvbInterfaceCounters(swigCPtr, UniqueIdentifier.getCPtr(targetEntityID), avbInterfaceIndex, swigKeepHandler(callback));
+    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }
