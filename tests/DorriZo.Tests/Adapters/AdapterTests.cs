@@ -82,4 +82,19 @@ public class AdapterTests
         Assert.Throws<EntityNotFoundException>(() => controller.UnbindListener(0x0011223344556677, 0));
         Stop(manager, provider);
     }
+
+    [Fact]
+    public void CommandsTheNativeControllerSendsToAnUnknownEntityEndInItsAnswer()
+    {
+        var controller = CreateFactory().CreateAvdeccEntitiesController(0x7000);
+        controller.SetOnline(System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces().First().Name);
+        Assert.True(((IOnlineStatus)controller).IsOnline);
+        const ulong unknown = 0x0011223344556677;
+
+        Assert.Throws<EntityNotFoundException>(() => controller.Reboot(unknown));
+        Assert.Equal(AemCommandStatus.UnknownEntity, controller.AcquireEntity(unknown, AECP_AEM.AcquireEntityPDUFlags.EntityPersistentAcquire));
+        Assert.Equal((AemCommandStatus.UnknownEntity, 0u), controller.GetCounterValidFlags(unknown, 0));
+        Assert.False(controller.Lock(unknown));
+        ((IDisposable)controller).Dispose();
+    }
 }
