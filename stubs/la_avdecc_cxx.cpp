@@ -480,11 +480,6 @@ EXPORT void ControllerSubject_registerObserver(Controller* controller, void* obs
 		addObserver(controller->lock, controller->observers, observer);
 }
 
-EXPORT void ControllerSubject_unregisterObserver(Controller* controller, void* observer) {
-	if (controller != nullptr)
-		removeObserver(controller->lock, controller->observers, observer);
-}
-
 // No entity is ever known, so the guard is always empty.
 EXPORT ControlledEntityGuard* la_avdecc_controller_Controller_getControlledEntityGuard(Controller* /*controller*/, void* /*entityID*/) {
 	return new ControlledEntityGuard();
@@ -632,10 +627,6 @@ EXPORT void la_avdecc_entity_model_StreamIdentification_streamIndex_set(StreamId
 	stream->streamIndex = streamIndex;
 }
 
-EXPORT AvdeccFixedString* new_la_avdecc_entity_model_AvdeccFixedString() {
-	return new AvdeccFixedString();
-}
-
 EXPORT AvdeccFixedString* new_la_avdecc_entity_model_AvdeccFixedString__SWIG_1(char const* str) {
 	auto* string = new AvdeccFixedString();
 	string->value = str ? str : "";
@@ -693,15 +684,15 @@ typedef void (*EntityStatusHandler)(void* entity, int status);
 typedef void (*EntityIndexStatusHandler)(void* entity, uint16_t index, int status);
 
 // Commands to an entity: the target is unknown, so the handler is told so at once.
-#define UNKNOWN_ENTITY_COMMAND(name) \
-	EXPORT void name(Controller* /*controller*/, uint64_t /*targetEntityID*/, EntityStatusHandler handler) { \
+// The arguments before the handler are given by their types.
+#define UNKNOWN_ENTITY_COMMAND(name, ...) \
+	EXPORT void name(Controller* /*controller*/, __VA_ARGS__, EntityStatusHandler handler) { \
 		if (handler) \
 			handler(nullptr, UnknownEntityStatus); \
 	}
 
-UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_lockEntity)
-UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_unlockEntity)
-UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_identifyEntity)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_lockEntity, uint64_t)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_unlockEntity, uint64_t)
 
 #define UNKNOWN_STREAM_COMMAND(name) \
 	EXPORT void name(Controller* /*controller*/, StreamIdentification const* /*talkerStream*/, StreamIdentification const* listenerStream, EntityIndexStatusHandler handler) { \
@@ -717,35 +708,17 @@ UNKNOWN_STREAM_COMMAND(la_avdecc_controller_Controller_disconnectStream)
 typedef void (*StatusBytesHandler)(int status, uint64_t uploadedBytes);
 typedef void (*ProgressHandler)(int progress);
 
-EXPORT void la_avdecc_controller_Controller_addDownloadMemoryObject(Controller* /*controller*/, uint64_t /*targetEntityID*/, uint16_t /*configurationIndex*/, uint64_t /*address*/, uint32_t /*length*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_addDownloadMemoryObject, uint64_t, uint16_t, uint64_t, uint32_t)
 
 EXPORT void la_avdecc_controller_Controller_uploadMemoryData(Controller* /*controller*/, uint64_t /*targetEntityID*/, uint16_t /*configurationIndex*/, uint64_t /*address*/, uint8_t const* /*data*/, uint32_t /*length*/, StatusBytesHandler progress) {
 	if (progress)
 		progress(UnknownEntityStatus, 0);
 }
 
-EXPORT void la_avdecc_controller_Controller_validateMemoryHash(Controller* /*controller*/, uint64_t /*targetEntityID*/, uint16_t /*configurationIndex*/, uint64_t /*address*/, uint32_t /*length*/, ProgressHandler /*progress*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-
-EXPORT void la_avdecc_controller_Controller_storeMemoryObject(Controller* /*controller*/, uint64_t /*targetEntityID*/, uint16_t /*configurationIndex*/, uint64_t /*address*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-
-EXPORT void la_avdecc_controller_Controller_clearConfiguration(Controller* /*controller*/, uint64_t /*targetEntityID*/, uint16_t /*configurationIndex*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-
-EXPORT void la_avdecc_controller_Controller_startOtaUpdate(Controller* /*controller*/, uint64_t /*targetEntityID*/, uint16_t /*configurationIndex*/, uint16_t /*memoryObjectIndex*/, void const* /*data*/, uint32_t /*length*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_validateMemoryHash, uint64_t, uint16_t, uint64_t, uint32_t, ProgressHandler)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_storeMemoryObject, uint64_t, uint16_t, uint64_t)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_clearConfiguration, uint64_t, uint16_t)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_startOtaUpdate, uint64_t, uint16_t, uint16_t, void const*, uint32_t)
 
 // Automation observers of a controller, told when it goes online or offline. The controller's
 // state never changes here, so they are only kept.
@@ -839,95 +812,33 @@ EXPORT int la_avdecc_ExecutorManager_isExecutorRegistered(char const* name) {
 // Nothing is ever queued, so flushing finds no job to run.
 EXPORT void la_avdecc_ExecutorManager_flush(char const* /*name*/) {}
 
-// Commands LaController sends to one entity: the target is unknown, so the handler is told so at once.
-EXPORT void la_avdecc_controller_Controller_getTalkerStreamState(Controller* /*controller*/, void const* /*talkerStream*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_setEntityName(Controller* /*controller*/, void const* /*targetEntityID*/, void const* /*name*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_setAssociationID(Controller* /*controller*/, void const* /*targetEntityID*/, void const* /*associationID*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_registerUnsolicitedNotifications(Controller* /*controller*/, void const* /*targetEntityID*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_unregisterUnsolicitedNotifications(Controller* /*controller*/, void const* /*targetEntityID*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_acquireEntity(Controller* /*controller*/, void const* /*targetEntityID*/, bool /*isPersistent*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_releaseEntity(Controller* /*controller*/, void const* /*targetEntityID*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
+// Commands LaController sends to one entity.
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_getTalkerStreamState, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_setEntityName, void const*, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_setAssociationID, void const*, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_registerUnsolicitedNotifications, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_unregisterUnsolicitedNotifications, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_acquireEntity, void const*, bool)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_releaseEntity, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_reboot, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_rebootToFirmware, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_setStreamOutputFormat, void const*, uint16_t, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_setStreamInputFormat, void const*, uint16_t, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_setStreamOutputName, void const*, uint16_t, uint16_t, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_setStreamInputName, void const*, uint16_t, uint16_t, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_setAudioClusterName, void const*, uint16_t, uint16_t, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_setAudioUnitSamplingRate, void const*, uint16_t, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_setClockSource, void const*, uint16_t, uint16_t)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_identifyEntity_duration, void const*, int64_t)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_setConfiguration, void const*, uint16_t)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_setSystemUniqueID, void const*, void const*, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_addStreamPortOutputAudioMappings, void const*, uint16_t, void const*)
+UNKNOWN_ENTITY_COMMAND(la_avdecc_controller_Controller_removeStreamPortOutputAudioMappings, void const*, uint16_t, void const*)
+
 // GET_COUNTERS: no entity is known, so no counter is valid.
 EXPORT void la_avdecc_controller_Controller_getAvbInterfaceCounters(Controller* /*controller*/, void const* /*targetEntityID*/, uint16_t /*avbInterfaceIndex*/, void (*handler)(void* entity, int status, uint32_t validFlags)) {
 	if (handler)
 		handler(nullptr, UnknownEntityStatus, 0);
-}
-EXPORT void la_avdecc_controller_Controller_reboot(Controller* /*controller*/, void const* /*targetEntityID*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_rebootToFirmware(Controller* /*controller*/, void const* /*targetEntityID*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_setStreamOutputFormat(Controller* /*controller*/, void const* /*targetEntityID*/, uint16_t /*streamIndex*/, void const* /*streamFormat*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_setStreamInputFormat(Controller* /*controller*/, void const* /*targetEntityID*/, uint16_t /*streamIndex*/, void const* /*streamFormat*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_setStreamOutputName(Controller* /*controller*/, void const* /*targetEntityID*/, uint16_t /*configurationIndex*/, uint16_t /*streamIndex*/, void const* /*name*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_setStreamInputName(Controller* /*controller*/, void const* /*targetEntityID*/, uint16_t /*configurationIndex*/, uint16_t /*streamIndex*/, void const* /*name*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_setAudioClusterName(Controller* /*controller*/, void const* /*targetEntityID*/, uint16_t /*configurationIndex*/, uint16_t /*audioClusterIndex*/, void const* /*name*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_setAudioUnitSamplingRate(Controller* /*controller*/, void const* /*targetEntityID*/, uint16_t /*audioUnitIndex*/, void const* /*samplingRate*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_setClockSource(Controller* /*controller*/, void const* /*targetEntityID*/, uint16_t /*clockDomainIndex*/, uint16_t /*clockSourceIndex*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_identifyEntity_duration(Controller* /*controller*/, void const* /*targetEntityID*/, int64_t /*durationMS*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_setConfiguration(Controller* /*controller*/, void const* /*targetEntityID*/, uint16_t /*configurationIndex*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_setSystemUniqueID(Controller* /*controller*/, void const* /*targetEntityID*/, void const* /*systemUniqueID*/, void const* /*systemName*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_addStreamPortOutputAudioMappings(Controller* /*controller*/, void const* /*targetEntityID*/, uint16_t /*streamPortIndex*/, void const* /*mappings*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
-}
-EXPORT void la_avdecc_controller_Controller_removeStreamPortOutputAudioMappings(Controller* /*controller*/, void const* /*targetEntityID*/, uint16_t /*streamPortIndex*/, void const* /*mappings*/, EntityStatusHandler handler) {
-	if (handler)
-		handler(nullptr, UnknownEntityStatus);
 }
 
 // ---- Versions ---------------------------------------------------------------------------------------
@@ -2133,7 +2044,6 @@ EMPTY_GUARD_ACCESS(la_avdecc_controller_ControlledEntityGuard_getStreamOutputNod
 // reports it as the library's map wrapper does.
 #define STANDIN_EMPTY_MAP(map) \
 	STANDIN_EMPTY(map##_size) \
-	STANDIN_EMPTY(map##_ContainsKey) \
 	STANDIN_EMPTY(map##_create_iterator_begin) \
 	STANDIN_EMPTY(map##_get_next_key) \
 	STANDIN_EMPTY(map##_destroy_iterator) \
@@ -2152,6 +2062,7 @@ STANDIN_EMPTY_MAP(StreamInputNodeMap)
 STANDIN_EMPTY_MAP(StreamOutputNodeMap)
 STANDIN_EMPTY_MAP(StreamPortInputsNodeMap)
 STANDIN_EMPTY_MAP(StreamPortOutputNodeMap)
+STANDIN_EMPTY(StreamInputNodeMap_ContainsKey)
 
 // ---- Audio mappings and entity configurations --------------------------------------------------------
 

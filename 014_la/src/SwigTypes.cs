@@ -30,14 +30,6 @@ public class AudioClusterNodeMap : IDisposable, global::System.Collections.Gener
       return keys;
     }
   }
-  public bool TryGetValue(ushort key, out la.avdecc.controller.model.AudioClusterNode value) {
-    if (avdeccControllerPINVOKE.AudioClusterNodeMap_ContainsKey(swigCPtr, key)) {
-      value = this[key];
-      return true;
-    }
-    value = null;
-    return false;
-  }
   private la.avdecc.controller.model.AudioClusterNode getitem(ushort key) {
     la.avdecc.controller.model.AudioClusterNode ret = new la.avdecc.controller.model.AudioClusterNode(avdeccControllerPINVOKE.AudioClusterNodeMap_getitem(swigCPtr, key), false);
     if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
@@ -119,14 +111,6 @@ public class AudioUnitNodeMap : IDisposable, global::System.Collections.Generic.
       return keys;
     }
   }
-  public bool TryGetValue(ushort key, out la.avdecc.controller.model.AudioUnitNode value) {
-    if (avdeccControllerPINVOKE.AudioUnitNodeMap_ContainsKey(swigCPtr, key)) {
-      value = this[key];
-      return true;
-    }
-    value = null;
-    return false;
-  }
   private la.avdecc.controller.model.AudioUnitNode getitem(ushort key) {
     la.avdecc.controller.model.AudioUnitNode ret = new la.avdecc.controller.model.AudioUnitNode(avdeccControllerPINVOKE.AudioUnitNodeMap_getitem(swigCPtr, key), false);
     if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
@@ -177,14 +161,6 @@ public class AvbInterfaceNodeMap : IDisposable, global::System.Collections.Gener
       }
       return keys;
     }
-  }
-  public bool TryGetValue(ushort key, out la.avdecc.controller.model.AvbInterfaceNode value) {
-    if (avdeccControllerPINVOKE.AvbInterfaceNodeMap_ContainsKey(swigCPtr, key)) {
-      value = this[key];
-      return true;
-    }
-    value = null;
-    return false;
   }
   private la.avdecc.controller.model.AvbInterfaceNode getitem(ushort key) {
     la.avdecc.controller.model.AvbInterfaceNode ret = new la.avdecc.controller.model.AvbInterfaceNode(avdeccControllerPINVOKE.AvbInterfaceNodeMap_getitem(swigCPtr, key), false);
@@ -277,14 +253,6 @@ public class ConfigurationNodeMap : IDisposable, global::System.Collections.Gene
       return keys;
     }
   }
-  public bool TryGetValue(ushort key, out la.avdecc.controller.model.ConfigurationNode value) {
-    if (avdeccControllerPINVOKE.ConfigurationNodeMap_ContainsKey(swigCPtr, key)) {
-      value = this[key];
-      return true;
-    }
-    value = null;
-    return false;
-  }
   private la.avdecc.controller.model.ConfigurationNode getitem(ushort key) {
     la.avdecc.controller.model.ConfigurationNode ret = new la.avdecc.controller.model.ConfigurationNode(avdeccControllerPINVOKE.ConfigurationNodeMap_getitem(swigCPtr, key), false);
     if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
@@ -365,10 +333,6 @@ public class ControllerSubject : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_ControllerSubject(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
   public void registerObserver(ControllerObserver observer) {
     avdeccControllerPINVOKE.ControllerSubject_registerObserver(swigCPtr, ControllerObserver.getCPtr(observer));
-    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
-  }
-  public void unregisterObserver(ControllerObserver observer) {
-    avdeccControllerPINVOKE.ControllerSubject_unregisterObserver(swigCPtr, ControllerObserver.getCPtr(observer));
     if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
   }
 }
@@ -837,48 +801,6 @@ public class RedundantStreamOutputNodeMap : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_RedundantStreamOutputNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
-public partial class SWIGTYPE_p_bool {
-  private HandleRef swigCPtr;
-  public SWIGTYPE_p_bool(IntPtr cPtr, bool futureUse) { swigCPtr = new HandleRef(this, cPtr); }
-  protected SWIGTYPE_p_bool() { swigCPtr = new HandleRef(null, IntPtr.Zero); }
-  public static HandleRef getCPtr(SWIGTYPE_p_bool obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
-}
-
-public partial class SWIGTYPE_p_la__avdecc__controller__model__AcquireState {
-  private HandleRef swigCPtr;
-  public SWIGTYPE_p_la__avdecc__controller__model__AcquireState(IntPtr cPtr, bool futureUse) { swigCPtr = new HandleRef(this, cPtr); }
-  protected SWIGTYPE_p_la__avdecc__controller__model__AcquireState() { swigCPtr = new HandleRef(null, IntPtr.Zero); }
-  public static HandleRef getCPtr(SWIGTYPE_p_la__avdecc__controller__model__AcquireState obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
-}
-
-public partial class SWIGTYPE_p_la__avdecc__controller__model__LockState {
-  private HandleRef swigCPtr;
-  public SWIGTYPE_p_la__avdecc__controller__model__LockState(IntPtr cPtr, bool futureUse) { swigCPtr = new HandleRef(this, cPtr); }
-  protected SWIGTYPE_p_la__avdecc__controller__model__LockState() { swigCPtr = new HandleRef(null, IntPtr.Zero); }
-  public static HandleRef getCPtr(SWIGTYPE_p_la__avdecc__controller__model__LockState obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
-}
-
-public partial class SWIGTYPE_p_la__avdecc__entity__addressAccess__Tlvs {
-  private HandleRef swigCPtr;
-  public SWIGTYPE_p_la__avdecc__entity__addressAccess__Tlvs(IntPtr cPtr, bool futureUse) { swigCPtr = new HandleRef(this, cPtr); }
-  protected SWIGTYPE_p_la__avdecc__entity__addressAccess__Tlvs() { swigCPtr = new HandleRef(null, IntPtr.Zero); }
-  public static HandleRef getCPtr(SWIGTYPE_p_la__avdecc__entity__addressAccess__Tlvs obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
-}
-
-public partial class SWIGTYPE_p_std__vectorT_la__avdecc__entity__controller__DynamicInfoParameter_t {
-  private HandleRef swigCPtr;
-  public SWIGTYPE_p_std__vectorT_la__avdecc__entity__controller__DynamicInfoParameter_t(IntPtr cPtr, bool futureUse) { swigCPtr = new HandleRef(this, cPtr); }
-  protected SWIGTYPE_p_std__vectorT_la__avdecc__entity__controller__DynamicInfoParameter_t() { swigCPtr = new HandleRef(null, IntPtr.Zero); }
-  public static HandleRef getCPtr(SWIGTYPE_p_std__vectorT_la__avdecc__entity__controller__DynamicInfoParameter_t obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
-}
-
-public partial class SWIGTYPE_p_unsigned_long_long {
-  private HandleRef swigCPtr;
-  public SWIGTYPE_p_unsigned_long_long(IntPtr cPtr, bool futureUse) { swigCPtr = new HandleRef(this, cPtr); }
-  protected SWIGTYPE_p_unsigned_long_long() { swigCPtr = new HandleRef(null, IntPtr.Zero); }
-  public static HandleRef getCPtr(SWIGTYPE_p_unsigned_long_long obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
-}
-
 public class StreamFormatPair : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
@@ -1130,14 +1052,6 @@ public class StreamOutputNodeMap : IDisposable, global::System.Collections.Gener
       return keys;
     }
   }
-  public bool TryGetValue(ushort key, out la.avdecc.controller.model.StreamOutputNode value) {
-    if (avdeccControllerPINVOKE.StreamOutputNodeMap_ContainsKey(swigCPtr, key)) {
-      value = this[key];
-      return true;
-    }
-    value = null;
-    return false;
-  }
   private la.avdecc.controller.model.StreamOutputNode getitem(ushort key) {
     la.avdecc.controller.model.StreamOutputNode ret = new la.avdecc.controller.model.StreamOutputNode(avdeccControllerPINVOKE.StreamOutputNodeMap_getitem(swigCPtr, key), false);
     if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
@@ -1179,14 +1093,6 @@ public class StreamPortInputsNodeMap : IDisposable, global::System.Collections.G
       return keys;
     }
   }
-  public bool TryGetValue(ushort key, out la.avdecc.controller.model.StreamPortInputNode value) {
-    if (avdeccControllerPINVOKE.StreamPortInputsNodeMap_ContainsKey(swigCPtr, key)) {
-      value = this[key];
-      return true;
-    }
-    value = null;
-    return false;
-  }
   private la.avdecc.controller.model.StreamPortInputNode getitem(ushort key) {
     la.avdecc.controller.model.StreamPortInputNode ret = new la.avdecc.controller.model.StreamPortInputNode(avdeccControllerPINVOKE.StreamPortInputsNodeMap_getitem(swigCPtr, key), false);
     if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
@@ -1227,14 +1133,6 @@ public class StreamPortOutputNodeMap : IDisposable, global::System.Collections.G
       }
       return keys;
     }
-  }
-  public bool TryGetValue(ushort key, out la.avdecc.controller.model.StreamPortOutputNode value) {
-    if (avdeccControllerPINVOKE.StreamPortOutputNodeMap_ContainsKey(swigCPtr, key)) {
-      value = this[key];
-      return true;
-    }
-    value = null;
-    return false;
   }
   private la.avdecc.controller.model.StreamPortOutputNode getitem(ushort key) {
     la.avdecc.controller.model.StreamPortOutputNode ret = new la.avdecc.controller.model.StreamPortOutputNode(avdeccControllerPINVOKE.StreamPortOutputNodeMap_getitem(swigCPtr, key), false);

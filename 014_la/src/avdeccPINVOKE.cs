@@ -271,7 +271,6 @@ class avdeccPINVOKE {
   [DllImport(Library)] public static extern IntPtr new_la_avdecc_UniqueIdentifier__SWIG_1(ulong jarg1);
   [DllImport(Library)] public static extern IntPtr new_la_avdecc_UniqueIdentifier__SWIG_2(HandleRef jarg1);
   [DllImport(Library)] public static extern IntPtr new_la_avdecc_entity_model_AudioMapping();
-  [DllImport(Library)] public static extern IntPtr new_la_avdecc_entity_model_AvdeccFixedString();
   [DllImport(Library)] public static extern IntPtr new_la_avdecc_entity_model_MilanVersion(byte jarg1, byte jarg2);
   [DllImport(Library)] public static extern IntPtr new_la_avdecc_entity_model_PtpPortNodeStaticModel__SWIG_0();
   [DllImport(Library)] public static extern IntPtr new_la_avdecc_entity_model_PtpPortNodeStaticModel__SWIG_1(HandleRef jarg1);

@@ -68,7 +68,7 @@ namespace ControllerService
         /// Progress is reported through the supplied handle. Cancellation uses the token, which
         /// defaults to none.
         /// </summary>
-        Task PerformFirmwareUpgrade(ulong entityId, FirmwareUpgradeMemoryObject descriptor, byte[] bytes, IProgress<ControllerServiceModel.FirmwareUpgradeProgressData> progressHandle, CancellationToken cancellationToken = default(CancellationToken));
+        Task PerformFirmwareUpgrade(ulong entityId, ControllerService.Datastore.Model.FirmwareUpgradeMemoryObject descriptor, byte[] bytes, IProgress<ControllerServiceModel.FirmwareUpgradeProgressData> progressHandle, CancellationToken cancellationToken = default(CancellationToken));
         void Reboot(ulong entityId);
 
         /// <summary>

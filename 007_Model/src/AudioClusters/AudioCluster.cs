@@ -22,11 +22,6 @@ namespace Model.AudioClusters
 
         public abstract string Name { get; set; }
 
-        /// <summary>
-        /// Service that renames clusters and reports the new names.
-        /// </summary>
-        public IAudioClustersService AudioClustersService { init => _audioClustersService = value; }
-
         public event PropertyChangedEventHandler? PropertyChanged;
 
         public void Dispose()
@@ -39,6 +34,9 @@ namespace Model.AudioClusters
 
         protected void OnPropertyChanged(string propertyName) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 
+        /// <summary>
+        /// Service that renames clusters and reports the new names.
+        /// </summary>
         protected IAudioClustersService _audioClustersService;
     }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Linq;
 using ControllerServiceModel.Datastore;
 using ControllerServiceModel.Datastore.Model;
 using la.avdecc.controller;
@@ -19,16 +18,8 @@ namespace DrasaZa
     {
         private static readonly Logger _logger = LogManager.GetCurrentClassLogger();
 
-        private readonly ILaController _controller;
-        private readonly LaAvdeccEntitiesDataStore _entitiesDataStore;
         private readonly ConcurrentDictionary<UInt64, IReadOnlyCollection<ChannelMapping>> _inputMappings = new();
         private readonly ConcurrentDictionary<UInt64, IReadOnlyCollection<ChannelMapping>> _outputMappings = new();
-
-        public LaAvdeccChannelMappingsDataStore(ILaController controller, LaAvdeccEntitiesDataStore entitiesDataStore)
-        {
-            _controller = controller;
-            _entitiesDataStore = entitiesDataStore;
-        }
 
         public override Logger Logger => _logger;
 

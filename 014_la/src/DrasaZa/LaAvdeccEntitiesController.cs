@@ -38,15 +38,15 @@ namespace DrasaZa
 			// A controllerInterface of another implementation becomes null here, and
 			// ControllerInterface then returns null.
 			_controllerInterface = controllerInterface as ControllerInterface;
-			_entitiesDataStore = new LaAvdeccEntitiesDataStore(_controller)
+			_entitiesDataStore = new LaAvdeccEntitiesDataStore
 			{
 				IdentificationDurationMS = 5000
 			};
 			_connectionsProvider = new LaAvdeccConnectionsProvider();
 			_streamInfoProvider = new LaAvdeccStreamInfoProvider();
 			_audioClusterDataStore = new LaAudioClusterDataStore();
-			_channelMappingsDataStore = new LaAvdeccChannelMappingsDataStore(_controller, _entitiesDataStore);
-			_avbInterfaceInfoProvider = new LaAvbInterfaceInfoProvider(_controller);
+			_channelMappingsDataStore = new LaAvdeccChannelMappingsDataStore();
+			_avbInterfaceInfoProvider = new LaAvbInterfaceInfoProvider();
 			// Subscribed before the store is registered with the controller, so events raised
 			// after registration are forwarded.
 			_entitiesDataStore.EntityDiscovered += OnEntityDiscovered;
@@ -72,7 +72,7 @@ namespace DrasaZa
 			var preferencesDataObserver = new FilterControllerObserver(_countersDataStore, IsNotEnumerating);
 			_controller.RegisterObserver(preferencesDataObserver);
 			_observers.Add(preferencesDataObserver);
-			_pendingOperationProvider = new PendingOperationProviderAgregator(_controller);
+			_pendingOperationProvider = new PendingOperationProviderAgregator();
 			_controller.RegisterObserver(_pendingOperationProvider);
 		}
 

@@ -21,14 +21,8 @@ namespace DrasaZa
     {
         private static readonly Logger _logger = LogManager.GetCurrentClassLogger();
 
-        private readonly ILaController _controller;
         private readonly ConcurrentDictionary<UInt64, AvdeccEntity> _entities = new();
         private readonly ConcurrentDictionary<UInt64, AvdeccController> _remoteControllers = new();
-
-        public LaAvdeccEntitiesDataStore(ILaController controller)
-        {
-            _controller = controller;
-        }
 
         /// <summary>
         /// How long a simulated identify lasts when no positive duration is asked for.

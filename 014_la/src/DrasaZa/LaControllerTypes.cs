@@ -92,12 +92,10 @@ namespace DrasaZa
     }
 
     /// <summary>
-    /// The host's interfaces as the controller names them, and the one it was last set to.
+    /// The host's interfaces as the controller names them.
     /// </summary>
     public class LaNativeHelper
     {
-        private string? _networkInterfaceId;
-
         /// <summary>
         /// The first interface that is up and not a loopback.
         /// </summary>
@@ -109,9 +107,11 @@ namespace DrasaZa
                 .FirstOrDefault() ?? string.Empty;
         }
 
+        /// <summary>
+        /// Nothing here reads the interface back, so it is not kept.
+        /// </summary>
         public void updateLaAvdeccNetworkInterfaceId(string interfaceId)
         {
-            _networkInterfaceId = interfaceId;
         }
 
         public static IEnumerable<string> getLaAvdeccControllerNetworkInterfaces()

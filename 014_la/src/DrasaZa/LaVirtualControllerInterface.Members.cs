@@ -12,7 +12,6 @@ namespace DrasaZa
     {
         private readonly IVirtualControllerInterfaceDelegate _virtualControllerInterfaceDelegate;
         private readonly bool _isNative;
-        private string? _interfaceId;
 
         public LaVirtualControllerInterface(IVirtualControllerInterfaceDelegate virtualControllerInterfaceDelegate, bool isNative)
             : base(IntPtr.Zero, false)
@@ -27,9 +26,11 @@ namespace DrasaZa
         /// </summary>
         public bool isConnected => _isNative;
 
+        /// <summary>
+        /// With no native interface behind this one there is nothing to give the id to.
+        /// </summary>
         public void setInterfaceId(string interfaceId)
         {
-            _interfaceId = interfaceId;
         }
     }
 }

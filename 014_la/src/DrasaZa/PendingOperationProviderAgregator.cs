@@ -14,13 +14,6 @@ namespace DrasaZa
     {
         private static readonly Logger _logger = LogManager.GetCurrentClassLogger();
 
-        private readonly ILaController _controller;
-
-        public PendingOperationProviderAgregator(ILaController controller)
-        {
-            _controller = controller;
-        }
-
         public override Logger Logger => _logger;
 
         public event EventHandler<PendingOperationEvent>? PendingOperationStateChanged;

@@ -25,11 +25,6 @@ namespace DrasaZa
 			_entityId = entityId;
 		}
 
-		/// <summary>
-		/// The id the controller gave the store operation when it started.
-		/// </summary>
-		public ushort OperationId { get; set; }
-
 		public ushort? SetAvbInterfaceIndex
 		{
 			get => _setAvbInterfaceIndex;
@@ -67,7 +62,7 @@ namespace DrasaZa
 			}
 		}
 
-		public event EventHandler<float>? ProgressUpdated
+		public event EventHandler<float>? ProgressPercentageChanged
 		{
 			add
 			{

@@ -4,7 +4,6 @@ using Avalonia.Controls.ApplicationLifetimes;
 using Avalonia.Threading;
 using ControllerGrpc;
 using ControllerService;
-using ControllerService.Datastore;
 using ControllerServiceModel;
 using DrasaZa;
 using ElleLioApp;

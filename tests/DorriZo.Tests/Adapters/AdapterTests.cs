@@ -1,5 +1,4 @@
 using ControllerService;
-using ControllerService.Datastore;
 using ControllerServiceModel;
 using ControllerServiceModel.Exceptions;
 using DrasaZa;

@@ -3,7 +3,6 @@ using System.Net.Sockets;
 using ControllerGrpc;
 using ControllerService;
 using ControllerService.Datastore;
-using ControllerService.Datastore.Model;
 using ControllerServiceModel;
 using ControllerServiceModel.Datastore.Model;
 using ElleLio.GRPC;

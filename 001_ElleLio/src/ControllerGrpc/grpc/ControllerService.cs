@@ -8,6 +8,7 @@ using ControllerServiceModel.Datastore.Model;
 using ControllerServiceModel.Datastore;
 using ControllerServiceModel.Exceptions;
 using ElleLio.GRPC;
+using System.Threading.Tasks.Dataflow;
 
 namespace ControllerGrpc.grpc
 {

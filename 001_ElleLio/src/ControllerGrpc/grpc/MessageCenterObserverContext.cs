@@ -1,5 +1,7 @@
 using Grpc.Core;
 using ElleLio.GRPC;
+using NLog;
+using System.Threading.Tasks.Dataflow;
 using System.Threading.Channels;
 using ControllerServiceModel.MessageCenter;
 

@@ -1,6 +1,8 @@
 using ControllerServiceModel;
 using Google.Protobuf.WellKnownTypes;
 using ElleLio.GRPC;
+using NLog;
+using System.Collections.Concurrent;
 using ControllerServiceModel.MessageCenter;
 using Grpc.Core;
 

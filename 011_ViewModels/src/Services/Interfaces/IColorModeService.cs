@@ -1,4 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
+using ViewModels.Settings;
 
 namespace ViewModels.Services.Interfaces;
 

@@ -2,7 +2,6 @@
 // firmware upgrade send, and the registration of automation observers on a controller.
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 using la.avdecc.entity;
 
 namespace la.avdecc.controller {

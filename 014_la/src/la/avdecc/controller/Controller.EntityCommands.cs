@@ -1,7 +1,6 @@
 // The AEM and ACMP commands LaController sends to one entity (LaController.Commands.cs). Each
 // answers through its handler with the library's AEM status.
 using System;
-using System.Runtime.InteropServices;
 
 namespace la.avdecc.controller {
 

@@ -1,8 +1,5 @@
 // Writing and reading the state of the whole network as a JSON file (LaController.Commands.cs and
 // LaController.Configuration.cs). Each answers with the library's serializer error and its text.
-using System;
-using System.Runtime.InteropServices;
-
 namespace la.avdecc.controller {
 
 public partial class Controller {

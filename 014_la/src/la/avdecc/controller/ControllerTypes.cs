@@ -215,7 +215,6 @@ public interface VirtualControlledEntityInterface {
 public partial class Controller {
   public delegate void LockEntityHandler(in ControlledEntity entity, la.avdecc.entity.LocalEntity.MvuCommandStatus status);
   public delegate void UnlockEntityHandler(in ControlledEntity entity, la.avdecc.entity.LocalEntity.MvuCommandStatus status);
-  public delegate void IdentifyEntityHandler(ControlledEntity entity, la.avdecc.entity.LocalEntity.AemCommandStatus status);
   public delegate void ConnectStreamHandler(ControlledEntity entity, ushort streamIndex, la.avdecc.entity.LocalEntity.ControlStatus status);
   public delegate void DisconnectStreamHandler(ControlledEntity entity, ushort streamIndex, la.avdecc.entity.LocalEntity.ControlStatus status);
   public delegate void SwigDelegateEntityStatus(IntPtr entity, int status);
@@ -270,13 +269,6 @@ public partial class Controller {
     SwigDelegateEntityStatus callback = null;
     callback = (entity, status) => { swigReleaseHandler(callback); handler?.Invoke(swigEntity(entity), (la.avdecc.entity.LocalEntity.MvuCommandStatus)status); };
     avdeccControllerPINVOKE.la_avdecc_controller_Controller_unlockEntity(swigCPtr, targetEntityID, swigKeepHandler(callback));
-    if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void identifyEntity(ulong targetEntityID, IdentifyEntityHandler handler) {
-    SwigDelegateEntityStatus callback = null;
-    callback = (entity, status) => { swigReleaseHandler(callback); handler?.Invoke(swigEntity(entity), (la.avdecc.entity.LocalEntity.AemCommandStatus)status); };
-    avdeccControllerPINVOKE.la_avdecc_controller_Controller_identifyEntity(swigCPtr, targetEntityID, swigKeepHandler(callback));
     if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
   }
 

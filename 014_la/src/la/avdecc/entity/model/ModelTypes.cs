@@ -125,7 +125,6 @@ public class AvdeccFixedString : IDisposable {
   ~AvdeccFixedString() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_AvdeccFixedString(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
-  public AvdeccFixedString() : this(avdeccPINVOKE.new_la_avdecc_entity_model_AvdeccFixedString(), true) { }
   public AvdeccFixedString(string str) : this(avdeccPINVOKE.new_la_avdecc_entity_model_AvdeccFixedString__SWIG_1(str), true) { }
   public string str() { return avdeccPINVOKE.la_avdecc_entity_model_AvdeccFixedString_str(swigCPtr); }
   public string toString() { return avdeccPINVOKE.la_avdecc_entity_model_AvdeccFixedString_str(swigCPtr); }
