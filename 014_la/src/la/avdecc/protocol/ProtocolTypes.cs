@@ -33,6 +33,36 @@ public class AcmpStatusTypedDefine : IDisposable {
   public byte getValue() { return avdeccEntityModelPINVOKE.la_avdecc_protocol_AcmpStatusTypedDefine_getValue(swigCPtr); }
 }
 
+public partial class AdpMessageType : AdpMessageTypedDefine {
+  public AdpMessageType(IntPtr cPtr, bool cMemoryOwn) : base(avdeccEntityModelPINVOKE.la_avdecc_protocol_AdpMessageType_SWIGUpcast(cPtr), cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
+  static partial void getPreviousValueResourceTypeManifestResourcesDependency();
+}
+
+public class AdpMessageTypedDefine : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AdpMessageTypedDefine(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AdpMessageTypedDefine obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~AdpMessageTypedDefine() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_la_avdecc_protocol_AdpMessageTypedDefine(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public partial class AemCommandType : AemCommandTypedDefine {
+  public AemCommandType(IntPtr cPtr, bool cMemoryOwn) : base(avdeccEntityModelPINVOKE.la_avdecc_protocol_AemCommandType_SWIGUpcast(cPtr), cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
+  static partial void IsEnumIsLogging();
+}
+
+public class AemCommandTypedDefine : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AemCommandTypedDefine(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AemCommandTypedDefine obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~AemCommandTypedDefine() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_la_avdecc_protocol_AemCommandTypedDefine(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
 public class AecpStatus : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
