@@ -347,6 +347,139 @@ public class DescriptorCounterArray : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_DescriptorCounterArray(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
+public partial class DescriptorVector {
+  public DescriptorVector(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(DescriptorVector obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~DescriptorVector() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_DescriptorVector(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  static partial void DocumentTypegetIsAssembly();
+  public bool IsReadOnly {
+    get { return false; }
+  }
+  public ushort this[int index] {
+    get { return getitem(index); }
+    set { setitem(index, value); }
+  }
+  public int Count {
+    get { return (int)size(); }
+  }
+  public void CopyTo(ushort[] array) {
+    CopyTo(0, array, 0, this.Count);
+  }
+  public void CopyTo(ushort[] array, int arrayIndex) {
+    CopyTo(0, array, arrayIndex, this.Count);
+  }
+  public void CopyTo(int index, ushort[] array, int arrayIndex, int count) {
+    if (array == null)
+      throw new ArgumentNullException();
+    if (index < 0 || arrayIndex < 0 || count < 0)
+      throw new ArgumentOutOfRangeException();
+    if (array.Rank > 1 || index + count > this.Count || arrayIndex + count > array.Length)
+      throw new ArgumentException();
+    for (int i = 0; i < count; i++)
+      array.SetValue(getitemcopy(index + i), arrayIndex + i);
+  }
+  global::System.Collections.Generic.IEnumerator<ushort> global::System.Collections.Generic.IEnumerable<ushort>.GetEnumerator() {
+    return new DescriptorVectorEnumerator(this);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return new DescriptorVectorEnumerator(this);
+  }
+  public DescriptorVectorEnumerator GetEnumerator() {
+    return new DescriptorVectorEnumerator(this);
+  }
+  public sealed partial class DescriptorVectorEnumerator {
+    public DescriptorVectorEnumerator(DescriptorVector collection) {
+      collectionRef = collection;
+      currentIndex = -1;
+      currentObject = null;
+      currentSize = collectionRef.Count;
+    }
+    static partial void IDynamicMessageSinkgetSecurityRuleSet();
+    public ushort Current {
+      get {
+        if (currentIndex == -1 || currentIndex > currentSize - 1 || currentObject == null)
+          throw new InvalidOperationException();
+        return (ushort)currentObject;
+      }
+    }
+    object global::System.Collections.IEnumerator.Current {
+      get { return Current; }
+    }
+    public bool MoveNext() {
+      int size = collectionRef.Count;
+      bool moveOkay = (currentIndex + 1 < size) && (size == currentSize);
+      if (moveOkay) {
+        currentIndex++;
+        currentObject = collectionRef[currentIndex];
+      } else {
+        currentObject = null;
+      }
+      return moveOkay;
+    }
+    public void Reset() {
+      currentIndex = -1;
+      currentObject = null;
+      if (collectionRef.Count != currentSize)
+        throw new InvalidOperationException();
+    }
+    public void Dispose() {
+      currentIndex = -1;
+      currentObject = null;
+    }
+  }
+  public void Clear() {
+    avdeccEntityModelPINVOKE.DescriptorVector_Clear(swigCPtr);
+  }
+  public void Add(ushort x) {
+    avdeccEntityModelPINVOKE.DescriptorVector_Add(swigCPtr, x);
+  }
+  private ulong size() {
+    return avdeccEntityModelPINVOKE.DescriptorVector_size(swigCPtr);
+  }
+  private ulong capacity() {
+    return avdeccEntityModelPINVOKE.DescriptorVector_capacity(swigCPtr);
+  }
+  public void reserve(ulong n) {
+    avdeccEntityModelPINVOKE.DescriptorVector_reserve(swigCPtr, n);
+  }
+  public bool empty() {
+    return avdeccEntityModelPINVOKE.DescriptorVector_empty(swigCPtr);
+  }
+  private ushort getitemcopy(int index) {
+    ushort ret = avdeccEntityModelPINVOKE.DescriptorVector_getitemcopy(swigCPtr, index);
+    if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  private ushort getitem(int index) {
+    ushort ret = avdeccEntityModelPINVOKE.DescriptorVector_getitem(swigCPtr, index);
+    if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  private void setitem(int index, ushort val) {
+    avdeccEntityModelPINVOKE.DescriptorVector_setitem(swigCPtr, index, val);
+    if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public void Insert(int index, ushort x) {
+    avdeccEntityModelPINVOKE.DescriptorVector_Insert(swigCPtr, index, x);
+    if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public void RemoveAt(int index) {
+    avdeccEntityModelPINVOKE.DescriptorVector_RemoveAt(swigCPtr, index);
+    if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public bool Contains(ushort value) {
+    return avdeccEntityModelPINVOKE.DescriptorVector_Contains(swigCPtr, value);
+  }
+  public int IndexOf(ushort value) {
+    return avdeccEntityModelPINVOKE.DescriptorVector_IndexOf(swigCPtr, value);
+  }
+  public bool Remove(ushort value) {
+    return avdeccEntityModelPINVOKE.DescriptorVector_Remove(swigCPtr, value);
+  }
+}
+
 public class EntityCapabilities : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
