@@ -1292,6 +1292,164 @@ public class TalkerCapabilities : IDisposable {
   public bool test(la.avdecc.entity.TalkerCapability flag) { return avdeccPINVOKE.TalkerCapabilities_test(swigCPtr, (ushort)flag); }
 }
 
+public partial class TalkerIdentifications {
+  public TalkerIdentifications(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(TalkerIdentifications obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~TalkerIdentifications() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; atdeccAutomationPINVOKE.delete_TalkerIdentifications(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  static partial void GetDirectoryNameArgCount();
+  public la.avdecc.entity.model.StreamIdentification this[ushort key] {
+    get { return getitem(key); }
+    set { setitem(key, value); }
+  }
+  public bool TryGetValue(ushort key, out la.avdecc.entity.model.StreamIdentification value) {
+    if (this.ContainsKey(key)) {
+      value = this[key];
+      return true;
+    }
+    value = default(la.avdecc.entity.model.StreamIdentification);
+    return false;
+  }
+  public int Count {
+    get { return (int)size(); }
+  }
+  public bool IsReadOnly {
+    get { return false; }
+  }
+  public global::System.Collections.Generic.ICollection<ushort> Keys {
+    get {
+      global::System.Collections.Generic.ICollection<ushort> keys = new global::System.Collections.Generic.List<ushort>();
+      int size = this.Count;
+      if (size > 0) {
+        IntPtr iter = create_iterator_begin();
+        for (int i = 0; i < size; i++)
+          keys.Add(get_next_key(iter));
+        destroy_iterator(iter);
+      }
+      return keys;
+    }
+  }
+  public global::System.Collections.Generic.ICollection<la.avdecc.entity.model.StreamIdentification> Values {
+    get {
+      global::System.Collections.Generic.ICollection<la.avdecc.entity.model.StreamIdentification> vals = new global::System.Collections.Generic.List<la.avdecc.entity.model.StreamIdentification>();
+      foreach (global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification> pair in this)
+        vals.Add(pair.Value);
+      return vals;
+    }
+  }
+  public void Add(global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification> item) {
+    Add(item.Key, item.Value);
+  }
+  public bool Remove(global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification> item) {
+    return Contains(item) && Remove(item.Key);
+  }
+  public bool Contains(global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification> item) {
+    return this[item.Key] == item.Value;
+  }
+  public void CopyTo(global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification>[] array, int arrayIndex) {
+    if (array == null)
+      throw new ArgumentNullException();
+    if (arrayIndex < 0)
+      throw new ArgumentOutOfRangeException();
+    if (array.Rank > 1 || arrayIndex + this.Count > array.Length)
+      throw new ArgumentException();
+    global::System.Collections.Generic.IList<ushort> keyList = new global::System.Collections.Generic.List<ushort>(this.Keys);
+    for (int i = 0; i < keyList.Count; i++) {
+      ushort currentKey = keyList[i];
+      array.SetValue(new global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification>(currentKey, this[currentKey]), arrayIndex + i);
+    }
+  }
+  global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification>> global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification>>.GetEnumerator() {
+    return new TalkerIdentificationsEnumerator(this);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return new TalkerIdentificationsEnumerator(this);
+  }
+  public TalkerIdentificationsEnumerator GetEnumerator() {
+    return new TalkerIdentificationsEnumerator(this);
+  }
+  public sealed partial class TalkerIdentificationsEnumerator {
+    public TalkerIdentificationsEnumerator(TalkerIdentifications collection) {
+      collectionRef = collection;
+      keyCollection = new global::System.Collections.Generic.List<ushort>(collection.Keys);
+      currentIndex = -1;
+      currentObject = null;
+      currentSize = collectionRef.Count;
+    }
+    static partial void BigEndianUnicodeAuthenticationInstant();
+    public global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification> Current {
+      get {
+        if (currentIndex == -1 || currentIndex > currentSize - 1 || currentObject == null)
+          throw new InvalidOperationException();
+        return (global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification>)currentObject;
+      }
+    }
+    object global::System.Collections.IEnumerator.Current {
+      get { return Current; }
+    }
+    public bool MoveNext() {
+      int size = collectionRef.Count;
+      bool moveOkay = (currentIndex + 1 < size) && (size == currentSize);
+      if (moveOkay) {
+        currentIndex++;
+        ushort currentKey = keyCollection[currentIndex];
+        currentObject = new global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification>(currentKey, collectionRef[currentKey]);
+      } else {
+        currentObject = null;
+      }
+      return moveOkay;
+    }
+    public void Reset() {
+      currentIndex = -1;
+      currentObject = null;
+      if (collectionRef.Count != currentSize)
+        throw new InvalidOperationException();
+    }
+    public void Dispose() {
+      currentIndex = -1;
+      currentObject = null;
+    }
+  }
+  private ulong size() {
+    return atdeccAutomationPINVOKE.TalkerIdentifications_size(swigCPtr);
+  }
+  public bool empty() {
+    return atdeccAutomationPINVOKE.TalkerIdentifications_empty(swigCPtr);
+  }
+  public void Clear() {
+    atdeccAutomationPINVOKE.TalkerIdentifications_Clear(swigCPtr);
+  }
+  private la.avdecc.entity.model.StreamIdentification getitem(ushort key) {
+    la.avdecc.entity.model.StreamIdentification ret = new la.avdecc.entity.model.StreamIdentification(atdeccAutomationPINVOKE.TalkerIdentifications_getitem(swigCPtr, key), false);
+    if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  private void setitem(ushort key, la.avdecc.entity.model.StreamIdentification x) {
+    atdeccAutomationPINVOKE.TalkerIdentifications_setitem(swigCPtr, key, la.avdecc.entity.model.StreamIdentification.getCPtr(x));
+    if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public bool ContainsKey(ushort key) {
+    return atdeccAutomationPINVOKE.TalkerIdentifications_ContainsKey(swigCPtr, key);
+  }
+  public void Add(ushort key, la.avdecc.entity.model.StreamIdentification value) {
+    atdeccAutomationPINVOKE.TalkerIdentifications_Add(swigCPtr, key, la.avdecc.entity.model.StreamIdentification.getCPtr(value));
+    if (atdeccAutomationPINVOKE.SWIGPendingException.Pending) throw atdeccAutomationPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public bool Remove(ushort key) {
+    return atdeccAutomationPINVOKE.TalkerIdentifications_Remove(swigCPtr, key);
+  }
+  private IntPtr create_iterator_begin() {
+    return atdeccAutomationPINVOKE.TalkerIdentifications_create_iterator_begin(swigCPtr);
+  }
+  private ushort get_next_key(IntPtr swigiterator) {
+    return atdeccAutomationPINVOKE.TalkerIdentifications_get_next_key(swigCPtr, swigiterator);
+  }
+  private void destroy_iterator(IntPtr swigiterator) {
+    atdeccAutomationPINVOKE.TalkerIdentifications_destroy_iterator(swigCPtr, swigiterator);
+  }
+}
+
 public class TimingNodeMap : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;

@@ -20,8 +20,20 @@ class atdeccAutomationPINVOKE {
   [DllImport(Library)] static extern void SWIGRegisterExceptionArgumentCallbacks_atdeccAutomation(SwigCallbacks.ExceptionArgumentDelegate argumentDelegate, SwigCallbacks.ExceptionArgumentDelegate argumentNullDelegate, SwigCallbacks.ExceptionArgumentDelegate argumentOutOfRangeDelegate);
   [DllImport(Library)] static extern void SWIGRegisterStringCallback_atdeccAutomation(SwigCallbacks.SWIGStringDelegate stringDelegate);
 
+  [DllImport(Library)] public static extern void TalkerIdentifications_Add(HandleRef jarg1, ushort jarg2, HandleRef jarg3);
+  [DllImport(Library)] public static extern void TalkerIdentifications_Clear(HandleRef jarg1);
+  [DllImport(Library)] public static extern bool TalkerIdentifications_ContainsKey(HandleRef jarg1, ushort jarg2);
+  [DllImport(Library)] public static extern bool TalkerIdentifications_Remove(HandleRef jarg1, ushort jarg2);
+  [DllImport(Library)] public static extern IntPtr TalkerIdentifications_create_iterator_begin(HandleRef jarg1);
+  [DllImport(Library)] public static extern void TalkerIdentifications_destroy_iterator(HandleRef jarg1, IntPtr jarg2);
+  [DllImport(Library)] public static extern bool TalkerIdentifications_empty(HandleRef jarg1);
+  [DllImport(Library)] public static extern ushort TalkerIdentifications_get_next_key(HandleRef jarg1, IntPtr jarg2);
+  [DllImport(Library)] public static extern IntPtr TalkerIdentifications_getitem(HandleRef jarg1, ushort jarg2);
+  [DllImport(Library)] public static extern void TalkerIdentifications_setitem(HandleRef jarg1, ushort jarg2, HandleRef jarg3);
+  [DllImport(Library)] public static extern ulong TalkerIdentifications_size(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_ChannelMappings(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_StreamFormatVector(HandleRef jarg1);
+  [DllImport(Library)] public static extern void delete_TalkerIdentifications(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_UniqueIdentifierVector(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_atdeccAutomation_AutomationController(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_atdeccAutomation_AutomationController_Observer(HandleRef jarg1);
