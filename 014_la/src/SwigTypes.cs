@@ -206,6 +206,164 @@ public class ClockDomainNodeMap : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccControllerPINVOKE.delete_ClockDomainNodeMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
+public partial class ClockDomainNodeModelMap {
+  public ClockDomainNodeModelMap(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ClockDomainNodeModelMap obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ClockDomainNodeModelMap() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_ClockDomainNodeModelMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  static partial void InvalidOperationExceptionsetPercentGroupSeparator();
+  public la.avdecc.entity.model.ClockDomainNodeModels this[ushort key] {
+    get { return getitem(key); }
+    set { setitem(key, value); }
+  }
+  public bool TryGetValue(ushort key, out la.avdecc.entity.model.ClockDomainNodeModels value) {
+    if (this.ContainsKey(key)) {
+      value = this[key];
+      return true;
+    }
+    value = default(la.avdecc.entity.model.ClockDomainNodeModels);
+    return false;
+  }
+  public int Count {
+    get { return (int)size(); }
+  }
+  public bool IsReadOnly {
+    get { return false; }
+  }
+  public global::System.Collections.Generic.ICollection<ushort> Keys {
+    get {
+      global::System.Collections.Generic.ICollection<ushort> keys = new global::System.Collections.Generic.List<ushort>();
+      int size = this.Count;
+      if (size > 0) {
+        IntPtr iter = create_iterator_begin();
+        for (int i = 0; i < size; i++)
+          keys.Add(get_next_key(iter));
+        destroy_iterator(iter);
+      }
+      return keys;
+    }
+  }
+  public global::System.Collections.Generic.ICollection<la.avdecc.entity.model.ClockDomainNodeModels> Values {
+    get {
+      global::System.Collections.Generic.ICollection<la.avdecc.entity.model.ClockDomainNodeModels> vals = new global::System.Collections.Generic.List<la.avdecc.entity.model.ClockDomainNodeModels>();
+      foreach (global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.ClockDomainNodeModels> pair in this)
+        vals.Add(pair.Value);
+      return vals;
+    }
+  }
+  public void Add(global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.ClockDomainNodeModels> item) {
+    Add(item.Key, item.Value);
+  }
+  public bool Remove(global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.ClockDomainNodeModels> item) {
+    return Contains(item) && Remove(item.Key);
+  }
+  public bool Contains(global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.ClockDomainNodeModels> item) {
+    return this[item.Key] == item.Value;
+  }
+  public void CopyTo(global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.ClockDomainNodeModels>[] array, int arrayIndex) {
+    if (array == null)
+      throw new ArgumentNullException();
+    if (arrayIndex < 0)
+      throw new ArgumentOutOfRangeException();
+    if (array.Rank > 1 || arrayIndex + this.Count > array.Length)
+      throw new ArgumentException();
+    global::System.Collections.Generic.IList<ushort> keyList = new global::System.Collections.Generic.List<ushort>(this.Keys);
+    for (int i = 0; i < keyList.Count; i++) {
+      ushort currentKey = keyList[i];
+      array.SetValue(new global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.ClockDomainNodeModels>(currentKey, this[currentKey]), arrayIndex + i);
+    }
+  }
+  global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.ClockDomainNodeModels>> global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.ClockDomainNodeModels>>.GetEnumerator() {
+    return new ClockDomainNodeModelMapEnumerator(this);
+  }
+  global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
+    return new ClockDomainNodeModelMapEnumerator(this);
+  }
+  public ClockDomainNodeModelMapEnumerator GetEnumerator() {
+    return new ClockDomainNodeModelMapEnumerator(this);
+  }
+  public sealed partial class ClockDomainNodeModelMapEnumerator {
+    public ClockDomainNodeModelMapEnumerator(ClockDomainNodeModelMap collection) {
+      collectionRef = collection;
+      keyCollection = new global::System.Collections.Generic.List<ushort>(collection.Keys);
+      currentIndex = -1;
+      currentObject = null;
+      currentSize = collectionRef.Count;
+    }
+    static partial void setDiscretionaryAclRequiresStringComparison();
+    public global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.ClockDomainNodeModels> Current {
+      get {
+        if (currentIndex == -1 || currentIndex > currentSize - 1 || currentObject == null)
+          throw new InvalidOperationException();
+        return (global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.ClockDomainNodeModels>)currentObject;
+      }
+    }
+    object global::System.Collections.IEnumerator.Current {
+      get { return Current; }
+    }
+    public bool MoveNext() {
+      int size = collectionRef.Count;
+      bool moveOkay = (currentIndex + 1 < size) && (size == currentSize);
+      if (moveOkay) {
+        currentIndex++;
+        ushort currentKey = keyCollection[currentIndex];
+        currentObject = new global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.ClockDomainNodeModels>(currentKey, collectionRef[currentKey]);
+      } else {
+        currentObject = null;
+      }
+      return moveOkay;
+    }
+    public void Reset() {
+      currentIndex = -1;
+      currentObject = null;
+      if (collectionRef.Count != currentSize)
+        throw new InvalidOperationException();
+    }
+    public void Dispose() {
+      currentIndex = -1;
+      currentObject = null;
+    }
+  }
+  private ulong size() {
+    return avdeccPINVOKE.ClockDomainNodeModelMap_size(swigCPtr);
+  }
+  public bool empty() {
+    return avdeccPINVOKE.ClockDomainNodeModelMap_empty(swigCPtr);
+  }
+  public void Clear() {
+    avdeccPINVOKE.ClockDomainNodeModelMap_Clear(swigCPtr);
+  }
+  private la.avdecc.entity.model.ClockDomainNodeModels getitem(ushort key) {
+    la.avdecc.entity.model.ClockDomainNodeModels ret = new la.avdecc.entity.model.ClockDomainNodeModels(avdeccPINVOKE.ClockDomainNodeModelMap_getitem(swigCPtr, key), false);
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  private void setitem(ushort key, la.avdecc.entity.model.ClockDomainNodeModels x) {
+    avdeccPINVOKE.ClockDomainNodeModelMap_setitem(swigCPtr, key, la.avdecc.entity.model.ClockDomainNodeModels.getCPtr(x));
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public bool ContainsKey(ushort key) {
+    return avdeccPINVOKE.ClockDomainNodeModelMap_ContainsKey(swigCPtr, key);
+  }
+  public void Add(ushort key, la.avdecc.entity.model.ClockDomainNodeModels value) {
+    avdeccPINVOKE.ClockDomainNodeModelMap_Add(swigCPtr, key, la.avdecc.entity.model.ClockDomainNodeModels.getCPtr(value));
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public bool Remove(ushort key) {
+    return avdeccPINVOKE.ClockDomainNodeModelMap_Remove(swigCPtr, key);
+  }
+  private IntPtr create_iterator_begin() {
+    return avdeccPINVOKE.ClockDomainNodeModelMap_create_iterator_begin(swigCPtr);
+  }
+  private ushort get_next_key(IntPtr swigiterator) {
+    return avdeccPINVOKE.ClockDomainNodeModelMap_get_next_key(swigCPtr, swigiterator);
+  }
+  private void destroy_iterator(IntPtr swigiterator) {
+    avdeccPINVOKE.ClockDomainNodeModelMap_destroy_iterator(swigCPtr, swigiterator);
+  }
+}
+
 public class ClockSourceNodeMap : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;

@@ -23,6 +23,17 @@ class avdeccPINVOKE {
   [DllImport(Library)] public static extern void AudioMappingVector_Add(HandleRef jarg1, HandleRef jarg2);
   [DllImport(Library)] public static extern IntPtr AudioMappingVector_getitem(HandleRef jarg1, int jarg2);
   [DllImport(Library)] public static extern uint AudioMappingVector_size(HandleRef jarg1);
+  [DllImport(Library)] public static extern void ClockDomainNodeModelMap_Add(HandleRef jarg1, ushort jarg2, HandleRef jarg3);
+  [DllImport(Library)] public static extern void ClockDomainNodeModelMap_Clear(HandleRef jarg1);
+  [DllImport(Library)] public static extern bool ClockDomainNodeModelMap_ContainsKey(HandleRef jarg1, ushort jarg2);
+  [DllImport(Library)] public static extern bool ClockDomainNodeModelMap_Remove(HandleRef jarg1, ushort jarg2);
+  [DllImport(Library)] public static extern IntPtr ClockDomainNodeModelMap_create_iterator_begin(HandleRef jarg1);
+  [DllImport(Library)] public static extern void ClockDomainNodeModelMap_destroy_iterator(HandleRef jarg1, IntPtr jarg2);
+  [DllImport(Library)] public static extern bool ClockDomainNodeModelMap_empty(HandleRef jarg1);
+  [DllImport(Library)] public static extern ushort ClockDomainNodeModelMap_get_next_key(HandleRef jarg1, IntPtr jarg2);
+  [DllImport(Library)] public static extern IntPtr ClockDomainNodeModelMap_getitem(HandleRef jarg1, ushort jarg2);
+  [DllImport(Library)] public static extern void ClockDomainNodeModelMap_setitem(HandleRef jarg1, ushort jarg2, HandleRef jarg3);
+  [DllImport(Library)] public static extern ulong ClockDomainNodeModelMap_size(HandleRef jarg1);
   [DllImport(Library)] public static extern bool ControllerCapabilities_test(HandleRef jarg1, uint jarg2);
   [DllImport(Library)] public static extern void Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_ClockSourceIndex_ClockSourceDescriptorNative_Invoke(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4, ushort jarg5, ushort jarg6, HandleRef jarg7);
   [DllImport(Library)] public static extern void Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_StringsIndex_StringsDescriptor_director_connect(HandleRef jarg1, global::la.avdecc.entity.controller.Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_StringsIndex_StringsDescriptor.SwigDelegateHandler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_StringsIndex_StringsDescriptor_0 jarg2, global::la.avdecc.entity.controller.Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_StringsIndex_StringsDescriptor.SwigDelegateHandler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_StringsIndex_StringsDescriptor_1 jarg3, global::la.avdecc.entity.controller.Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_StringsIndex_StringsDescriptor.SwigDelegateHandler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_StringsIndex_StringsDescriptor_2 jarg4);
@@ -44,6 +55,7 @@ class avdeccPINVOKE {
   [DllImport(Library)] public static extern IntPtr OptAvbInterfaceInfo_value(HandleRef jarg1);
   [DllImport(Library)] public static extern bool TalkerCapabilities_test(HandleRef jarg1, ushort jarg2);
   [DllImport(Library)] public static extern void delete_AudioMappingVector(HandleRef jarg1);
+  [DllImport(Library)] public static extern void delete_ClockDomainNodeModelMap(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_ControllerCapabilities(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_DescriptorCounterArray(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_EntityCapabilities(HandleRef jarg1);
@@ -80,6 +92,7 @@ class avdeccPINVOKE {
   [DllImport(Library)] public static extern void delete_la_avdecc_entity_model_AvbInterfaceNodeStaticModel(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_avdecc_entity_model_AvdeccFixedString(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_avdecc_entity_model_ClockDomainNodeDynamicModel(HandleRef jarg1);
+  [DllImport(Library)] public static extern void delete_la_avdecc_entity_model_ClockDomainNodeModels(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_avdecc_entity_model_ClockDomainNodeStaticModel(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_avdecc_entity_model_ClockSourceDescriptor(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_avdecc_entity_model_ClockSourceNodeDynamicModel(HandleRef jarg1);

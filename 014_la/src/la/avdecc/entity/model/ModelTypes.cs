@@ -140,6 +140,16 @@ public class ClockDomainNodeDynamicModel : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_ClockDomainNodeDynamicModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
+public class ClockDomainNodeModels : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ClockDomainNodeModels(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(ClockDomainNodeModels obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~ClockDomainNodeModels() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_ClockDomainNodeModels(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
 public class ClockDomainNodeStaticModel : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
