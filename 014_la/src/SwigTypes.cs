@@ -3,6 +3,16 @@
 using System;
 using System.Runtime.InteropServices;
 
+public class AnsFileInfos : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AnsFileInfos(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AnsFileInfos obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~AnsFileInfos() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; atdeccAutomationPINVOKE.delete_AnsFileInfos(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
 public class AudioClusterNodeMap : IDisposable, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.controller.model.AudioClusterNode>> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;

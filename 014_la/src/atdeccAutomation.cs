@@ -57,4 +57,5 @@ public partial class atdeccAutomation {
         return result;
     }
     static atdeccAutomation() => ComObjectSelfAffectingThreading();
+    static partial void ComObjectSelfAffectingThreading();
 }

@@ -31,6 +31,8 @@ class atdeccAutomationPINVOKE {
   [DllImport(Library)] public static extern IntPtr TalkerIdentifications_getitem(HandleRef jarg1, ushort jarg2);
   [DllImport(Library)] public static extern void TalkerIdentifications_setitem(HandleRef jarg1, ushort jarg2, HandleRef jarg3);
   [DllImport(Library)] public static extern ulong TalkerIdentifications_size(HandleRef jarg1);
+  [DllImport(Library)] public static extern string clockSourceToString(int jarg1);
+  [DllImport(Library)] public static extern void delete_AnsFileInfos(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_ChannelMappings(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_StreamFormatVector(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_TalkerIdentifications(HandleRef jarg1);
@@ -38,6 +40,11 @@ class atdeccAutomationPINVOKE {
   [DllImport(Library)] public static extern void delete_la_atdeccAutomation_AutomationController(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_atdeccAutomation_AutomationController_Observer(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_atdeccAutomation_EntityConfiguration(HandleRef jarg1);
+  [DllImport(Library)] public static extern string errorToString(int jarg1);
+  [DllImport(Library)] public static extern IntPtr getAnsFileInfoFromJsonNetworkState(HandleRef jarg1, string jarg2, HandleRef jarg3, bool jarg4);
+  [DllImport(Library)] public static extern uint getInterfaceVersion();
+  [DllImport(Library)] public static extern string getVersion();
+  [DllImport(Library)] public static extern bool isCompatibleWithInterfaceVersion(uint jarg1);
   [DllImport(Library)] public static extern void la_atdeccAutomation_AutomationController_Observer_director_connect(HandleRef jarg1, global::la.atdeccAutomation.AutomationController.Observer.SwigDelegateObserver_0 jarg2, global::la.atdeccAutomation.AutomationController.Observer.SwigDelegateObserver_1 jarg3, global::la.atdeccAutomation.AutomationController.Observer.SwigDelegateObserver_2 jarg4, global::la.atdeccAutomation.AutomationController.Observer.SwigDelegateObserver_3 jarg5, global::la.atdeccAutomation.AutomationController.Observer.SwigDelegateObserver_4 jarg6, global::la.atdeccAutomation.AutomationController.Observer.SwigDelegateObserver_5 jarg7);
   [DllImport(Library)] public static extern void la_atdeccAutomation_AutomationController_Observer_onEntityConfigurationError(HandleRef jarg1, HandleRef jarg2, int jarg3);
   [DllImport(Library)] public static extern void la_atdeccAutomation_AutomationController_Observer_onEntityConfigurationErrorSwigExplicitObserver(HandleRef jarg1, HandleRef jarg2, int jarg3);
@@ -83,4 +90,7 @@ class atdeccAutomationPINVOKE {
   [DllImport(Library)] public static extern void la_atdeccAutomation_EntityConfiguration_setStreamPortInputAudioMappings(HandleRef jarg1, HandleRef jarg2);
   [DllImport(Library)] public static extern void la_atdeccAutomation_EntityConfiguration_setStreamPortOutputAudioMappings(HandleRef jarg1, HandleRef jarg2);
   [DllImport(Library)] public static extern IntPtr new_la_atdeccAutomation_AutomationController_Observer();
+  [DllImport(Library)] public static extern string pendingReasonToString(int jarg1);
+  [DllImport(Library)] public static extern string processingStepToString(int jarg1);
+  [DllImport(Library)] public static extern string statusToString(int jarg1);
 }
