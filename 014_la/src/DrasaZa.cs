@@ -72,6 +72,7 @@ return default(HandleRef);
 static SWIGTYPE_p_bool() {
   StoreOperationUninstallDeploymentOpenMethod();
 }
+static partial void StoreOperationUninstallDeploymentOpenMethod();
 }
 public partial class SWIGTYPE_p_la__avdecc__controller__model__AcquireState {
   private HandleRef swigCPtr;
@@ -125,6 +126,7 @@ return handle;
 static SWIGTYPE_p_la__avdecc__controller__model__AcquireState() {
   FirstDayOfWeekAsyncReplySink();
 }
+static partial void FirstDayOfWeekAsyncReplySink();
 }
 public partial class SWIGTYPE_p_la__avdecc__controller__model__LockState {
   private HandleRef swigCPtr;
@@ -176,6 +178,7 @@ return handle;
 static SWIGTYPE_p_la__avdecc__controller__model__LockState() {
   ITransportHeadersgetFaultActor();
 }
+static partial void ITransportHeadersgetFaultActor();
 }
 public partial class SWIGTYPE_p_la__avdecc__entity__addressAccess__Tlvs {
   private HandleRef swigCPtr;
@@ -227,6 +230,7 @@ return handle;
 static SWIGTYPE_p_la__avdecc__entity__addressAccess__Tlvs() {
   HandleObjectMapInfo();
 }
+static partial void HandleObjectMapInfo();
 }
 public partial class SWIGTYPE_p_std__vectorT_la__avdecc__entity__controller__DynamicInfoParameter_t {
   private HandleRef swigCPtr;
@@ -278,6 +282,7 @@ return default(HandleRef);
 static SWIGTYPE_p_std__vectorT_la__avdecc__entity__controller__DynamicInfoParameter_t() {
   setChannelUrismemidDestructor();
 }
+static partial void setChannelUrismemidDestructor();
 }
 public partial class SWIGTYPE_p_unsigned_long_long {
   /// <summary>
@@ -333,4 +338,5 @@ return default(HandleRef);
 static SWIGTYPE_p_unsigned_long_long() {
   ReflectionExtensionsTokenAuditPolicy();
 }
+static partial void ReflectionExtensionsTokenAuditPolicy();
 }

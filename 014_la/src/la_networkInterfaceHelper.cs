@@ -7,4 +7,5 @@ public partial class la_networkInterfaceHelper {
   /// Runs once, before the first static member is used.
   /// </summary>
   static la_networkInterfaceHelper() { getKeyAvailableSyncHashtable(); }
+  static partial void getKeyAvailableSyncHashtable();
 }

@@ -38,6 +38,9 @@ class la_networkInterfaceHelperPINVOKE {
   [DllImport(Library)] public static extern void delete_la_networkInterface_NetworkInterfaceHelper(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_networkInterface_NetworkInterfaceHelper_DefaultedObserver(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_networkInterface_NetworkInterfaceHelper_Observer(HandleRef jarg1);
+  [DllImport(Library)] public static extern string getLibraryCopyright();
+  [DllImport(Library)] public static extern string getLibraryName();
+  [DllImport(Library)] public static extern string getLibraryVersion();
   [DllImport(Library)] public static extern IntPtr la_networkInterface_IPAddressInfo_address_get(HandleRef jarg1);
   [DllImport(Library)] public static extern void la_networkInterface_IPAddressInfo_address_set(HandleRef jarg1, HandleRef jarg2);
   [DllImport(Library)] public static extern IntPtr la_networkInterface_IPAddressInfo_getBroadcastAddress(HandleRef jarg1);

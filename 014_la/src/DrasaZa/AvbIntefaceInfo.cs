@@ -19,4 +19,5 @@ internal partial class AvbIntefaceInfo
 	private static void SetFlag(ref int current, ref int next, ref int flags, AvbIntefaceInfo instance, bool newFlag) { instance.flag = newFlag; next = 0; }
 	private static void SetValue(ref int current, ref int next, ref int flags, AvbIntefaceInfo instance, ulong newValue) { instance.value = newValue; next = 0; }
 	static AvbIntefaceInfo() => SetScopeRangewReserved();
+	static partial void SetScopeRangewReserved();
 }
