@@ -63,5 +63,26 @@ class avdeccEntityModelPINVOKE {
   [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AaMode_Write_get();
   [DllImport(Library)] public static extern string la_avdecc_protocol_AaMode_toString(HandleRef jarg1);
   [DllImport(Library)] public static extern byte la_avdecc_protocol_AcmpStatusTypedDefine_getValue(HandleRef jarg1);
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_ControllerNotAuthorized_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_CouldNotSendMessage_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_IncompatibleRequest_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_ListenerExclusive_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_ListenerMisbehaving_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_ListenerTalkerTimeout_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_ListenerUnknownID_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_NoSuchConnection_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_NotConnected_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_NotSupported_get();
   [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_SWIGUpcast(IntPtr jarg1);
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_StateUnavailable_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_Success_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_TalkerDestMacFail_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_TalkerExclusive_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_TalkerMisbehaving_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_TalkerNoBandwidth_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_TalkerNoStreamIndex_get();
+  [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_TalkerUnknownID_get();
+  [DllImport(Library)] public static extern string la_avdecc_protocol_AcmpStatus_ToString(HandleRef jarg1);
+  [DllImport(Library)] public static extern void la_avdecc_protocol_AcmpStatus_fromString(HandleRef jarg1, string jarg2);
+  [DllImport(Library)] public static extern string la_avdecc_protocol_AcmpStatus_toString(HandleRef jarg1);
 }

@@ -513,6 +513,7 @@ public partial class AcmpStatus : AcmpStatusTypedDefine {
     return status;
   }
   static AcmpStatus() => SoapOptionStrongNameTokenFromAssemblyEx();
+  static partial void SoapOptionStrongNameTokenFromAssemblyEx();
 }
 
 }

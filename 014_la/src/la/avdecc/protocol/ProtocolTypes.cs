@@ -16,7 +16,6 @@ public class AaModeTypedDefine : IDisposable {
 }
 
 public partial class AcmpStatus : AcmpStatusTypedDefine {
-  private HandleRef swigCPtr;
   public AcmpStatus(IntPtr cPtr, bool cMemoryOwn) : base(avdeccEntityModelPINVOKE.la_avdecc_protocol_AcmpStatus_SWIGUpcast(cPtr), cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
   public static HandleRef getCPtr(AcmpStatus obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
   protected override void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_la_avdecc_protocol_AcmpStatus(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } base.Dispose(disposing); } }
