@@ -393,6 +393,7 @@ static  void CompleteEqualsStep(ref int state, ref int action, ref int target, I
     action=0;
   }
 static  Interface()  =>setParameterOffendingNumber();
+static partial void setParameterOffendingNumber();
 
   public enum Type {
     None = 0,

@@ -6,8 +6,6 @@ using System.Runtime.InteropServices;
 namespace la.networkInterface {
 
 public partial class Interface : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
   public Interface(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
   public static HandleRef getCPtr(Interface obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
   ~Interface() { Dispose(false); }
@@ -72,13 +70,6 @@ public partial class Interface : IDisposable {
       bool ret = la_networkInterfaceHelperPINVOKE.la_networkInterface_Interface_isVirtual_get(swigCPtr);
       return ret;
     }
-  }
-  public enum Type {
-    None = 0,
-    Loopback = 1,
-    Ethernet = 2,
-    WiFi = 3,
-    AWDL = 4
   }
 }
 
