@@ -5,9 +5,6 @@ using System.Runtime.InteropServices;
 
 namespace la.avdecc.controller.model {
   public partial class EntityModelVisitor : IDisposable {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public EntityModelVisitor(IntPtr cPtr, bool cMemoryOwn) {
       swigCMemOwn = cMemoryOwn;
@@ -203,6 +200,13 @@ namespace la.avdecc.controller.model {
     public virtual void visit(ControlledEntity entity, ConfigurationNode grandParent, RedundantStreamNode parent, StreamOutputNode node) {
       avdeccControllerPINVOKE.la_avdecc_controller_model_EntityModelVisitor_visit__SWIG_32(swigCPtr, ControlledEntity.getCPtr(entity), ConfigurationNode.getCPtr(grandParent), RedundantStreamNode.getCPtr(parent), StreamOutputNode.getCPtr(node));
       if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    // Wires the overridden visits to the native director; its steps are in ControllerModel.cs.
+    partial void SwigDirectorConnect();
+
+    private void SwigDirectorMethodvisit__SWIG_32(IntPtr entity, IntPtr grandParent, IntPtr parent, IntPtr node) {
+      visit(entity == IntPtr.Zero ? null : new ControlledEntity(entity, false), grandParent == IntPtr.Zero ? null : new ConfigurationNode(grandParent, false), parent == IntPtr.Zero ? null : new RedundantStreamNode(parent, false), new StreamOutputNode(node, false));
     }
   }
 }
