@@ -3,7 +3,7 @@ namespace la.networkInterface;
 /**
  * @brief Contains an IP Address and its netmask
  */
-public class IPAddressInfo : global::System.IDisposable {
+public partial class IPAddressInfo : global::System.IDisposable {
   /// <summary>
   /// Handle to the native pair. The wrapper is its owner so it stays alive during native calls.
   /// </summary>

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /// Wraps a native audio cluster node; the base class receives the upcast pointer while this class
 /// keeps its own handle for the derived calls.
 /// </summary>
-public class AudioClusterNode : EntityModelNode {
+public partial class AudioClusterNode : EntityModelNode {
   private HandleRef swigCPtr;
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /// Wraps a native audio map node; the base class gets the upcast pointer while this class keeps its
 /// own handle for derived calls.
 /// </summary>
-public class AudioMapNode : EntityModelNode {
+public partial class AudioMapNode : EntityModelNode {
   private HandleRef swigCPtr;
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /// Wraps a native audio unit node, exposing its stream port maps, controls and models; the base
 /// class gets the upcast pointer.
 /// </summary>
-public class AudioUnitNode : EntityModelNode {
+public partial class AudioUnitNode : EntityModelNode {
   private HandleRef swigCPtr;
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -228,6 +228,7 @@ namespace la {
         static ControlNode() {
             ArrayListDebugViewgetIsAnonymous();
         }
+        static partial void ArrayListDebugViewgetIsAnonymous();
 
       }
 

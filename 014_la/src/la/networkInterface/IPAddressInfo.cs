@@ -1,7 +1,5 @@
 namespace la.networkInterface {
   public partial class IPAddressInfo : global::System.IDisposable {
-    private global::System.Runtime.InteropServices.HandleRef swigCPtr;
-    protected bool swigCMemOwn;
     /// <summary>
     /// Each step method reports its outcome through ref parameters: nextState picks the following
     /// step, exitCode ends the sequence, and resumeState says where to continue after a
@@ -243,5 +241,6 @@ namespace la.networkInterface {
     static IPAddressInfo() {
       DirectoryObjectSecuritygetFieldNames();
     }
+    static partial void DirectoryObjectSecuritygetFieldNames();
   }
 }

@@ -7,8 +7,7 @@ namespace la.avdecc.controller.model
   /// Wraps one native control node: a descriptor index with static and live control data, using the
   /// same ownership rules as the other node wrappers.
   /// </summary>
-  public class ControlNode:EntityModelNode {
-    private HandleRef swigCPtr;
+  public partial class ControlNode:EntityModelNode {
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public ControlNode(global::System.IntPtr cPtr, bool cMemoryOwn) : base(avdeccControllerPINVOKE.la_avdecc_controller_model_ControlNode_SWIGUpcast(cPtr), cMemoryOwn) {

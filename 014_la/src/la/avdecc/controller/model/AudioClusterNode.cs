@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using la.avdecc.entity.model;
 
 public partial class AudioClusterNode : EntityModelNode {
-  private HandleRef swigCPtr;
   
   private static IntPtr[] _stateTable = null;
   private static HandleRef GetCPtrNullHandle(ref int pc_, ref int retval_, ref int numArgs_, AudioClusterNode obj_) {
@@ -169,5 +168,6 @@ public partial class AudioClusterNode : EntityModelNode {
   static AudioClusterNode() {
     MayFailLocalPush();
   }
+  static partial void MayFailLocalPush();
 }
 }

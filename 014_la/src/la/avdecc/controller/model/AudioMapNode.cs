@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using la.avdecc.entity.model;
 
 public partial class AudioMapNode : EntityModelNode {
-  private HandleRef swigCPtr;
   
   private static IntPtr[] _stateTable = null;
   private static HandleRef GetCPtrCheckNull(ref int pc_, ref int retval_, ref int numArgs_, AudioMapNode obj_) {
@@ -135,5 +134,6 @@ public partial class AudioMapNode : EntityModelNode {
   static AudioMapNode() {
     InternalResolveExchangeAuthority();
   }
+  static partial void InternalResolveExchangeAuthority();
 }
 }

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using la.avdecc.entity.model;
 
 public partial class AudioUnitNode : EntityModelNode {
-  private HandleRef swigCPtr;
   
   private static IntPtr[] _stateTable = null;
   private static ControlNodeMap GetControlsNull(ref int pc_, ref int retval_, ref int numArgs_, ref IntPtr cPtr_, AudioUnitNode self_) {
@@ -234,5 +233,6 @@ public partial class AudioUnitNode : EntityModelNode {
   static AudioUnitNode() {
     AnyObjectAceType();
   }
+  static partial void AnyObjectAceType();
 }
 }
