@@ -1264,6 +1264,7 @@ pendingFlag=1;
         }
 
         static IPAddressInfos() => NowsetSoapAction();
+        static partial void NowsetSoapAction();
 
   public sealed partial class IPAddressInfosEnumerator : System.Collections.IEnumerator, IEnumerator<la.networkInterface.IPAddressInfo>
     , IDisposable {
@@ -1406,5 +1407,6 @@ nullFlag=1;
             next=target;
         }
 static IPAddressInfosEnumerator() => OSVERSIONINFOEXgetRegisteredChannels();
+static partial void OSVERSIONINFOEXgetRegisteredChannels();
   }
 }

@@ -480,8 +480,6 @@ public class Handler_bool_boolNative : IDisposable {
 }
 
 public partial class IPAddressInfos : IDisposable, global::System.Collections.Generic.IEnumerable<la.networkInterface.IPAddressInfo> {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
   public IPAddressInfos(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
   public static HandleRef getCPtr(IPAddressInfos obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
   ~IPAddressInfos() { Dispose(false); }
@@ -495,12 +493,64 @@ public partial class IPAddressInfos : IDisposable, global::System.Collections.Ge
     if (la_networkInterfaceHelperPINVOKE.SWIGPendingException.Pending) throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
+  public la.networkInterface.IPAddressInfo this[int index] {
+    get { return getitem(index); }
+  }
+  public uint size() { return la_networkInterfaceHelperPINVOKE.IPAddressInfos_size(swigCPtr); }
+  public uint capacity() { return la_networkInterfaceHelperPINVOKE.IPAddressInfos_capacity(swigCPtr); }
+  public void reserve(uint n) { la_networkInterfaceHelperPINVOKE.IPAddressInfos_reserve(swigCPtr, n); }
+  public bool empty() { return la_networkInterfaceHelperPINVOKE.IPAddressInfos_empty(swigCPtr); }
+  public void Add(la.networkInterface.IPAddressInfo x) {
+    la_networkInterfaceHelperPINVOKE.IPAddressInfos_Add(swigCPtr, la.networkInterface.IPAddressInfo.getCPtr(x));
+    if (la_networkInterfaceHelperPINVOKE.SWIGPendingException.Pending) throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public void setitem(int index, la.networkInterface.IPAddressInfo val) {
+    la_networkInterfaceHelperPINVOKE.IPAddressInfos_setitem(swigCPtr, index, la.networkInterface.IPAddressInfo.getCPtr(val));
+    if (la_networkInterfaceHelperPINVOKE.SWIGPendingException.Pending) throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
+  }
+  public la.networkInterface.IPAddressInfo getitemcopy(int index) {
+    la.networkInterface.IPAddressInfo ret = new la.networkInterface.IPAddressInfo(la_networkInterfaceHelperPINVOKE.IPAddressInfos_getitemcopy(swigCPtr, index), true);
+    if (la_networkInterfaceHelperPINVOKE.SWIGPendingException.Pending) throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+  public void CopyTo(la.networkInterface.IPAddressInfo[] array) { CopyTo(0, array, 0, Count); }
+  public void CopyTo(int index, la.networkInterface.IPAddressInfo[] array, int arrayIndex, int count) {
+    for (int i = 0; i < count; i++)
+      array.SetValue(getitemcopy(index + i), arrayIndex + i);
+  }
   public global::System.Collections.Generic.IEnumerator<la.networkInterface.IPAddressInfo> GetEnumerator() {
     for (int index = 0; index < Count; index++)
       yield return getitem(index);
   }
   global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
     return GetEnumerator();
+  }
+  public sealed partial class IPAddressInfosEnumerator {
+    public IPAddressInfosEnumerator(IPAddressInfos collection) {
+      collectionRef = collection;
+      currentIndex = -1;
+      currentObject = null;
+      currentSize = collectionRef.Count;
+    }
+    public la.networkInterface.IPAddressInfo Current {
+      get {
+        if (currentIndex == -1 || currentIndex > currentSize - 1 || currentObject == null) throw new InvalidOperationException();
+        return (la.networkInterface.IPAddressInfo)currentObject;
+      }
+    }
+    object global::System.Collections.IEnumerator.Current { get { return Current; } }
+    public bool MoveNext() {
+      int size = collectionRef.Count;
+      bool moveOkay = (currentIndex + 1 < size) && (size == currentSize);
+      if (moveOkay) { currentIndex++; currentObject = collectionRef.getitem(currentIndex); } else { currentObject = null; }
+      return moveOkay;
+    }
+    public void Reset() {
+      currentIndex = -1;
+      currentObject = null;
+      if (collectionRef.Count != currentSize) throw new InvalidOperationException();
+    }
+    public void Dispose() { currentIndex = -1; currentObject = null; }
   }
 }
 

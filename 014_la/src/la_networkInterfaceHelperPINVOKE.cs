@@ -20,8 +20,25 @@ class la_networkInterfaceHelperPINVOKE {
   [DllImport(Library)] static extern void SWIGRegisterExceptionArgumentCallbacks_la_networkInterfaceHelper(SwigCallbacks.ExceptionArgumentDelegate argumentDelegate, SwigCallbacks.ExceptionArgumentDelegate argumentNullDelegate, SwigCallbacks.ExceptionArgumentDelegate argumentOutOfRangeDelegate);
   [DllImport(Library)] static extern void SWIGRegisterStringCallback_la_networkInterfaceHelper(SwigCallbacks.SWIGStringDelegate stringDelegate);
 
+  [DllImport(Library)] public static extern void IPAddressInfos_Add(HandleRef jarg1, HandleRef jarg2);
+  [DllImport(Library)] public static extern void IPAddressInfos_AddRange(HandleRef jarg1, HandleRef jarg2);
+  [DllImport(Library)] public static extern void IPAddressInfos_Clear(HandleRef jarg1);
+  [DllImport(Library)] public static extern IntPtr IPAddressInfos_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+  [DllImport(Library)] public static extern void IPAddressInfos_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport(Library)] public static extern void IPAddressInfos_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport(Library)] public static extern void IPAddressInfos_RemoveAt(HandleRef jarg1, int jarg2);
+  [DllImport(Library)] public static extern void IPAddressInfos_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+  [DllImport(Library)] public static extern IntPtr IPAddressInfos_Repeat(HandleRef jarg1, int jarg2);
+  [DllImport(Library)] public static extern void IPAddressInfos_Reverse__SWIG_0(HandleRef jarg1);
+  [DllImport(Library)] public static extern void IPAddressInfos_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+  [DllImport(Library)] public static extern void IPAddressInfos_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport(Library)] public static extern uint IPAddressInfos_capacity(HandleRef jarg1);
+  [DllImport(Library)] public static extern bool IPAddressInfos_empty(HandleRef jarg1);
   [DllImport(Library)] public static extern IntPtr IPAddressInfos_getitem(HandleRef jarg1, int jarg2);
-  [DllImport(Library)] public static extern int IPAddressInfos_size(HandleRef jarg1);
+  [DllImport(Library)] public static extern IntPtr IPAddressInfos_getitemcopy(HandleRef jarg1, int jarg2);
+  [DllImport(Library)] public static extern void IPAddressInfos_reserve(HandleRef jarg1, uint jarg2);
+  [DllImport(Library)] public static extern void IPAddressInfos_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport(Library)] public static extern uint IPAddressInfos_size(HandleRef jarg1);
   [DllImport(Library)] public static extern byte MacAddress_getitem(HandleRef jarg1, int jarg2);
   [DllImport(Library)] public static extern int MacAddress_size(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_Gateways(HandleRef jarg1);
