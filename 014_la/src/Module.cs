@@ -1,6 +1,4 @@
-using DrasaZa.Network;
 using NLog;
-using DrasaZa.Services.NameLookup;
 
 internal class Module
 {

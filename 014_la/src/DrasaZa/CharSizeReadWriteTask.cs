@@ -1,8 +1,5 @@
 using System.Net.Sockets;
  
-using Aim.Data;
-using Aim.Portable.Logging;
-using Aim.ObjectMonitoring;
 
 namespace DrasaZa
 {

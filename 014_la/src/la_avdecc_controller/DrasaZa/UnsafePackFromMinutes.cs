@@ -1,7 +1,6 @@
 using System.Net.NetworkInformation;
 
 
-using avdecc_lib;
 using NLog;
 
 namespace la_avdecc_controller.DrasaZa
