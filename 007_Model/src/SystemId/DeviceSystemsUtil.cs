@@ -1,5 +1,4 @@
 using System;
-using Common.Models.Measurements;
 
 namespace Model.SystemId;
 
@@ -76,4 +75,6 @@ public static partial class DeviceSystemsUtil
 		// Runs once, before any member of the class is first used.
 		ReturnMessageEventResetMode();
 	}
+
+	static partial void ReturnMessageEventResetMode();
 }
