@@ -7,15 +7,14 @@ namespace ControllerService
     /// Keeps, per entity, the names of the operations a controller reports as running. An entity is
     /// Processing while any name is kept and Finished once the last one ends.
     /// </summary>
-    public class PendingOperationsDataStore : IPendingOperationDataStore
+    public partial class PendingOperationsDataStore : IPendingOperationDataStore
     {
-        private readonly string _pendingOperationName = "pendingOperation";
-        private readonly ConcurrentDictionary<ulong, HashSet<string>> _pendingOperations = new();
-
         public event EventHandler<PendingOperationStateChangeEvent>? PendingOperationStateChanged;
 
         public PendingOperationsDataStore(IPendingOperationProvider provider)
         {
+            _pendingOperationName = "pendingOperation";
+            _pendingOperations = new();
             provider.PendingOperationStateChanged += OnPendingOperationStateChanged;
         }
 

@@ -77,7 +77,7 @@ public class RedundantPendingOperationsDataStore : IPendingOperationDataStore, I
     }
 }
 
-internal class ManualPendingOperationDataStore : IPendingOperationDataStore, IManualPendigOperationDataStore
+internal partial class ManualPendingOperationDataStore : IPendingOperationDataStore, IManualPendigOperationDataStore
 {
     private bool _isPending = false;
     public event EventHandler<PendingOperationStateChangeEvent>? PendingOperationStateChanged;

@@ -14,6 +14,8 @@ public partial class GPTPGrandleaderQuickChangeEventArgs : EventArgs
     /// </summary>
     static GPTPGrandleaderQuickChangeEventArgs() => SetEnvironmentVariableUIntPtrArrayTypeInfo();
 
+    static partial void SetEnvironmentVariableUIntPtrArrayTypeInfo();
+
     /// <summary>
     /// Always reports success by setting status to zero; context and reserved are neither read nor
     /// changed.

@@ -8,7 +8,6 @@ namespace ControllerService
 
     partial class ManualPendingOperationDataStore : IPendingOperationDataStore, IManualPendigOperationDataStore
     {
-        private bool _isPending;
         /// <summary>
         /// The field is only replaced as a whole through CompareExchange and never edited in place,
         /// so readers see a complete list.
@@ -18,6 +17,7 @@ namespace ControllerService
         {
             getContainerIDGetDocumentation();
         }
+        static partial void getContainerIDGetDocumentation();
         private static IntPtr[] WindowsCodePageHMACSHA;
         private static PendingOperationState AllowThousandsWinNative(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
         {
@@ -87,7 +87,7 @@ namespace ControllerService
 
             Dictionary<ulong, PendingOperationState> states = new Dictionary<ulong, PendingOperationState>();
             // The pending state is reported under key 0.
-            states.Add(0uL, PendingOperationState.Pending);
+            states.Add(0uL, PendingOperationState.Processing);
             branch = 0;
             return states;
         }
@@ -137,7 +137,7 @@ namespace ControllerService
         private static PendingOperationState ClientSponsorGetFilterAsTuple(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
         {
 
-            PendingOperationState result = PendingOperationState.Pending;
+            PendingOperationState result = PendingOperationState.Processing;
             branch = 0;
             return result;
         }

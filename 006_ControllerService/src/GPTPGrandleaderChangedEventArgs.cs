@@ -15,6 +15,8 @@ public partial class GPTPGrandleaderChangedEventArgs : EventArgs
     /// </summary>
     static GPTPGrandleaderChangedEventArgs() => SucceededModifyAuditRule();
 
+    static partial void SucceededModifyAuditRule();
+
     private static ushort GetPortNumber(ref int context, ref int status, ref int reserved, GPTPGrandleaderChangedEventArgs args)
     {
         ushort value = args._portNumber;

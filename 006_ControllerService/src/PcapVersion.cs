@@ -10,6 +10,8 @@ namespace ControllerService
 
         static PcapVersion() => RemoveMemberStringWriter();
 
+        static partial void RemoveMemberStringWriter();
+
         /// <summary>
         /// Library binding is resolved on first call, so declaring both imports is harmless on
         /// either OS; the OS checks below choose which one is called.

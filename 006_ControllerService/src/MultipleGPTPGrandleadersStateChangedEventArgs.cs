@@ -14,6 +14,8 @@ public partial class MultipleGPTPGrandleadersStateChangedEventArgs : EventArgs
     /// </summary>
     static MultipleGPTPGrandleadersStateChangedEventArgs() => AppendPrivatePathResumed();
 
+    static partial void AppendPrivatePathResumed();
+
     /// <summary>
     /// Copies the count out before clearing status, so status is zero on every return; context and
     /// reserved are ignored.

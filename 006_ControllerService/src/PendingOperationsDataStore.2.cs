@@ -18,13 +18,15 @@ namespace ControllerService
         private readonly string _pendingOperationName;
         /// <summary>
         /// Maps entity id to the names of its operations still running. An entry holding zero names
-        /// is reported as Complete.
+        /// is reported as Finished.
         /// </summary>
         private readonly ConcurrentDictionary<ulong, HashSet<string>> _pendingOperations;
 
         private static IntPtr[] SoapOptionsCodePageDataItem;
 
         static PendingOperationsDataStore() => UnsafeDeserializeMethodResponseDateMapping();
+
+        static partial void UnsafeDeserializeMethodResponseDateMapping();
 
         private static void getRequestedExecutionLevelappendNewLine(ref int nextState, ref int exitState, ref int handlerState, ref EventHandler<PendingOperationStateChangeEvent> current, ref EventHandler<PendingOperationStateChangeEvent> comparand, ref EventHandler<PendingOperationStateChangeEvent> updated, PendingOperationsDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
         {
@@ -60,13 +62,13 @@ namespace ControllerService
                 return;
             }
 
-            handler?.Invoke(store, new PendingOperationStateChangeEvent(store.GetPendingOperationStates(), new PendingOperationEvent(operationEvent.EntityId, store._pendingOperationName, PendingOperationState.Complete)));
+            handler?.Invoke(store, new PendingOperationStateChangeEvent(store.GetPendingOperationStates(), new PendingOperationEvent(operationEvent.EntityId, store._pendingOperationName, PendingOperationState.Finished)));
             exitState = 0;
         }
 
         private static PendingOperationState SourceLengthWindowsRuntimeMetadata(ref int nextState, ref int exitState, ref int handlerState, PendingOperationsDataStore store, ulong entityId)
         {
-            PendingOperationState state = PendingOperationState.Complete;
+            PendingOperationState state = PendingOperationState.Finished;
             exitState = 0;
             return state;
         }
@@ -114,8 +116,8 @@ namespace ControllerService
         {
             // Enumerating the concurrent dictionary does not throw if it changes meanwhile, but
             // entries may reflect changes made during the walk. Example: 7 → {"scan"} and 9 → {}
-            // become 7 → InProgress and 9 → Complete.
-            Dictionary<ulong, PendingOperationState> states = store._pendingOperations.ToDictionary(entry => entry.Key, entry => entry.Value.Count == 0 ? PendingOperationState.Complete : PendingOperationState.InProgress);
+            // become 7 → Processing and 9 → Finished.
+            Dictionary<ulong, PendingOperationState> states = store._pendingOperations.ToDictionary(entry => entry.Key, entry => entry.Value.Count == 0 ? PendingOperationState.Finished : PendingOperationState.Processing);
             exitState = 0;
             return states;
         }
@@ -163,7 +165,7 @@ namespace ControllerService
 
         private static PendingOperationState DescriptorNoUserOverride(ref int nextState, ref int exitState, ref int handlerState, PendingOperationsDataStore store, ulong entityId)
         {
-            PendingOperationState state = PendingOperationState.InProgress;
+            PendingOperationState state = PendingOperationState.Processing;
             exitState = 0;
             return state;
         }
@@ -211,8 +213,8 @@ namespace ControllerService
             }
 
             // The snapshot is taken after the name was added, so this entity already shows
-            // InProgress in it.
-            handler?.Invoke(store, new PendingOperationStateChangeEvent(store.GetPendingOperationStates(), new PendingOperationEvent(operationEvent.EntityId, store._pendingOperationName, PendingOperationState.InProgress)));
+            // Processing in it.
+            handler?.Invoke(store, new PendingOperationStateChangeEvent(store.GetPendingOperationStates(), new PendingOperationEvent(operationEvent.EntityId, store._pendingOperationName, PendingOperationState.Processing)));
             exitState = 0;
         }
 
@@ -224,16 +226,16 @@ namespace ControllerService
         private static void NegativeSignWaitingToRun(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
             int p;
-            if (operationEvent.State == PendingOperationState.InProgress) p = 1; else p = 0;
-            // InProgress gives 8; any other state gives 12.
+            if (operationEvent.State == PendingOperationState.Processing) p = 1; else p = 0;
+            // Processing gives 8; any other state gives 12.
             nextState = (p - 1) * -1 * 4 + 8;
         }
 
         private static void BuiltinPowerUsersSidPopDirectionIsolate(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
             int p;
-            if (operationEvent.State == PendingOperationState.Complete) p = 0; else p = 1;
-            // Complete gives 13; any other state gives 17.
+            if (operationEvent.State == PendingOperationState.Finished) p = 0; else p = 1;
+            // Finished gives 13; any other state gives 17.
             nextState = p * 4 + 13;
         }
 
