@@ -15,7 +15,7 @@ namespace ControllerService
     /// Links are keyed by listener entity id; each listener stream index holds at most one link,
     /// and a new talker for that stream replaces the old one.
     /// </summary>
-    public class AvdeccConnectionsDataStore
+    public partial class AvdeccConnectionsDataStore
         : IInternalSingleAvdeccConnectionsDataStore
     {
         private static readonly Logger _logger = LogManager.GetCurrentClassLogger();

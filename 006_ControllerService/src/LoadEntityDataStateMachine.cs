@@ -9,7 +9,7 @@ using NLog;
 
 namespace ControllerService;
 
-public class LoadEntityDataStateMachine : IPendingOperationDataStore
+public partial class LoadEntityDataStateMachine : IPendingOperationDataStore
 {
     private enum LoadEntityState
     {

@@ -1,3 +1,4 @@
+using ControllerService.Datastore;
 using ControllerService.Internal;
 using ControllerServiceModel.Datastore;
 
