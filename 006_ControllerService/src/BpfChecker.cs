@@ -3,7 +3,7 @@ using System.Diagnostics;
 
 namespace ControllerService
 {
-    public static class BpfChecker
+    public static partial class BpfChecker
     {
         private static Logger _logger = LogManager.GetCurrentClassLogger();
 

@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace ControllerService
 {
-    public class UnixFileInfo
+    public partial class UnixFileInfo
     {
         [DllImport("libc")]
         private static extern uint getuid();

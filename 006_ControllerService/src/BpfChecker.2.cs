@@ -13,7 +13,6 @@ namespace ControllerService;
 
 public static partial class BpfChecker
 {
-    private static Logger _logger;
     private static nint[] StateTable;
 
     private static Task SearchStepToEnd(ref int state, ref int returnState, ref int exitState, Exception error, ref object boxedResult, ref string fileName, ref string rootPath, ref string candidatePath, ref int counter, ref Span<string> parts, ref List<string> directories, ref List<string>.Enumerator directoryEnumerator, ref string directoryName, ref CancellationToken cancellationToken)
@@ -168,6 +167,9 @@ public static partial class BpfChecker
         public static Func<FileInfo, string> FullNameSelector;
         public static Func<string, bool> ValueFilter;
         public static Func<KeyValuePair<string, string>, bool> EntryFilter;
+        // The two lambda bodies exist nowhere; their delegates are never filled.
+        public Func<string, bool> MatchesValue;
+        public Func<KeyValuePair<string, string>, bool> MatchesEntry;
         private static nint[] StateTable;
 
         private static string GetFullName(ref int state, ref int returnState, ref int exitState, FileInfo file)
@@ -191,30 +193,6 @@ public partial class UnixFileInfo
     // 使用系统调用: getuid(), stat(), getgroups()
 
     private static nint[] StateTable;
-
-    [DllImport("libc", EntryPoint = "getuid")]
-    private static extern uint getuid();
-
-    /// <summary>
-    /// SetLastError keeps errno from stat readable after the call.
-    /// </summary>
-    [DllImport("libc", EntryPoint = "stat", CharSet = CharSet.Ansi, SetLastError = true)]
-    private static extern int stat(string path, out Stat buf);
-
-    /// <summary>
-    /// Called with size 0, getgroups returns the group count without filling the list.
-    /// </summary>
-    [DllImport("libc", EntryPoint = "getgroups", SetLastError = true)]
-    private static extern int getgroups(int size, uint[] list);
-
-    [DllImport("libc", EntryPoint = "getgrgid", SetLastError = true)]
-    private static extern nint getgrgid(uint gid);
-
-    /// <summary>
-    /// strerror returns a pointer to a libc-owned string, so the caller must not free it.
-    /// </summary>
-    [DllImport("libc", EntryPoint = "strerror")]
-    private static extern nint strerror(int errnum);
 
     private static int GetGroupIdStep(ref int state, ref int returnState, ref int exitState, ref Stat fileStat, ref string errorText, ref object boxedResult, string path)
     {
@@ -440,40 +418,5 @@ public partial class UnixFileInfo
         InitializeStateTable();
     }
 
-    /// <summary>
-    /// The fields follow struct group in order (name, password, gid, member list), so
-    /// PtrToStructure can read gr_name.
-    /// </summary>
-    public struct Group
-    {
-        public nint gr_name;
-        public nint gr_passwd;
-        public uint gr_gid;
-        public nint gr_mem;
-    }
-
-    /// <summary>
-    /// stat fills this structure through the out parameter, and only st_gid is read from it.
-    /// </summary>
-    public struct Stat
-    {
-        public int st_dev;
-        public uint st_ino;
-        public ushort st_mode;
-        public ushort st_nlink;
-        public uint st_uid;
-        public uint st_gid;
-        public ulong st_rdev;
-        public long st_size;
-        public long st_blksize;
-        public long st_blocks;
-        public long st_atime;
-        public long st_atimensec;
-        public long st_mtime;
-        public long st_mtimensec;
-        public long st_ctime;
-        public long st_ctimensec;
-        public long st_birthtime;
-        public long st_birthtimensec;
-    }
+    static partial void InitializeStateTable();
 }
