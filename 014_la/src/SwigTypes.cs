@@ -389,6 +389,74 @@ public class Gateways : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; la_networkInterfaceHelperPINVOKE.delete_Gateways(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
+public partial class Handler_UniqueIdentifier_AemCommandStatusNative : IDisposable {
+  ~Handler_UniqueIdentifier_AemCommandStatusNative() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_Handler_UniqueIdentifier_AemCommandStatusNative(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public void Invoke(la.avdecc.entity.controller.Interface arg0, la.avdecc.UniqueIdentifier arg1, la.avdecc.entity.LocalEntity.AemCommandStatus status) {
+    avdeccPINVOKE.Handler_UniqueIdentifier_AemCommandStatusNative_Invoke(swigCPtr, la.avdecc.entity.controller.Interface.getCPtr(arg0), la.avdecc.UniqueIdentifier.getCPtr(arg1), (int)status);
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+  static partial void EnumPropertiesFSource();
+  sealed partial class InvokeClosure {
+    public void ip(la.avdecc.entity.controller.Interface i, la.avdecc.UniqueIdentifier u, la.avdecc.entity.LocalEntity.AemCommandStatus s) { instance.Invoke(i, u, s); }
+    static partial void DoesDefinitionMatchReferenceConfiguration();
+  }
+}
+
+public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_AvdeccFixedString : IDisposable {
+  internal static HandleRef getCPtr(Handler_UniqueIdentifier_AemCommandStatus_AvdeccFixedString obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~Handler_UniqueIdentifier_AemCommandStatus_AvdeccFixedString() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_Handler_UniqueIdentifier_AemCommandStatus_AvdeccFixedString(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  private void SwigDirectorMethodInvoke(IntPtr controller, IntPtr entityID, int status, IntPtr name) { Invoke((controller == IntPtr.Zero) ? null : new la.avdecc.entity.controller.Interface(controller, false), new la.avdecc.UniqueIdentifier(entityID, true), (la.avdecc.entity.LocalEntity.AemCommandStatus)status, new la.avdecc.entity.model.AvdeccFixedString(name, false)); }
+  public partial class Action : Handler_UniqueIdentifier_AemCommandStatus_AvdeccFixedString {
+    public Action(System.Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.AemCommandStatus, la.avdecc.entity.model.AvdeccFixedString> callback) { _callback = callback; }
+    protected override void Invoke(la.avdecc.entity.controller.Interface controller, la.avdecc.UniqueIdentifier entityID, la.avdecc.entity.LocalEntity.AemCommandStatus status, la.avdecc.entity.model.AvdeccFixedString name) { _callback?.Invoke(controller, entityID, status, name); }
+    protected override void unmanagedAlloc() { _handle = GCHandle.Alloc(this, GCHandleType.Normal); }
+    protected override void unmanagedRelease() { if (_handle.IsAllocated) _handle.Free(); }
+    static partial void THAIParameter();
+  }
+}
+
+public class Handler_UniqueIdentifier_AemCommandStatus_AvdeccFixedStringNative : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public Handler_UniqueIdentifier_AemCommandStatus_AvdeccFixedStringNative(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~Handler_UniqueIdentifier_AemCommandStatus_AvdeccFixedStringNative() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_Handler_UniqueIdentifier_AemCommandStatus_AvdeccFixedStringNative(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public Handler_UniqueIdentifier_AemCommandStatus_AvdeccFixedStringNative(Handler_UniqueIdentifier_AemCommandStatus_AvdeccFixedString handler) : this(avdeccPINVOKE.new_Handler_UniqueIdentifier_AemCommandStatus_AvdeccFixedStringNative(Handler_UniqueIdentifier_AemCommandStatus_AvdeccFixedString.getCPtr(handler)), true) {
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+}
+
+public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_AvdeccFixedString : IDisposable {
+  internal static HandleRef getCPtr(Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_AvdeccFixedString obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_AvdeccFixedString() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_AvdeccFixedString(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  private void SwigDirectorMethodInvoke(IntPtr controller, IntPtr entityID, int status, ushort configurationIndex, IntPtr name) { Invoke((controller == IntPtr.Zero) ? null : new la.avdecc.entity.controller.Interface(controller, false), new la.avdecc.UniqueIdentifier(entityID, true), (la.avdecc.entity.LocalEntity.AemCommandStatus)status, configurationIndex, new la.avdecc.entity.model.AvdeccFixedString(name, false)); }
+  public partial class Action : Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_AvdeccFixedString {
+    public Action(System.Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.AemCommandStatus, ushort, la.avdecc.entity.model.AvdeccFixedString> callback) { _callback = callback; }
+    protected override void Invoke(la.avdecc.entity.controller.Interface controller, la.avdecc.UniqueIdentifier entityID, la.avdecc.entity.LocalEntity.AemCommandStatus status, ushort configurationIndex, la.avdecc.entity.model.AvdeccFixedString name) { _callback?.Invoke(controller, entityID, status, configurationIndex, name); }
+    protected override void unmanagedAlloc() { _handle = GCHandle.Alloc(this, GCHandleType.Normal); }
+    protected override void unmanagedRelease() { if (_handle.IsAllocated) _handle.Free(); }
+  }
+}
+
+public class Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_AvdeccFixedStringNative : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_AvdeccFixedStringNative(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_AvdeccFixedStringNative() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_AvdeccFixedStringNative(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_AvdeccFixedStringNative(Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_AvdeccFixedString handler) : this(avdeccPINVOKE.new_Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_AvdeccFixedStringNative(Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_AvdeccFixedString.getCPtr(handler)), true) {
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+}
+
 public class Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMappingsNative : IDisposable {
   internal HandleRef swigCPtr;
   internal bool swigCMemOwn;
@@ -401,6 +469,33 @@ public class Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMapp
   /// Creates the native handler that the managed director takes its pointer from.
   /// </summary>
   public Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMappingsNative(Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMappings handler) : this(avdeccPINVOKE.new_Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMappingsNative(Handler_UniqueIdentifier_AemCommandStatus_StreamPortIndex_AudioMappings.getCPtr(handler)), true) {
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+}
+
+public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType : IDisposable {
+  internal static HandleRef getCPtr(Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  private void SwigDirectorMethodInvoke(IntPtr controller, IntPtr entityID, int status, IntPtr owningEntity, int descriptorType, ushort descriptorIndex) { Invoke((controller == IntPtr.Zero) ? null : new la.avdecc.entity.controller.Interface(controller, false), new la.avdecc.UniqueIdentifier(entityID, true), (la.avdecc.entity.LocalEntity.AemCommandStatus)(uint)status, new la.avdecc.UniqueIdentifier(owningEntity, true), (la.avdecc.entity.model.DescriptorType)(ushort)descriptorType, descriptorIndex); }
+  public partial class Action : Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType {
+    public Action(System.Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.AemCommandStatus, la.avdecc.UniqueIdentifier, la.avdecc.entity.model.DescriptorType, ushort> callback) { _callback = callback; }
+    protected override void Invoke(la.avdecc.entity.controller.Interface controller, la.avdecc.UniqueIdentifier entityID, la.avdecc.entity.LocalEntity.AemCommandStatus status, la.avdecc.UniqueIdentifier owningEntity, la.avdecc.entity.model.DescriptorType descriptorType, ushort descriptorIndex) { _callback?.Invoke(controller, entityID, status, owningEntity, descriptorType, descriptorIndex); }
+    protected override void unmanagedAlloc() { _handle = GCHandle.Alloc(this, GCHandleType.Normal); }
+    protected override void unmanagedRelease() { if (_handle.IsAllocated) _handle.Free(); }
+    static partial void ThreadStartExceptionTaskCanceledException();
+  }
+}
+
+public class Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorTypeNative : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorTypeNative(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorTypeNative() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorTypeNative(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorTypeNative(Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType handler) : this(avdeccPINVOKE.new_Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorTypeNative(Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType.getCPtr(handler)), true) {
     if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
   }
 }

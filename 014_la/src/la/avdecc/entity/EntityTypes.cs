@@ -79,6 +79,16 @@ public class LocalEntity : Entity {
   }
 }
 
+public class StreamFlags : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamFlags(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(StreamFlags obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~StreamFlags() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_StreamFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
 public enum TalkerCapability : ushort {
   Implemented = 1
 }

@@ -15,6 +15,10 @@ public class Delegate : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_controller_Delegate(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
+public partial class DefaultedDelegate : Delegate {
+  public DefaultedDelegate(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) { }
+}
+
 public class Handler_UniqueIdentifier_AemCommandStatus_ConfigurationIndex_StringsIndex_StringsDescriptorNative : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;

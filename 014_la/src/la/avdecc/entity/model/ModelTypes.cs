@@ -388,6 +388,13 @@ public class SamplingRate : IDisposable {
   public uint getValue() { return avdeccPINVOKE.la_avdecc_entity_model_SamplingRate_getValue(swigCPtr); }
 }
 
+public partial class StreamDescriptor : IDisposable {
+  ~StreamDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_la_avdecc_entity_model_StreamDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  static partial void getFlagsGCHandle();
+}
+
 public class StreamFormat : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
