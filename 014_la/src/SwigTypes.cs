@@ -345,6 +345,7 @@ public class DescriptorCounterArray : IDisposable {
   ~DescriptorCounterArray() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_DescriptorCounterArray(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public DescriptorCounterArray() : this(avdeccPINVOKE.new_DescriptorCounterArray(), true) { }
 }
 
 public class EntityCapabilities : IDisposable {
@@ -1031,6 +1032,7 @@ public class StreamInputCounterValidFlags : IDisposable {
   ~StreamInputCounterValidFlags() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_StreamInputCounterValidFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public StreamInputCounterValidFlags() : this(avdeccPINVOKE.new_StreamInputCounterValidFlags(), true) { }
 }
 
 public class StreamInputCounters : IDisposable, global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<la.avdecc.entity.StreamInputCounterValidFlag, uint>> {

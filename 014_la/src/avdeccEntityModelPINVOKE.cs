@@ -99,4 +99,6 @@ class avdeccEntityModelPINVOKE {
   [DllImport(Library)] public static extern string la_avdecc_protocol_AaMode_toString(HandleRef jarg1);
   [DllImport(Library)] public static extern byte la_avdecc_protocol_AcmpStatusTypedDefine_getValue(HandleRef jarg1);
   [DllImport(Library)] public static extern IntPtr la_avdecc_protocol_AcmpStatus_SWIGUpcast(IntPtr jarg1);
+  [DllImport(Library)] public static extern IntPtr new_la_avdecc_entity_model_AudioClusterDescriptor();
+  [DllImport(Library)] public static extern IntPtr new_la_avdecc_entity_model_StreamDescriptor();
 }

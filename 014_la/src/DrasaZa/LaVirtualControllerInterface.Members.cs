@@ -5,12 +5,11 @@ namespace DrasaZa
 {
     /// <summary>
     /// The members LaController uses. The replies to virtual entity commands exist only as steps
-    /// (LaVirtualControllerInterface.cs, left out), so no native interface stands behind this one
+    /// (LaVirtualControllerInterface.cs), so no native interface stands behind this one
     /// and the controller gets none for its virtual entities.
     /// </summary>
     public partial class LaVirtualControllerInterface : la.avdecc.entity.controller.Interface
     {
-        private readonly IVirtualControllerInterfaceDelegate _virtualControllerInterfaceDelegate;
         private readonly bool _isNative;
 
         public LaVirtualControllerInterface(IVirtualControllerInterfaceDelegate virtualControllerInterfaceDelegate, bool isNative)
@@ -32,5 +31,7 @@ namespace DrasaZa
         public void setInterfaceId(string interfaceId)
         {
         }
+
+        static partial void ComObjectCodePageIndex();
     }
 }

@@ -6,6 +6,7 @@ using la.avdecc.entity.model;
 using System;
 using std.chrono;
 using static la.avdecc.entity.LocalEntity;
+using AemCommandStatus = la.avdecc.entity.LocalEntity.AemCommandStatus;
 
 namespace DrasaZa
 {
@@ -144,7 +145,7 @@ namespace DrasaZa
         /// </summary>
         private static void ApplyStreamInputName(ref int position, ref int nextState, ref int errorState, System.Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, AemCommandStatus, System.UInt16, System.UInt16, la.avdecc.entity.model.AvdeccFixedString> handler, LaVirtualControllerInterface controller, la.avdecc.UniqueIdentifier entityId, System.UInt16 streamIndex, la.avdecc.entity.model.AvdeccFixedString name, System.UInt16 configurationIndex)
         {
-            handler(controller, entityId, controller._virtualControllerInterfaceDelegate.SetStreamInputName(entityId.getValue(), streamIndex, name.str()), configurationIndex, streamIndex, name);
+            handler(controller, entityId, (AemCommandStatus)controller._virtualControllerInterfaceDelegate.SetStreamInputName(entityId.getValue(), streamIndex, name.str()), configurationIndex, streamIndex, name);
             nextState = 0;
         }
 
@@ -280,7 +281,7 @@ namespace DrasaZa
         /// </summary>
         private static void ApplyConfiguration(ref int position, ref int nextState, ref int errorState, System.Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.AemCommandStatus, System.UInt16> handler, LaVirtualControllerInterface controller, la.avdecc.UniqueIdentifier entityId, System.UInt16 configurationIndex)
         {
-            handler(controller, entityId, controller._virtualControllerInterfaceDelegate.SetConfiguration(entityId.getValue(), configurationIndex), configurationIndex);
+            handler(controller, entityId, (AemCommandStatus)controller._virtualControllerInterfaceDelegate.SetConfiguration(entityId.getValue(), configurationIndex), configurationIndex);
             nextState = 0;
         }
 
@@ -460,7 +461,7 @@ namespace DrasaZa
         /// </summary>
         private static void ApplyStreamOutputName(ref int position, ref int nextState, ref int errorState, System.Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, AemCommandStatus, System.UInt16, System.UInt16, la.avdecc.entity.model.AvdeccFixedString> handler, LaVirtualControllerInterface controller, la.avdecc.UniqueIdentifier entityId, System.UInt16 streamIndex, la.avdecc.entity.model.AvdeccFixedString name, System.UInt16 configurationIndex)
         {
-            handler(controller, entityId, controller._virtualControllerInterfaceDelegate.SetStreamOutputName(entityId.getValue(), streamIndex, name.str()), configurationIndex, streamIndex, name);
+            handler(controller, entityId, (AemCommandStatus)controller._virtualControllerInterfaceDelegate.SetStreamOutputName(entityId.getValue(), streamIndex, name.str()), configurationIndex, streamIndex, name);
             nextState = 0;
         }
 
@@ -513,7 +514,7 @@ namespace DrasaZa
         /// </summary>
         private static void ApplyDeviceName(ref int position, ref int nextState, ref int errorState, System.Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, AemCommandStatus, AvdeccFixedString> handler, LaVirtualControllerInterface controller, la.avdecc.UniqueIdentifier entityId, AvdeccFixedString name)
         {
-            handler(controller, entityId, controller._virtualControllerInterfaceDelegate.SetDeviceName(entityId.getValue(), name.str()), name);
+            handler(controller, entityId, (AemCommandStatus)controller._virtualControllerInterfaceDelegate.SetDeviceName(entityId.getValue(), name.str()), name);
             nextState = 0;
         }
 
@@ -864,7 +865,7 @@ namespace DrasaZa
         /// </summary>
         private static void ApplyEntityLock(ref int position, ref int nextState, ref int errorState, System.Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.AemCommandStatus, la.avdecc.UniqueIdentifier, la.avdecc.entity.model.DescriptorType, System.UInt16> handler, LaVirtualControllerInterface controller, la.avdecc.UniqueIdentifier entityId, la.avdecc.entity.model.DescriptorType descriptorType, System.UInt16 descriptorIndex)
         {
-            handler(controller, entityId, controller._virtualControllerInterfaceDelegate.LockEntity(entityId.getValue()), controller.ControllerEID, descriptorType, descriptorIndex);
+            handler(controller, entityId, (AemCommandStatus)controller._virtualControllerInterfaceDelegate.LockEntity(entityId.getValue()), controller._controllerEntityId, descriptorType, descriptorIndex);
             nextState = 0;
         }
 
@@ -882,7 +883,7 @@ namespace DrasaZa
         /// </summary>
         private static void ApplyAudioClusterName(ref int position, ref int nextState, ref int errorState, System.Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.AemCommandStatus, System.UInt16, System.UInt16, la.avdecc.entity.model.AvdeccFixedString> handler, LaVirtualControllerInterface controller, la.avdecc.UniqueIdentifier entityId, System.UInt16 clusterIndex, la.avdecc.entity.model.AvdeccFixedString name, System.UInt16 configurationIndex)
         {
-            handler(controller, entityId, controller._virtualControllerInterfaceDelegate.SetAudioClusterName(entityId.getValue(), clusterIndex, name.str()), configurationIndex, clusterIndex, name);
+            handler(controller, entityId, (AemCommandStatus)controller._virtualControllerInterfaceDelegate.SetAudioClusterName(entityId.getValue(), clusterIndex, name.str()), configurationIndex, clusterIndex, name);
             nextState = 0;
         }
 

@@ -5,6 +5,16 @@ using System.Runtime.InteropServices;
 
 namespace la.avdecc {
 
+public class MemoryBuffer : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public MemoryBuffer(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~MemoryBuffer() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_MemoryBuffer(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public MemoryBuffer() : this(avdeccPINVOKE.new_la_avdecc_MemoryBuffer(), true) { }
+}
+
 public class UniqueIdentifier : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;

@@ -23,6 +23,7 @@ public class nanoseconds : IDisposable {
   ~nanoseconds() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_std_chrono_nanoseconds(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public nanoseconds(long count) : this(avdeccPINVOKE.new_std_chrono_nanoseconds(count), true) { }
 }
 
 }

@@ -5,6 +5,55 @@ using System.Runtime.InteropServices;
 
 namespace la.avdecc.entity {
 
+public class AvbInterfaceCounterValidFlags : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AvbInterfaceCounterValidFlags(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~AvbInterfaceCounterValidFlags() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_AvbInterfaceCounterValidFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public AvbInterfaceCounterValidFlags() : this(avdeccPINVOKE.new_la_avdecc_entity_AvbInterfaceCounterValidFlags(), true) { }
+}
+
+public class BindStreamFlags : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public BindStreamFlags(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~BindStreamFlags() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_BindStreamFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class ClockDomainCounterValidFlags : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ClockDomainCounterValidFlags(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~ClockDomainCounterValidFlags() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_ClockDomainCounterValidFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public ClockDomainCounterValidFlags() : this(avdeccPINVOKE.new_la_avdecc_entity_ClockDomainCounterValidFlags(), true) { }
+}
+
+public class ConnectionFlags : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ConnectionFlags(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~ConnectionFlags() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_ConnectionFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public ConnectionFlags() : this(avdeccPINVOKE.new_la_avdecc_entity_ConnectionFlags(), true) { }
+}
+
+public class EntityCounterValidFlags : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public EntityCounterValidFlags(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~EntityCounterValidFlags() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_EntityCounterValidFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public EntityCounterValidFlags() : this(avdeccPINVOKE.new_la_avdecc_entity_EntityCounterValidFlags(), true) { }
+}
+
 public class LocalEntity : Entity {
   private HandleRef swigCPtr;
   public LocalEntity(IntPtr cPtr, bool cMemoryOwn) : base(avdeccPINVOKE.talvoto_entity_LocalEntity_SWIGUpcast(cPtr), cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
@@ -15,6 +64,7 @@ public class LocalEntity : Entity {
     NotImplemented = 1,
     LockedByOther = 3,
     EntityMisbehaving = 10,
+    NotSupported = 11,
     TimedOut = 997,
     UnknownEntity = 998,
     InternalError = 999
@@ -87,6 +137,16 @@ public class StreamFlags : IDisposable {
   ~StreamFlags() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_StreamFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class StreamOutputCounterValidFlags : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamOutputCounterValidFlags(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~StreamOutputCounterValidFlags() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_StreamOutputCounterValidFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public StreamOutputCounterValidFlags() : this(avdeccPINVOKE.new_la_avdecc_entity_StreamOutputCounterValidFlags(), true) { }
 }
 
 public enum TalkerCapability : ushort {

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /// Wraps a native audio cluster descriptor; every property reads or writes the native struct
 /// directly, so nothing is cached on the managed side.
 /// </summary>
-public class AudioClusterDescriptor : IDisposable {
+public partial class AudioClusterDescriptor : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

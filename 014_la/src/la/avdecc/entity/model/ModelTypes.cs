@@ -13,6 +13,11 @@ public class AsPath : IDisposable {
   ~AsPath() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_AsPath(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public AsPath() : this(avdeccPINVOKE.new_la_avdecc_entity_model_AsPath(), true) { }
+}
+
+public partial class AudioClusterDescriptor : IDisposable {
+  public AudioClusterDescriptor() : this(avdeccEntityModelPINVOKE.new_la_avdecc_entity_model_AudioClusterDescriptor(), true) { }
 }
 
 public enum AudioClusterFormat : byte {
@@ -32,6 +37,16 @@ public class AudioClusterNodeStaticModel : IDisposable {
       return (cPtr == IntPtr.Zero) ? null : new LocalizedStringReference(cPtr, false);
     }
   }
+}
+
+public class AudioMapDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AudioMapDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~AudioMapDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_AudioMapDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public AudioMapDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_AudioMapDescriptor(), true) { }
 }
 
 public class AudioMapping : IDisposable {
@@ -71,6 +86,16 @@ public class AudioMapNodeStaticModel : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_AudioMapNodeStaticModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
+public class AudioUnitDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AudioUnitDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~AudioUnitDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_AudioUnitDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public AudioUnitDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_AudioUnitDescriptor(), true) { }
+}
+
 public class AudioUnitNodeDynamicModel : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
@@ -95,6 +120,26 @@ public class AudioUnitNodeStaticModel : IDisposable {
   ~AudioUnitNodeStaticModel() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_AudioUnitNodeStaticModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class AvbInfo : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AvbInfo(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~AvbInfo() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_AvbInfo(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public AvbInfo() : this(avdeccPINVOKE.new_la_avdecc_entity_model_AvbInfo(), true) { }
+}
+
+public class AvbInterfaceDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public AvbInterfaceDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~AvbInterfaceDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_AvbInterfaceDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public AvbInterfaceDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_AvbInterfaceDescriptor(), true) { }
 }
 
 public class AvbInterfaceInfo : IDisposable {
@@ -125,9 +170,20 @@ public class AvdeccFixedString : IDisposable {
   ~AvdeccFixedString() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_AvdeccFixedString(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public AvdeccFixedString() : this(avdeccPINVOKE.new_la_avdecc_entity_model_AvdeccFixedString(), true) { }
   public AvdeccFixedString(string str) : this(avdeccPINVOKE.new_la_avdecc_entity_model_AvdeccFixedString__SWIG_1(str), true) { }
   public string str() { return avdeccPINVOKE.la_avdecc_entity_model_AvdeccFixedString_str(swigCPtr); }
   public string toString() { return avdeccPINVOKE.la_avdecc_entity_model_AvdeccFixedString_str(swigCPtr); }
+}
+
+public class ClockDomainDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ClockDomainDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~ClockDomainDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_ClockDomainDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public ClockDomainDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_ClockDomainDescriptor(), true) { }
 }
 
 public class ClockDomainNodeDynamicModel : IDisposable {
@@ -158,6 +214,7 @@ public class ClockSourceDescriptor : IDisposable {
   ~ClockSourceDescriptor() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_ClockSourceDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public ClockSourceDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_ClockSourceDescriptor(), true) { }
 }
 
 public class ClockSourceNodeDynamicModel : IDisposable {
@@ -178,6 +235,16 @@ public class ClockSourceNodeStaticModel : IDisposable {
   ~ClockSourceNodeStaticModel() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_ClockSourceNodeStaticModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class ConfigurationDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ConfigurationDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~ConfigurationDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_ConfigurationDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public ConfigurationDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_ConfigurationDescriptor(), true) { }
 }
 
 public class ConfigurationNodeDynamicModel : IDisposable {
@@ -204,6 +271,16 @@ public class ConfigurationNodeStaticModel : IDisposable {
   ~ConfigurationNodeStaticModel() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_ConfigurationNodeStaticModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class ControlDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ControlDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~ControlDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_ControlDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public ControlDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_ControlDescriptor(), true) { }
 }
 
 public class ControlNodeDynamicModel : IDisposable {
@@ -237,6 +314,16 @@ public class ControlValues : IDisposable {
 }
 
 public enum DescriptorType : ushort {
+}
+
+public class EntityDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public EntityDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~EntityDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_EntityDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public EntityDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_EntityDescriptor(), true) { }
 }
 
 public class EntityNodeDynamicModel : IDisposable {
@@ -277,6 +364,46 @@ public class EntityTree : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_EntityTree(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
+public class ExternalPortDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public ExternalPortDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~ExternalPortDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_ExternalPortDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public ExternalPortDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_ExternalPortDescriptor(), true) { }
+}
+
+public class InternalPortDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public InternalPortDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~InternalPortDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_InternalPortDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public InternalPortDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_InternalPortDescriptor(), true) { }
+}
+
+public class JackDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public JackDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~JackDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_JackDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public JackDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_JackDescriptor(), true) { }
+}
+
+public class LocaleDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public LocaleDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~LocaleDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_LocaleDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public LocaleDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_LocaleDescriptor(), true) { }
+}
+
 public class LocalizedStringReference : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
@@ -298,6 +425,19 @@ public class MediaClockReferenceInfo : IDisposable {
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_MediaClockReferenceInfo(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
 }
 
+public class MemoryObjectDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public MemoryObjectDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~MemoryObjectDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_MemoryObjectDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public MemoryObjectDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_MemoryObjectDescriptor(), true) { }
+}
+
+public enum MemoryObjectOperationType : ushort {
+}
+
 public class MilanInfo : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
@@ -306,6 +446,7 @@ public class MilanInfo : IDisposable {
   ~MilanInfo() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_MilanInfo(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public MilanInfo() : this(avdeccPINVOKE.new_la_avdecc_entity_model_MilanInfo(), true) { }
   public global::MilanInfoFeaturesFlags featuresFlags {
     get {
       IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_MilanInfo_featuresFlags_get(swigCPtr);
@@ -342,6 +483,16 @@ public enum MsrpFailureCode : byte {
 public enum ProbingStatus : byte {
 }
 
+public class PtpInstanceDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public PtpInstanceDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~PtpInstanceDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_PtpInstanceDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public PtpInstanceDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_PtpInstanceDescriptor(), true) { }
+}
+
 public class PtpInstanceNodeDynamicModel : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
@@ -360,6 +511,16 @@ public class PtpInstanceNodeStaticModel : IDisposable {
   ~PtpInstanceNodeStaticModel() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_PtpInstanceNodeStaticModel(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
+public class PtpPortDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public PtpPortDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~PtpPortDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_PtpPortDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public PtpPortDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_PtpPortDescriptor(), true) { }
 }
 
 public class PtpPortNodeDynamicModel : IDisposable {
@@ -383,15 +544,18 @@ public class SamplingRate : IDisposable {
   ~SamplingRate() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_SamplingRate(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public static SamplingRate getNullSamplingRate() { return new SamplingRate(avdeccPINVOKE.la_avdecc_entity_model_SamplingRate_getNullSamplingRate(), true); }
   public SamplingRate(uint value) : this(avdeccPINVOKE.new_la_avdecc_entity_model_SamplingRate(value), true) { }
   public uint getNominalSampleRate() { return avdeccPINVOKE.la_avdecc_entity_model_SamplingRate_getNominalSampleRate(swigCPtr); }
   public uint getValue() { return avdeccPINVOKE.la_avdecc_entity_model_SamplingRate_getValue(swigCPtr); }
 }
 
 public partial class StreamDescriptor : IDisposable {
+  public StreamDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
   ~StreamDescriptor() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_la_avdecc_entity_model_StreamDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public StreamDescriptor() : this(avdeccEntityModelPINVOKE.new_la_avdecc_entity_model_StreamDescriptor(), true) { }
   static partial void getFlagsGCHandle();
 }
 
@@ -403,6 +567,7 @@ public class StreamFormat : IDisposable {
   ~StreamFormat() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamFormat(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public static StreamFormat getNullStreamFormat() { return new StreamFormat(avdeccPINVOKE.la_avdecc_entity_model_StreamFormat_getNullStreamFormat(), true); }
   public StreamFormat(ulong value) : this(avdeccPINVOKE.new_la_avdecc_entity_model_StreamFormat(value), true) { }
   public ulong getValue() { return avdeccPINVOKE.la_avdecc_entity_model_StreamFormat_getValue(swigCPtr); }
 }
@@ -465,12 +630,23 @@ public class StreamInfo : IDisposable {
   ~StreamInfo() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamInfo(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public StreamInfo() : this(avdeccPINVOKE.new_la_avdecc_entity_model_StreamInfo(), true) { }
   public StreamFormat streamFormat {
     get {
       IntPtr cPtr = avdeccPINVOKE.la_avdecc_entity_model_StreamInfo_streamFormat_get(swigCPtr);
       return (cPtr == IntPtr.Zero) ? null : new StreamFormat(cPtr, false);
     }
   }
+}
+
+public class StreamInputInfoEx : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamInputInfoEx(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~StreamInputInfoEx() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamInputInfoEx(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public StreamInputInfoEx() : this(avdeccPINVOKE.new_la_avdecc_entity_model_StreamInputInfoEx(), true) { }
 }
 
 public class StreamNodeDynamicModel : IDisposable {
@@ -556,6 +732,16 @@ public class StreamOutputNodeDynamicModel : StreamNodeDynamicModel {
   }
 }
 
+public class StreamPortDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public StreamPortDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~StreamPortDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StreamPortDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public StreamPortDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_StreamPortDescriptor(), true) { }
+}
+
 public class StreamPortNodeDynamicModel : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
@@ -593,6 +779,17 @@ public class StringsDescriptor : IDisposable {
   ~StringsDescriptor() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_StringsDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public StringsDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_StringsDescriptor(), true) { }
+}
+
+public class TimingDescriptor : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public TimingDescriptor(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  ~TimingDescriptor() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_la_avdecc_entity_model_TimingDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public TimingDescriptor() : this(avdeccPINVOKE.new_la_avdecc_entity_model_TimingDescriptor(), true) { }
 }
 
 }
