@@ -834,6 +834,19 @@ public class OptAvbInterfaceInfo : IDisposable {
   }
 }
 
+public class OptUniqueIdentifier : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  public OptUniqueIdentifier(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(OptUniqueIdentifier obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~OptUniqueIdentifier() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_OptUniqueIdentifier(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+  public OptUniqueIdentifier(la.avdecc.UniqueIdentifier value) : this(avdeccPINVOKE.new_OptUniqueIdentifier__SWIG_1(la.avdecc.UniqueIdentifier.getCPtr(value)), true) {
+    if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
+  }
+}
+
 public class PtpInstanceNodeMap : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;

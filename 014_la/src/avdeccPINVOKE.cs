@@ -70,6 +70,7 @@ class avdeccPINVOKE {
   [DllImport(Library)] public static extern void delete_OptAsPath(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_OptAvbInterfaceCounters(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_OptAvbInterfaceInfo(HandleRef jarg1);
+  [DllImport(Library)] public static extern void delete_OptUniqueIdentifier(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_PtpPortFlags(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_StreamFormatPair(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_StreamInfoFlags(HandleRef jarg1);
@@ -311,6 +312,7 @@ class avdeccPINVOKE {
   [DllImport(Library)] public static extern IntPtr new_OptAvbInterfaceCounters__SWIG_1(HandleRef jarg1);
   [DllImport(Library)] public static extern IntPtr new_OptAvbInterfaceInfo__SWIG_0();
   [DllImport(Library)] public static extern IntPtr new_OptAvbInterfaceInfo__SWIG_1(HandleRef jarg1);
+  [DllImport(Library)] public static extern IntPtr new_OptUniqueIdentifier__SWIG_1(HandleRef jarg1);
   [DllImport(Library)] public static extern IntPtr new_StreamInputCounterValidFlags();
   [DllImport(Library)] public static extern IntPtr new_la_avdecc_MemoryBuffer();
   [DllImport(Library)] public static extern IntPtr new_la_avdecc_UniqueIdentifier__SWIG_1(ulong jarg1);

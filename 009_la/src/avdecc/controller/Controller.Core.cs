@@ -158,6 +158,11 @@ public partial class Controller : ControllerSubject, VirtualControlledEntityInte
       if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
     }
 
+    public virtual void onCompatibilityFlagsChanged(Controller arg0, ControlledEntity arg1, CompatibilityFlags arg2) {
+      avdeccControllerPINVOKE.la_avdecc_controller_Controller_Observer_onCompatibilityFlagsChanged(swigCPtr, Controller.getCPtr(arg0), ControlledEntity.getCPtr(arg1), CompatibilityFlags.getCPtr(arg2));
+      if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();
+    }
+
     public virtual void onControlValuesChanged(Controller arg0, ControlledEntity arg1, ushort arg2, la.avdecc.entity.model.ControlValues arg3) {
       avdeccControllerPINVOKE.la_avdecc_controller_Controller_Observer_onControlValuesChanged(swigCPtr, Controller.getCPtr(arg0), ControlledEntity.getCPtr(arg1), arg2, la.avdecc.entity.model.ControlValues.getCPtr(arg3));
       if (avdeccControllerPINVOKE.SWIGPendingException.Pending) throw avdeccControllerPINVOKE.SWIGPendingException.Retrieve();

@@ -1,4 +1,5 @@
 using System;
+using la.avdecc.entity.model;
 
 namespace la.avdecc.controller
 {
