@@ -125,6 +125,14 @@ public class AudioUnitNodeMap : IDisposable, global::System.Collections.Generic.
   }
 }
 
+public partial class AvbInfoFlags : IDisposable {
+  public AvbInfoFlags(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
+  public static HandleRef getCPtr(AvbInfoFlags obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  ~AvbInfoFlags() { Dispose(false); }
+  public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+  protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_AvbInfoFlags(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
+}
+
 public class AvbInterfaceCounters : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;

@@ -20,8 +20,26 @@ class avdeccEntityModelPINVOKE {
   [DllImport(Library)] static extern void SWIGRegisterExceptionArgumentCallbacks_avdeccEntityModel(SwigCallbacks.ExceptionArgumentDelegate argumentDelegate, SwigCallbacks.ExceptionArgumentDelegate argumentNullDelegate, SwigCallbacks.ExceptionArgumentDelegate argumentOutOfRangeDelegate);
   [DllImport(Library)] static extern void SWIGRegisterStringCallback_avdeccEntityModel(SwigCallbacks.SWIGStringDelegate stringDelegate);
 
+  [DllImport(Library)] public static extern bool AvbInfoFlags_Equals(HandleRef jarg1, HandleRef jarg2);
+  [DllImport(Library)] public static extern IntPtr AvbInfoFlags_andEqual(HandleRef jarg1, HandleRef jarg2);
+  [DllImport(Library)] public static extern void AvbInfoFlags_assign(HandleRef jarg1, byte jarg2);
+  [DllImport(Library)] public static extern int AvbInfoFlags_at(HandleRef jarg1, ulong jarg2);
+  [DllImport(Library)] public static extern void AvbInfoFlags_clear(HandleRef jarg1);
+  [DllImport(Library)] public static extern ulong AvbInfoFlags_count(HandleRef jarg1);
+  [DllImport(Library)] public static extern bool AvbInfoFlags_empty(HandleRef jarg1);
+  [DllImport(Library)] public static extern ulong AvbInfoFlags_getBitSetPosition(HandleRef jarg1, int jarg2);
+  [DllImport(Library)] public static extern ulong AvbInfoFlags_getPosition(int jarg1);
+  [DllImport(Library)] public static extern bool AvbInfoFlags_isDifferent(HandleRef jarg1, HandleRef jarg2);
+  [DllImport(Library)] public static extern bool AvbInfoFlags_isEqual(HandleRef jarg1, HandleRef jarg2);
+  [DllImport(Library)] public static extern IntPtr AvbInfoFlags_orEqual(HandleRef jarg1, HandleRef jarg2);
+  [DllImport(Library)] public static extern IntPtr AvbInfoFlags_reset(HandleRef jarg1, int jarg2);
+  [DllImport(Library)] public static extern IntPtr AvbInfoFlags_set(HandleRef jarg1, int jarg2);
+  [DllImport(Library)] public static extern ulong AvbInfoFlags_size(HandleRef jarg1);
+  [DllImport(Library)] public static extern bool AvbInfoFlags_test(HandleRef jarg1, int jarg2);
+  [DllImport(Library)] public static extern byte AvbInfoFlags_value(HandleRef jarg1);
   [DllImport(Library)] public static extern IntPtr SWIGAaAecpStatusUpcast(IntPtr jarg1);
   [DllImport(Library)] public static extern IntPtr SWIGAaModeUpcast(IntPtr jarg1);
+  [DllImport(Library)] public static extern void delete_AvbInfoFlags(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_avdecc_entity_model_AudioClusterDescriptor(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_avdecc_entity_model_StreamDescriptor(HandleRef jarg1);
   [DllImport(Library)] public static extern void delete_la_avdecc_protocol_AaAecpStatus(HandleRef jarg1);

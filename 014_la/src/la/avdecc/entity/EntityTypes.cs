@@ -177,4 +177,7 @@ public enum StreamInputCounterValidFlag : uint {
   FramesRx = 2048
 }
 
+public enum AvbInfoFlag : byte {
+}
+
 }
