@@ -362,8 +362,8 @@ EXPORT void delete_MacAddress(std::array<uint8_t, 6>* macAddress) {
 	delete macAddress;
 }
 
-EXPORT int IPAddressInfos_size(std::vector<IPAddressInfo>* infos) {
-	return static_cast<int>(infos->size());
+EXPORT uint32_t IPAddressInfos_size(std::vector<IPAddressInfo>* infos) {
+	return static_cast<uint32_t>(infos->size());
 }
 
 EXPORT void* IPAddressInfos_getitem(std::vector<IPAddressInfo>* infos, int index) {
