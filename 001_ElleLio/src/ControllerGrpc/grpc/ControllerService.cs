@@ -169,10 +169,11 @@ namespace ControllerGrpc.grpc
             {
                 // Only the flags differ between the acquire types.
                 var flags = 0u;
-                // A temporary release sends no flags at all and returns at once, skipping the
+                // A temporary release sends only the Release flag and returns at once, skipping the
                 // persistent branches below.
                 if (request.Type == AcquireEntityRequest.Types.AcquireType.ReleaseTemporary)
                 {
+                    flags = AECP_AEM.AcquireEntityPDUFlags.Release;
                     var ans = GetRedundantAvdeccEntitiesControllerManager().AcquireEntity(request.EntityId, flags);
                     var response = new AcquireEntityResponse
                     {
