@@ -114,8 +114,8 @@ namespace ControllerGrpc.grpc
                     if (observerContext.NotificationRequest is MessageCenterParameters parameters) {
 
                         // filter using request parameters.
-                        if (parameters.AvbInterfaceIndex is { } avbIndex && messageCenterLog.AvbInterfaceIndex != avbIndex &&
-                            parameters.EntityId is { } entityId && messageCenterLog.EntityId != entityId)
+                        if ((parameters.AvbInterfaceIndex is { } avbIndex && messageCenterLog.AvbInterfaceIndex != avbIndex) ||
+                            (parameters.EntityId is { } entityId && messageCenterLog.EntityId != entityId))
                             continue;
                     }
 
@@ -160,10 +160,10 @@ namespace ControllerGrpc.grpc
 
                 foreach (var notification in messageList)
                 {
-                    // This call's own context is still registered while these are posted; it is
-                    // unregistered only in the finally block. The notifications go through the
-                    // publisher, not through responseStream.
-                    _publisher.NotifyObservers(notification);
+                    // This call's own context is still registered while these are written; it is
+                    // unregistered only in the finally block. The notifications go only to this
+                    // caller, through responseStream.
+                    await responseStream.WriteAsync(notification);
                 }
             }
             finally
