@@ -30,11 +30,10 @@ public partial class MessageCenterService : MessageCenter.MessageCenterBase, IGr
             DateTimeOffset? latestTimestamp = null;
             foreach (MessageCenterLog messageCenterLog in _messageCenter.GetExistingErrors()) // Make sure we don't miss anything. Package any old logs
             {
-                // The cut-off is the wall-clock time when the last replayed entry was handled, not
-                // that entry's own DateTimeOffset. For example, if the last old entry is replayed
-                // at 10:00:05 local time, a queued live entry stamped 10:00:04 is skipped, and one
-                // stamped 10:00:05 or later is sent.
-                latestTimestamp = DateTimeOffset.Now;
+                // The cut-off is the last replayed entry's own DateTimeOffset. For example, if the
+                // last old entry is stamped 10:00:05, a queued live entry stamped 10:00:04 is
+                // skipped, and one stamped 10:00:05 or later is sent.
+                latestTimestamp = messageCenterLog.DateTimeOffset;
                 // Any log type not listed here is passed over with nothing written. This switch
                 // and the live one must list the same types. The only difference between them is
                 // the extra offline notification in the live switch.
