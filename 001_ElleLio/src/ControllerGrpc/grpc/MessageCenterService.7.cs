@@ -61,6 +61,8 @@ namespace ControllerGrpc.grpc
         /// </summary>
         private async Task InternalHandleGettingMessageChannel(MessageCenterObserverContext observerContext, IServerStreamWriter<MessageCenterResponse> responseStream, ServerCallContext context)
         {
+            try
+            {
             List<MessageCenterNotification> notifications = GetGlobalVariables();
 
             foreach (var notification in notifications)
@@ -72,8 +74,9 @@ namespace ControllerGrpc.grpc
 
             DateTimeOffset? lastTranslatedTime = null;
             // WaitToReadAsync returns false only once the writer side is completed and every
-            // queued log has been read. Until then this loop keeps the stream open.
-            while (await observerContext.Channel.Reader.WaitToReadAsync())
+            // queued log has been read. Until then, or until the call is cancelled, this loop
+            // keeps the stream open.
+            while (await observerContext.Channel.Reader.WaitToReadAsync(context.CancellationToken))
             {
                 // The list that held the snapshot is reused for each batch, so it must be emptied
                 // before new logs are translated.
@@ -325,9 +328,13 @@ namespace ControllerGrpc.grpc
                 }
             }
 
-            // This is reached only after the channel completes and the loop ends normally. An
-            // exception from WriteAsync leaves the method before this line.
-            MessageCenter.RemoveObserver(observerContext);
+            }
+            finally
+            {
+                // This runs however the method leaves, whether the channel completes, the call
+                // is cancelled or WriteAsync throws.
+                MessageCenter.RemoveObserver(observerContext);
+            }
         }
 
 
