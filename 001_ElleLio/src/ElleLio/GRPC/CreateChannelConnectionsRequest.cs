@@ -463,12 +463,12 @@ namespace ElleLio.GRPC {
     }
 
     /// <summary>
-    /// The null test reads the message argument as the equality target. Null moves to state 12,
+    /// The null test reads the other argument as the equality target. Null moves to state 12,
     /// non-null to state 13.
     /// </summary>
     static bool CheckOtherNull(ref int nextState, ref int exitCode, ref int reserved, CreateChannelConnectionsRequest message, CreateChannelConnectionsRequest other) {
       int branch;
-      if (message == null) branch = 0;
+      if (other == null) branch = 0;
       else {
          branch = 1;
       }
