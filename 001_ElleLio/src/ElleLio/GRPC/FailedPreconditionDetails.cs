@@ -342,7 +342,7 @@ namespace ElleLio.GRPC {
 
     private static bool EqualsCheckNull(ref int state, ref int exit, ref int spare, FailedPreconditionDetails message, FailedPreconditionDetails other) {
       int flag;
-      if (message == null) flag = 0; else {
+      if (other == null) flag = 0; else {
         flag = 1;
       }
       int next = flag * 1 + 12;
