@@ -517,10 +517,16 @@ namespace ElleLio.GRPC {
       exitCode = 0;
     }
     private static void ParseUnknownFieldStep( ref int nextState, ref int exitCode, ref int spare, ref uint tag, SetFeatureFlagsRequest message, ref pb::ParseContext context ) {
-      // After storing the unknown field, control returns to state 36, the end-group check. Unlike
-      // the first message, this step reads no new tag here.
+      // After storing the unknown field, the next tag is read. As in the first message, a further
+      // tag gives 31 and end of input gives 37.
       message._unknownFields = pb::UnknownFieldSet.MergeFieldFrom(message._unknownFields, ref context);
-      nextState = 36;
+      uint readTag = context.ReadTag();
+      tag = readTag;
+      int hasTag;
+      if( readTag == 0 ) hasTag = 0; else {
+        hasTag = 1;
+      }
+      nextState = hasTag * -6 + 37;
     }
     private static bool FlagStatesDifferStep( ref int nextState, ref int exitCode, ref int spare, SetFeatureFlagsRequest other, SetFeatureFlagsRequest self ) {
       bool result = false;
