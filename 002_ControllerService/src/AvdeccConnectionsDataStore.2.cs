@@ -81,14 +81,20 @@ namespace ControllerService
 
             // The stream is connected can we find it?
             var connection = connections.FirstOrDefault(item => item.ListenerStreamIndex == connectedEvent.ListenerStreamIndex);
+
+            // A recorded stream now fed by a different talker is replaced by a new connection
+            if (connection != null && (connection.TalkerEntityId != connectedEvent.TalkerEntityId || connection.TalkerStreamIndex != connectedEvent.TalkerStreamIndex))
+            {
+                connections.Remove(connection);
+                connection = null;
+            }
               
             // Add the connection to this entity
             if (connection == null)
             {
-                // A new connection is created only when this listener has no entry for the stream
-                // index; a repeated connect for the same listener stream reuses the existing
-                // object and keeps its old talker fields rather than taking the ones in this
-                // event.
+                // A new connection is created when this listener has no entry for the stream
+                // index or the entry names another talker; a repeated connect from the same
+                // talker reuses the existing object.
                 connection = new AvdeccConnection(connectedEvent);
 
                 //Add the connection
@@ -107,9 +113,16 @@ namespace ControllerService
                 var outputStream = fromEntity.OutputStreams.FirstOrDefault(item => item.StreamIndex == connectedEvent.TalkerStreamIndex);
                 if (outputStream != null)
                 {
-                    // Get the stream counters from the device and update connection values accordingly
-                    var counters = await _entitiesDataStore.GetStreamOutputCountersAsync(fromEntity, outputStream);
-                    AvdeccConnectionHelper.UpdateConnectionFromCounters(connection, counters);
+                    try
+                    {
+                        // Get the stream counters from the device and update connection values accordingly
+                        var counters = await _entitiesDataStore.GetStreamOutputCountersAsync(fromEntity, outputStream);
+                        AvdeccConnectionHelper.UpdateConnectionFromCounters(connection, counters);
+                    }
+                    catch (Exception ex)
+                    {
+                        LogManager.GetCurrentClassLogger().Warn(ex, "Failed to read stream output counters");
+                    }
                 }
             }
 
@@ -135,9 +148,16 @@ namespace ControllerService
                         var outputStream = fromEntity.OutputStreams.FirstOrDefault(item => item.StreamIndex == disconnectedEvent.TalkerStreamIndex);
                         if (outputStream != null)
                         {
-                            // Get the stream counters from the device and update connection values accordingly
-                            var counters = await _entitiesDataStore.GetStreamOutputCountersAsync(fromEntity, outputStream);
-                            AvdeccConnectionHelper.UpdateConnectionFromCounters(connection, counters);
+                            try
+                            {
+                                // Get the stream counters from the device and update connection values accordingly
+                                var counters = await _entitiesDataStore.GetStreamOutputCountersAsync(fromEntity, outputStream);
+                                AvdeccConnectionHelper.UpdateConnectionFromCounters(connection, counters);
+                            }
+                            catch (Exception ex)
+                            {
+                                LogManager.GetCurrentClassLogger().Warn(ex, "Failed to read stream output counters");
+                            }
                         }
                     }
 
