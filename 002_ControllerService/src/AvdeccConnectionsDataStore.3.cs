@@ -119,7 +119,9 @@ public partial class AvdeccConnectionsDataStore : IInternalSingleAvdeccConnectio
     if (connection == null)
     {
       // Didn't already exist.
-      _listenerConnections.GetOrAdd(e.ListenerEntityId, new List<AvdeccConnection>()).Add(new AvdeccConnection(true, e));
+      var newConnection = new AvdeccConnection(true, e);
+      _listenerConnections.GetOrAdd(e.ListenerEntityId, new List<AvdeccConnection>()).Add(newConnection);
+      AvdeccConnectionAdded?.Invoke(this, newConnection);
     }
     else
     {
@@ -140,6 +142,8 @@ public partial class AvdeccConnectionsDataStore : IInternalSingleAvdeccConnectio
         connection.ListenerStreamInfo = streamInfo;
         connection.ProbingStatus = streamInfo.ProbingStatus;
       }
+
+      OnAvdeccConnectionChanged(connection);
     }
   }
 
@@ -149,12 +153,13 @@ public partial class AvdeccConnectionsDataStore : IInternalSingleAvdeccConnectio
     AvdeccConnection? connection = null;
     // The entity's whole list is taken out, the stream is removed from it, and the list is put
     // back only if other streams remain. When the last stream goes, the entity key disappears.
-    // Single throws if the list holds no entry, or more than one, for this stream index.
+    // If no entry matches this stream index, nothing is removed from the list.
     if (_listenerConnections.TryRemove(e.EntityId, out var connections))
     {
       // Only remove the matching stream.
-      connection = connections.Single(x => x.ListenerStreamIndex == e.StreamIndex);
-      connections.Remove(connection);
+      connection = connections.FirstOrDefault(x => x.ListenerStreamIndex == e.StreamIndex);
+      if (connection != null)
+        connections.Remove(connection);
 
       if (connections.Count > 0)
       {
@@ -173,7 +178,7 @@ public partial class AvdeccConnectionsDataStore : IInternalSingleAvdeccConnectio
     }
 
     // Notify if there is a change
-    if (!hasConnection && connection != null)
+    if (connection != null)
     {
       OnAvdeccConnectionDeleted(connection);
     }
