@@ -69,7 +69,7 @@ namespace ControllerService
 			if (_listenerConnections.TryGetValue(entityId, out connections))
 			{
 				// Connections are looked up by controller id and DesiredConnectionCount. The
-				// change handler matches on ConnectionCountOnInterface instead.
+				// change handler matches on DesiredConnectionCount as well.
 				connection = connections.Find(conn => conn.ControllerEntityId == controllerId && conn.DesiredConnectionCount == index);
 			}
 		}
@@ -96,7 +96,7 @@ namespace ControllerService
 							// A connection matches on both its per-interface index and the
 							// listening entity. One event can update several connections that
 							// belong to different controllers.
-							if (connection.ConnectionCountOnInterface == e.DynamicInfo.AvdeccConnectionDesiredIndex && connection.ListenerEntityId == e.ListeningEntityId)
+							if (connection.DesiredConnectionCount == e.DynamicInfo.AvdeccConnectionDesiredIndex && connection.ListenerEntityId == e.ListeningEntityId)
 							{
 								var oldStatus = connection.Status;
 
@@ -266,13 +266,12 @@ namespace ControllerService
 		
 		private bool HasTransmissionIssues(AvdeccConnection connection)
 		{
-			// Transmit errors only count when the talker or controller info is missing. When both
-			// are present, this always returns false.
+			// Transmit errors count whether or not the talker and controller info are present.
 			if (connection.TalkerInfo == null || connection.ControllerInfo == null)
 			{
 				return connection.TransmitErrors;
 			}
-			return false;// Incompatible if TX erros are set (all streams).
+			return connection.TransmitErrors;// Incompatible if TX erros are set (all streams).
 		}
 
 		private bool DoesNotMatchVlanId(AvdeccConnection connection, StreamInputDynamicInfo inputDynamicInfo)
