@@ -148,7 +148,7 @@ public partial class AvdeccConnectionsDataStore : IInternalSingleAvdeccConnectio
             }
 
             // Find the matching connections
-            return connections.ToDictionary(x => x.ListenerStreamIndex, x => x);
+            return connections.GroupBy(x => x.ListenerStreamIndex).ToDictionary(g => g.Key, g => g.Last());
         }
     }
 
@@ -185,12 +185,15 @@ public partial class AvdeccConnectionsDataStore : IInternalSingleAvdeccConnectio
 
     public IAvdeccConnection? GetConnection(IAvdeccStream listenerStream)
     {
-        if (_listenerConnections.TryGetValue(listenerStream.ParentEntity.EntityId, out var connections) is false)
+        lock (_listenerConnections)
         {
-            return null;
-        }
+            if (_listenerConnections.TryGetValue(listenerStream.ParentEntity.EntityId, out var connections) is false)
+            {
+                return null;
+            }
 
-        return connections.FirstOrDefault(x => x.ListenerStreamIndex == listenerStream.StreamIndex);
+            return connections.FirstOrDefault(x => x.ListenerStreamIndex == listenerStream.StreamIndex);
+        }
     }
 
     public IAvdeccConnection? GetConnection(IStreamOutputConfiguration streamOutputConfiguration)
@@ -272,9 +275,9 @@ public partial class AvdeccConnectionsDataStore : IInternalSingleAvdeccConnectio
 
         var connection = GetConnectionsForListener(listenerStream.ParentEntity.EntityId);
 
-        // This counts connections for the whole listener entity, not just this stream index. An
+        // This checks for a connection on this stream index of the listener entity. An
         // entity whose list has been emptied by disconnects gives false.
-        return connection.Count > 0;
+        return connection.ContainsKey(listenerStream.StreamIndex);
     }
 
     public bool IsFastConnecting(IAvdeccStream listenerStream, IStreamOutputConfiguration talkerStreamOutputInfo)
@@ -430,9 +433,12 @@ public partial class AvdeccConnectionsDataStore : IInternalSingleAvdeccConnectio
         // whose talker and listener are this same entity appears twice.
         var entityConnections = GetConnectionsForTalker(entity.EntityId);
 
-        if (_listenerConnections.TryGetValue(entity.EntityId, out var connections))
+        lock (_listenerConnections)
         {
-            entityConnections = entityConnections.Concat(connections).ToList();
+            if (_listenerConnections.TryGetValue(entity.EntityId, out var connections))
+            {
+                entityConnections = entityConnections.Concat(connections).ToList();
+            }
         }
 
         return entityConnections.ToList();
