@@ -91,9 +91,9 @@ namespace ControllerService
                 
                 lock (SyncRoot)
                 {
-                    // Only entries whose _talkerConnections key equals item.listenerEntityId are
+                    // Only entries whose _listenerConnections key equals item.listenerEntityId are
                     // updated.
-                    var talkerConnections = _talkerConnections.Where(x => x.Key == item.listenerEntityId).SelectMany(x => x.Value);
+                    var talkerConnections = _listenerConnections.Where(x => x.Key == item.listenerEntityId).SelectMany(x => x.Value);
                     foreach (var connection in talkerConnections)
                     {
                         // Entries with no attached AvdeccConnection are skipped and keep no flag
