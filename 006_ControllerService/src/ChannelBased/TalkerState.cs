@@ -70,7 +70,12 @@ public class TalkerState {
             return false;
         }
 
-        return streamState.RemoveMapping(streamChannel);
+        var removed = streamState.RemoveMapping(streamChannel);
+        if (removed) {
+            WasModified = true;
+            MappingsChanged = true;
+        }
+        return removed;
     }
 
     // Find a channel not in use on the stream, preferring the given channels
