@@ -137,7 +137,7 @@ namespace ControllerService
                             }
                             else
                             {
-                                while (mapArray.Length < channelCount)
+                                while (mapArray.Length > 0 && mapArray.Length < channelCount)
                                 {
                                     var originalLength = mapArray.Length;
                                     // Each pass appends at most one stream's worth of channels,
@@ -155,8 +155,10 @@ namespace ControllerService
                                     });
                                     for (var i = 0; i < nextChunk; i++)
                                     {
+                                        var source = clusterMap.SelectMany(kvp => kvp.Value).OrderBy(cluster => cluster.LocalIndex).ElementAt(i % clusterMap.Sum(kvp => kvp.Value.Count));
+                                        clusterArray.Add(new ChannelConnection(talkerState.EntityConfiguration.EntityId, config.ListenerEntityId, ((RelativeChannelMapping)source).ClusterIndex, source.ChannelIndex));
                                         // clusterArray is indexed past its original length here,
-                                        // so it must already hold an entry for every appended
+                                        // so an entry is appended above for every appended
                                         // channel.
                                         clusterArray[originalLength + i].listenerChannel = mapArray[originalLength + i];
                                     }
@@ -164,7 +166,7 @@ namespace ControllerService
                             }
 
                             // reduce array for chunk / active stream index retrieval
-                            mapArray = mapArray[..channelCount];
+                            mapArray = mapArray[..Math.Min(channelCount, mapArray.Length)];
 
                             clusterArray = clusterArray.Where(connection => mapArray.Contains((ushort)connection.listenerChannel)).ToList();
 
