@@ -52,7 +52,10 @@ public class GPTPGrandmasterMonitorService
         // An interface the entity lacks is recorded as grandleader 0.
         var primaryGM = entity.AvbInterfaces.TryGetValue(0, out var primaryInterface) ? primaryInterface.GPTPGrandLeader : 0ul;
         var secondaryGM = entity.AvbInterfaces.TryGetValue(1, out var secondaryInterface) ? secondaryInterface.GPTPGrandLeader : 0ul;
-        _receivedUpdates.Add(new AvbInterfaceChangeObject(entity, primaryGM, secondaryGM));
+        lock (_receivedUpdates)
+        {
+            _receivedUpdates.Add(new AvbInterfaceChangeObject(entity, primaryGM, secondaryGM));
+        }
         ScheduleRecalculate();
     }
 
@@ -121,10 +124,16 @@ public class GPTPGrandmasterMonitorService
         Dictionary<ulong, List<ulong>> primaryResult = new();
         Dictionary<ulong, List<ulong>> secondaryResult = new();
 
+        List<AvbInterfaceChangeObject> pendingUpdates;
+        lock (_receivedUpdates)
+        {
+            pendingUpdates = _receivedUpdates.ToList();
+        }
+
         var now = DateTime.Now;
         // Updates for entities discovered 10 seconds ago or less are skipped here but still
         // cleared below, so their early churn never counts as a quick change.
-        foreach (var change in _receivedUpdates
+        foreach (var change in pendingUpdates
             .Where(u => (now - u.Entity.TimeOfDiscovery).TotalSeconds > 10))
         {
             List<ulong> primaryGMs;
@@ -166,7 +175,10 @@ public class GPTPGrandmasterMonitorService
             GrandleaderQuickChange?.Invoke(this, new GPTPGrandleaderQuickChangeEventArgs(item.Key, 1));
         }
 
-        _receivedUpdates.Clear();
+        lock (_receivedUpdates)
+        {
+            _receivedUpdates.RemoveRange(0, pendingUpdates.Count);
+        }
     }
 
     private void NotifyGrandleaderChanges(Dictionary<ushort, HashSet<ulong>> newGrandleadersPerInterface)
