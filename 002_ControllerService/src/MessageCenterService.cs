@@ -195,6 +195,7 @@ public partial class MessageCenterService : IMessageCenter, IMessageCenterDebugL
             // Degraded starts a 20-second countdown before the packets-stopped warning is raised.
             case IAvdeccConnection.AvdeccConnectionStatus.Degraded:
             {
+                StopConnectionWithStoppedCounterTimer(connection);
                 var cts = new CancellationTokenSource();
                 // The token is stored per connection so that a later Connected or other status can
                 // cancel this pending warning through StopConnectionWithStoppedCounterTimer.
