@@ -21,12 +21,15 @@ namespace ControllerService
         /// <summary>
         /// Copies the values, so later additions do not show in a list already returned.
         /// </summary>
-        public ReadOnlyCollection<NetworkInterface> BridgesAndPorts => _interfaces.Values.ToList().AsReadOnly();
+        public ReadOnlyCollection<NetworkInterface> BridgesAndPorts { get { lock (_interfaces) return _interfaces.Values.ToList().AsReadOnly(); } }
 
         public NetworkInterface GetNIC(string nic)
         {
-            _interfaces.TryGetValue(nic, out var networkInterface);
-            return networkInterface;
+            lock (_interfaces)
+            {
+                _interfaces.TryGetValue(nic, out var networkInterface);
+                return networkInterface;
+            }
         }
 
         public bool NetworkShouldBeAdded(NetworkInterface nic)
