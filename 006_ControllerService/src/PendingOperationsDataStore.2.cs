@@ -51,7 +51,15 @@ namespace ControllerService
         {
             // The entry is removed before the snapshot below is taken, so the reported states no
             // longer include this entity.
-            store._pendingOperations.Remove(operationEvent.EntityId, out removedOperations);
+            lock (store._pendingOperations)
+            {
+                if (currentOperations.Count != 0 || !store._pendingOperations.TryGetValue(operationEvent.EntityId, out removedOperations) || !ReferenceEquals(removedOperations, currentOperations))
+                {
+                    exitState = 0;
+                    return;
+                }
+                store._pendingOperations.Remove(operationEvent.EntityId, out removedOperations);
+            }
             // Read once into a local so a concurrent unsubscribe cannot null the field between the
             // check and the call.
             EventHandler<PendingOperationStateChangeEvent> handler = store.ps;
@@ -94,8 +102,11 @@ namespace ControllerService
         private static void StructuralEqualityComparersetOrder(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
             int p;
-            // A removed name gives 15; a name not in the set gives 17.
-            if (currentOperations.Remove(operationEvent.Name)) p = 0; else p = 1;
+            lock (store._pendingOperations)
+            {
+                // A removed name gives 15; a name not in the set gives 17.
+                if (currentOperations.Remove(operationEvent.Name)) p = 0; else p = 1;
+            }
             nextState = p * 2 + 15;
         }
 
@@ -241,22 +252,31 @@ namespace ControllerService
 
         private static void getCursorTopRFCPattern(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
-            // The indexer overwrites any entry stored for this id since the lookup.
+            // GetOrAdd keeps any entry stored for this id since the lookup.
             HashSet<string> created = new HashSet<string>();
             operations = created;
-            store._pendingOperations[operationEvent.EntityId] = operations;
-            operations.Add(operationEvent.Name);
-            // A fresh set holds exactly one name after the add, so this always gives 11.
-            int p = ((operations.Count == 1 ? 1 : 0) - 1) * -1 * 6 + 11;
+            int p;
+            lock (store._pendingOperations)
+            {
+                operations = store._pendingOperations.GetOrAdd(operationEvent.EntityId, operations);
+                operations.Add(operationEvent.Name);
+                // A count of 1 gives 11; more names give 17.
+                p = ((operations.Count == 1 ? 1 : 0) - 1) * -1 * 6 + 11;
+            }
             nextState = p;
         }
 
         private static void FreeApplicationTrustManager(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
-            operations.Add(operationEvent.Name);
-            // A count of 1 gives 11; more names give 17. HashSet.Add ignores a duplicate, so
-            // repeating the only running name also leaves a count of 1.
-            int p = ((operations.Count == 1 ? 1 : 0) - 1) * -1 * 6 + 11;
+            int p;
+            lock (store._pendingOperations)
+            {
+                operations = store._pendingOperations.GetOrAdd(operationEvent.EntityId, operations);
+                operations.Add(operationEvent.Name);
+                // A count of 1 gives 11; more names give 17. HashSet.Add ignores a duplicate, so
+                // repeating the only running name also leaves a count of 1.
+                p = ((operations.Count == 1 ? 1 : 0) - 1) * -1 * 6 + 11;
+            }
             nextState = p;
         }
     }

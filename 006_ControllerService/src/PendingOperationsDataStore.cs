@@ -34,31 +34,26 @@ namespace ControllerService
         /// </summary>
         private void OnPendingOperationStateChanged(object? sender, PendingOperationEvent operationEvent)
         {
-            if (operationEvent.State == PendingOperationState.Processing)
+            // One lock for both branches, so a name added while the last one ends is not dropped
+            // with the removed set.
+            lock (_pendingOperations)
             {
-                var operations = _pendingOperations.GetOrAdd(operationEvent.EntityId, _ => new HashSet<string>());
-                lock (operations)
+                if (operationEvent.State == PendingOperationState.Processing)
                 {
+                    var operations = _pendingOperations.GetOrAdd(operationEvent.EntityId, _ => new HashSet<string>());
                     if (!operations.Add(operationEvent.Name) || operations.Count != 1)
                     {
                         return;
                     }
                 }
-            }
-            else
-            {
-                if (!_pendingOperations.TryGetValue(operationEvent.EntityId, out var operations))
+                else
                 {
-                    return;
-                }
-                lock (operations)
-                {
-                    if (!operations.Remove(operationEvent.Name) || operations.Count != 0)
+                    if (!_pendingOperations.TryGetValue(operationEvent.EntityId, out var operations) || !operations.Remove(operationEvent.Name) || operations.Count != 0)
                     {
                         return;
                     }
+                    _pendingOperations.TryRemove(operationEvent.EntityId, out _);
                 }
-                _pendingOperations.TryRemove(operationEvent.EntityId, out _);
             }
 
             PendingOperationStateChanged?.Invoke(this, new PendingOperationStateChangeEvent(GetPendingOperationStates(), new PendingOperationEvent(operationEvent.EntityId, _pendingOperationName, operationEvent.State)));
