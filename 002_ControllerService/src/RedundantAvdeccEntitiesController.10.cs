@@ -92,7 +92,7 @@ namespace ControllerService
         /// <inheritdoc />
         public IReadOnlyCollection<IAvdeccEntity> GetAvdeccEntities()
         {
-            var entities = new Dictionary<string, IAvdeccEntity>();
+            var entities = new Dictionary<ulong, IAvdeccEntity>();
 
             foreach (var entitiesController in _controllers)
             {
@@ -100,13 +100,13 @@ namespace ControllerService
 
                 foreach (var entity in controllerEntities)
                 {
-                    // Entities are merged by model ID. The first one seen wins, except that an
+                    // Entities are merged by entity ID. The first one seen wins, except that an
                     // entity whose ID equals its AssociatedWith replaces whatever was stored.
                     // Example: controller 0 reports A and controller 1 reports B with the same
-                    // model ID; A is kept unless B.Id == B.AssociatedWith.
-                    if (!entities.ContainsKey(entity.ModelId) || entity.Id == entity.AssociatedWith)
+                    // entity ID; A is kept unless B.Id == B.AssociatedWith.
+                    if (!entities.ContainsKey(entity.Id) || entity.Id == entity.AssociatedWith)
                     {
-                        entities[entity.ModelId] = entity;
+                        entities[entity.Id] = entity;
                     }
                 }
             }
@@ -118,6 +118,7 @@ namespace ControllerService
         public IReadOnlyCollection<IAvdeccConnection> GetAvdeccConnections(IEnumerable<IAvdeccEntity>? entities = null)
         {
             var connections = new List<IAvdeccConnection>();
+            entities ??= GetAvdeccEntities();
 
             try
             {
@@ -173,8 +174,9 @@ namespace ControllerService
             if (ContainsPendingOperation(entityId, PendingOperationKind.SetDeploymentMetadata))
             {
                 // Both halves receive the same metadata, the entity first and then its target.
-                SetDeploymentMetadata(entityId, pendingOperation.Metadata);
-                SetDeploymentMetadata(targetEntity.Id, pendingOperation.Metadata);
+                var entityOperation = GetPendingOperation(entityId);
+                SetDeploymentMetadata(entityId, entityOperation.Metadata);
+                SetDeploymentMetadata(targetEntity.Id, entityOperation.Metadata);
             }
             else
             if (ContainsPendingOperation(targetId, PendingOperationKind.SetDeploymentMetadata))
@@ -468,13 +470,16 @@ namespace ControllerService
         public Task<bool> UpgradeFirmwareAsync(ulong entityId, UpgradeMode mode)
         {
             var tcs = new TaskCompletionSource<bool>();
+            Task<bool>? upgradeTask = null;
 
             // Errors from locating the entity or starting the upgrade are delivered through the
             // returned task, not thrown.
             try
             {
                 PerformActionForDiscoveredEntity(entityId, (controller, entity)
-                    => controller.UpgradeFirmwareAsync(entityId, mode));
+                    => upgradeTask = controller.UpgradeFirmwareAsync(entityId, mode));
+
+                return upgradeTask!;
             }
             catch (Exception ex)
             {
