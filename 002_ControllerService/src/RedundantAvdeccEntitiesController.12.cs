@@ -38,6 +38,7 @@ namespace ControllerService
 		public override ReadOnlyCollection<IAvdeccEntity> GetDiscoveredAvdeccEntities()
 		{
 			Dictionary<string, IAvdeccEntity> discoveredEntities = new Dictionary<string, IAvdeccEntity>();
+			List<IAvdeccEntity> unindexedEntities = new List<IAvdeccEntity>();
 			lock(m_ConnectionsLock)
 			{
 				foreach(var controller in _connectionsByMacInterface.Values)
@@ -45,9 +46,13 @@ namespace ControllerService
 					foreach(var entity in controller.GetDiscoveredAvdeccEntities())
 					{
 						// Entities are keyed by RedundantIndex name, so one device seen on two
-						// interfaces collapses into one entry. A null RedundantIndex gives a null
-						// key, which Dictionary rejects with ArgumentNullException.
-						if(discoveredEntities.TryGetValue(entity.RedundantIndex?.Name, out var candidate))
+						// interfaces collapses into one entry. Entities without a RedundantIndex name
+						// are kept separately, one entry each.
+						if(entity.RedundantIndex?.Name == null)
+						{
+							unindexedEntities.Add(entity);
+						}
+						else if(discoveredEntities.TryGetValue(entity.RedundantIndex?.Name, out var candidate))
 						{
 							IAvdeccEntity mergedEntity = GetMergedEntity(entity, candidate);
 							// When the merge returns null, the entity stored first is kept.
@@ -65,7 +70,7 @@ namespace ControllerService
 			}
 			// Each stored entity is passed through MergeEntityStates alone, with no further
 			// entities to merge.
-			return discoveredEntities.Values.Select(value => MergeEntityStates(value)).ToList().AsReadOnly();
+			return discoveredEntities.Values.Concat(unindexedEntities).Select(value => MergeEntityStates(value)).ToList().AsReadOnly();
 		}
 		
 		protected IAvdeccEntity MergeEntityStates(params IAvdeccEntity[] entities)
