@@ -58,6 +58,8 @@ public partial class RedundantAvdeccEntitiesController : RedundantControllerOnli
         // here.
         ThreadPool.QueueUserWorkItem(_ =>
         {
+            try
+            {
             if (GetSharedOwnedEntityModel().TryGetAvdeccEntity(entityId, out var entity))
             {
                 if (channelType == ChannelType.Input)
@@ -102,6 +104,11 @@ public partial class RedundantAvdeccEntitiesController : RedundantControllerOnli
                     }
                 }
             }
+            }
+            catch (Exception ex)
+            {
+                Log.Error($"Channel name mappings changed: error while renaming channel (EntityId={entityId}): {ex}");
+            }
         });
     }
 
@@ -120,6 +127,8 @@ public partial class RedundantAvdeccEntitiesController : RedundantControllerOnli
         // by this handler.
         ThreadPool.QueueUserWorkItem(async void (_) =>
         {
+            try
+            {
             // Both controllers reload at the same time. Task.WhenAll waits for both before any
             // result is read.
             var tasks = _controllers.Select(controller => controller.ReloadEntityConfiguration(entityConfigurationEvent.EntityId)).ToList();
@@ -134,6 +143,11 @@ public partial class RedundantAvdeccEntitiesController : RedundantControllerOnli
             else
             {
                 Log.Trace($"After settings changed - Entity settings changed: successfully reloaded entity configuration (EntityId={entityConfigurationEvent.EntityId})");
+            }
+            }
+            catch (Exception ex)
+            {
+                Log.Error($"After settings changed - Entity settings changed: exception while reloading entity configuration (EntityId={entityConfigurationEvent.EntityId}): {ex}");
             }
         });
     }
@@ -866,8 +880,11 @@ public partial class RedundantAvdeccEntitiesController : RedundantControllerOnli
             reason = null; // no reason = no error
         }
 
-        // this means something is wrong, do an unconditional clear of the .Follower (and also create redundancy for falsely matching talkers)
-        allRedundantStreams.Clear();
+        // a reason means something is wrong, do a clear of the .Follower (and also create redundancy for falsely matching talkers)
+        if (reason != null)
+        {
+            allRedundantStreams.Clear();
+        }
 
         // aggregate matching streams
         foreach (var listener in new[] { fields.ListenerEntity, streamMapping.OtherListenerEntity })
@@ -1109,7 +1126,7 @@ public partial class RedundantAvdeccEntitiesController : RedundantControllerOnli
             var indices = redundantAvdeccEntitiesDataStore.Reference.Streams[key];
             var thisIndex = redundantAvdeccEntitiesDataStore.Follower.Streams[key];
 
-            bool otherOk = streamMapping.OtherListenerEntity.TryConnect(fields.Stream, mappingIndex: streamMapping.OtherStream.RedundancyMappings.Mappings![otherIndex == 0 ? 0 : foundOtherIndex!.Value].StreamIndex, streamConfiguration: redundantTalkerStreamConfiguration, streamMapping: streamMappings, out numberedStreamConnection);
+            bool otherOk = streamMapping.OtherListenerEntity.TryConnect(fields.Stream, mappingIndex: streamMapping.OtherStream.RedundancyMappings.Mappings![otherIndex <= 0 ? 0 : otherIndex].StreamIndex, streamConfiguration: redundantTalkerStreamConfiguration, streamMapping: streamMappings, out numberedStreamConnection);
             var numMapped = thisIndex.MappedFollowerIndices!.Count;
             Log.Trace($"Connecting {redundantAvdeccEntitiesDataStore.Follower.Streams}: -> {otherIndex} {key}-{streamMapping.OtherStream.RedundancyMappings.StreamIndex}/{redundantAvdeccEntitiesDataStore.Reference.Streams[key]}, refIndex={refIndex}-> {foundOtherIndex} {otherConnection.FullyQualifiedIndex}:{streamMapping.OtherStream.FullyQualifiedStreamIndex.StreamIndex}:{streamMapping.OtherStream.AvbInterfaceIndex} -> {numMapped}");
             // Precedence: this reads as !otherOk, or as otherIndex == 0 together with fewer mapped
@@ -1137,7 +1154,6 @@ public partial class RedundantAvdeccEntitiesController : RedundantControllerOnli
 
         if (referenceOk)
         {
-            redundantStreamConnection = numberedStreamConnection;
             allRedundantStreams.Add(redundantStreamConnection!);
             // On success, the other stream takes over the reference stream's mapping objects by
             // reference, not by copy.
