@@ -21,9 +21,9 @@ namespace ControllerService
                     filteredFormats = streamOutput.Formats.Where(f => StreamFormatHelper.PCMFormatFromSamplingRate(samplingRate) == StreamFormatHelper.PCMFormat(f)).ToImmutableArray();
                 }
 
-                // A change is needed only when more than one format fits and the clock-domain
+                // A change is needed only when at least one format fits and the clock-domain
                 // format for this rate is not offered.
-                if (filteredFormats.Length > 1 && !streamOutput.Formats.Contains(StreamFormatHelper.ClockDomainFormatFromSamplingRate(samplingRate)))
+                if (filteredFormats.Length > 0 && !streamOutput.Formats.Contains(StreamFormatHelper.ClockDomainFormatFromSamplingRate(samplingRate)))
                 {
                     return true;
                 }
