@@ -123,7 +123,7 @@ namespace ControllerService
         private bool IsUnifAndValid(IAvdeccEntity avdeccEntity, uint samplingRate)
         {
             var audioUnit = avdeccEntity.AudioUnits.FirstOrDefault();
-            var sameSamplingRate = audioUnit.CurrentFrequency != samplingRate;
+            var sameSamplingRate = audioUnit != null && audioUnit.CurrentFrequency != samplingRate;
 
             var currentFormats = _streamInfoDataStore.GetOutputStreamFormats(avdeccEntity.EntityId);
             var unifValid = avdeccEntity.OutputStreams.Any(outputStream => outputStream.IsRedundant &&
@@ -241,8 +241,8 @@ namespace ControllerService
                     sourceEntityId == listenerEntityId,
                     preloadedData);
                 // The connection has just been recorded, so any disconnection still pending for
-                // this talker is settled against the new state.
-                connectionsDataStore.UpdatePendingInputDisconnection(talkerEntityId);
+                // this listener is settled against the new state.
+                connectionsDataStore.UpdatePendingInputDisconnection(listenerEntityId);
 
                 // The saved configuration is overwritten only once, on the last primary
                 // connection; redundant connections and intermediate steps never trigger it.
@@ -479,7 +479,7 @@ namespace ControllerService
                     // every redundant controller entity found becomes a member.
                     return (matchEntityName == false || otherEntity.Name == entityName) &&
                         (matchIpAddress == false || otherEntity.Ipv4Address.SequenceEqual(entityIpAddress)) &&
-                        (matchConnections == false || ConnectionsMatch(GetCurrentListenerConfiguration(otherEntity.EntityId), otherEntity.AudioUnits.FirstOrDefault()));
+                        (matchConnections == false || ConnectionsMatch(GetCurrentListenerConfiguration(entity.EntityId), otherEntity.AudioUnits.FirstOrDefault()));
                 }
 
                 if (controller.GetConnectedRedundantControllerId() is ulong redundantControllerId)

@@ -1215,8 +1215,8 @@ public class RedundantAvdeccEntitiesController :
     /// </summary>
     private bool DeviceRequireChangeOfSamplingRate(IAvdeccEntity device, uint samplingRate)
     {
-        var audioUnit = device.AudioUnits[0];
-        var frequencyIsSupportedAndDiffers = audioUnit.SampleRates.Contains(samplingRate)
+        var frequencyIsSupportedAndDiffers = device.AudioUnits.TryGetValue(0, out var audioUnit)
+                                             && audioUnit.SampleRates.Contains(samplingRate)
                                              && audioUnit.CurrentFrequency != samplingRate;
 
         var currentFormats = _streamInfoDataStore.GetOutputStreamFormats(device.EntityId);
@@ -1282,11 +1282,9 @@ public class RedundantAvdeccEntitiesController :
 
     private void SetSamplingRateAndOutStreamFormat(uint samplingRate, IAvdeccEntity entity)
     {
-        var audioUnit = entity.AudioUnits[0];
-
         // The unit's rate is changed only when the device has no sample rate converter. Converter
         // devices get only new stream formats.
-        if (audioUnit.CurrentFrequency != samplingRate && !audioUnit.SupportsSamplingRateConverter)
+        if (entity.AudioUnits.TryGetValue(0, out var audioUnit) && audioUnit.CurrentFrequency != samplingRate && !audioUnit.SupportsSamplingRateConverter)
         {
             PerformActionForDiscoveredEntity(entity.EntityId, (ctrl, _) => ctrl.SetAudioUnitSamplingRate(entity.EntityId, 0, samplingRate));
         }
