@@ -441,14 +441,14 @@ public partial class RedundantAvdeccEntitiesController : RedundantControllerOnli
 			}
 		}
 
-		foreach (var (key, value) in listenerToTalkerDictionary)
+		foreach (var listenerEntries in listenerToTalkerDictionary.GroupBy(x => x.Key >> 16))
 		{
-			// Shifting the packed key right 16 bits recovers the listener entity id; the full
-			// dictionary, not just this listener's entries, is handed to each preloaded entity.
-			var preloadedEntityData = _loadEntityDataStateMachine.GetEntityPreloadEntityData(key >> 16);
+			// Shifting the packed key right 16 bits recovers the listener entity id; each preloaded
+			// entity receives only its own entries, keyed by listener index.
+			var preloadedEntityData = _loadEntityDataStateMachine.GetEntityPreloadEntityData(listenerEntries.Key);
 			if (preloadedEntityData is not null)
 			{
-				preloadedEntityData.EntityConfiguration?.ListenerConfiguration?.ReplaceListeners(listenerToTalkerDictionary.ToDictionary(x => x.Key, x => x.Value));
+				preloadedEntityData.EntityConfiguration?.ListenerConfiguration?.ReplaceListeners(listenerEntries.ToDictionary(x => x.Key & 0xFFFFUL, x => x.Value));
 			}
 		}
 	}
@@ -677,7 +677,7 @@ public partial class RedundantAvdeccEntitiesController : RedundantControllerOnli
 		bool _isSamplingRate48KORNot441KOrIsNotPreloadStreamFormats(ulong entityId, uint currentSamplingRate, ulong streamFormat)
 		{
 			return currentSamplingRate == ControllerServiceModel.StreamFormatHelper.CRFFormatFromSamplingRate(48000u)
-			       || currentSamplingRate == ControllerServiceModel.StreamFormatHelper.CRFFormatFromSamplingRate(44100u)
+			       || currentSamplingRate != ControllerServiceModel.StreamFormatHelper.CRFFormatFromSamplingRate(44100u)
 			       || GetEntity(entityId)?.DiscoveredPreloadStreamFormats is null
 			       || GetEntity(entityId)?.DiscoveredPreloadStreamFormats?.Contains(streamFormat) == false;
 		}
