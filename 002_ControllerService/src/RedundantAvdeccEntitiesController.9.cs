@@ -215,10 +215,10 @@ namespace ControllerService
 
                 Dictionary<ushort, ulong> assoc;
 
-                // For an entity present in the redundant mapping, the first key of its association
+                // For an entity present in the redundant mapping, the first entity id of its association
                 // is used as the lookup id in place of the entity itself.
                 if (redundantConnections.TryGetValue(e, out assoc))
-                    entityId = assoc.Keys.First();
+                    entityId = assoc.Values.First();
 
                 // A lookup id of 0 means no redundant association applied, so the entity's own id
                 // is used.
