@@ -44,8 +44,8 @@ public static class Utils
             return 0;   // not set for non AAF
         }
 
-        // The rate code comes from bits 48..55. Codes outside 1..10 return 0.
-        var samplesRate = (UInt32)((streamFormat >> 48) & 0xff);
+        // The rate code comes from bits 48..51. Codes outside 1..10 return 0.
+        var samplesRate = (UInt32)((streamFormat >> 48) & 0xf);
         switch (samplesRate)
         {
             case 1: return 8000;
