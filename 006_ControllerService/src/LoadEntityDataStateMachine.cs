@@ -264,8 +264,9 @@ public partial class LoadEntityDataStateMachine : IPendingOperationDataStore
         catch (ProcessingConfigurationException e)
         {
             _logger.Error(e);
-            // Clearing the states lets a later ApplyEntityData start a new import. Processing is
-            // still true at this point, and the exception is rethrown to the caller.
+            // Ending processing clears the states and configurations, so a later ApplyEntityData
+            // can start a new import. The exception is then rethrown to the caller.
+            Processing = false;
             _state.Clear();
             throw;
         }
