@@ -61,7 +61,10 @@ namespace ControllerService
             List<MessageCenterLog> logs = new();
             foreach (List<MessageCenterLog> globalList in _rememberedErrors.Values)
             {
-                logs.AddRange(globalList);
+                lock (globalList)
+                {
+                    logs.AddRange(globalList);
+                }
             }
             return logs;
         }

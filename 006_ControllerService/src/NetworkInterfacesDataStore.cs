@@ -83,17 +83,23 @@ namespace ControllerService
         }
 
         /// <summary>
-        /// Reads without taking the lock held by the provider handlers.
+        /// Reads under the same lock held by the provider handlers.
         /// </summary>
         public ReadOnlyCollection<NetworkInterface> GetInterfaces()
         {
-            return _interfaces.Values.ToList().AsReadOnly();
+            lock (_interfaces)
+            {
+                return _interfaces.Values.ToList().AsReadOnly();
+            }
         }
 
         public NetworkInterface? GetInterface(string id)
         {
-            _interfaces.TryGetValue(id, out NetworkInterface? networkInterface);
-            return networkInterface;
+            lock (_interfaces)
+            {
+                _interfaces.TryGetValue(id, out NetworkInterface? networkInterface);
+                return networkInterface;
+            }
         }
 
         private bool NetworkShouldBeAdded(NetworkInterface networkInterface)
