@@ -58,10 +58,11 @@ public class RedundantPendingOperationsDataStore : IPendingOperationDataStore, I
     public Dictionary<ulong, PendingOperationState> GetPendingOperationStates()
     {
         
-        // ToDictionary throws if two providers report the same entity id.
+        // If two providers report the same entity id, the later provider's state is kept.
         return _providers
             .SelectMany(prov => prov.GetPendingOperationStates())
-                .ToDictionary();
+                .GroupBy(kv => kv.Key)
+                .ToDictionary(g => g.Key, g => g.Last().Value);
     }
 
     public PendingOperationState GetPendingOperationState(ulong id)

@@ -153,6 +153,21 @@ public class ControllerServiceTests
     }
 
     [Fact]
+    public void AnOperationPendingOnBothInterfacesIsReportedOnce()
+    {
+        var providers = new[] { Fake.Create<IPendingOperationProvider>(), Fake.Create<IPendingOperationProvider>() };
+        var entities = new RedundantAvdeccEntitiesController([], Fake.Create<INetworkInterfacesDataStore>(), Fake.Create<IAvdeccStreamInfoDataStore>(), Fake.Create<IAudioClusterDataStore>());
+        var store = new RedundantPendingOperationsDataStore(providers.Select(p => (IPendingOperationDataStore)new PendingOperationsDataStore(p)).ToList(), entities);
+
+        foreach (var provider in providers)
+        {
+            Fake.Of(provider).Raise("PendingOperationStateChanged", provider, new PendingOperationEvent(7, "identify", Processing));
+        }
+
+        Assert.Equal(Processing, store.GetPendingOperationState(7));
+    }
+
+    [Fact]
     public void ConnectionStatusFollowsTheListenerStreamInfo()
     {
         var info = new Dictionary<ushort, StreamInputDynamicInfo> { [3] = new() { ProbingStatus = ProbingStatus.Completed } };
