@@ -21,6 +21,7 @@ namespace DrasaZa
         string CertificateId { get; }
         ulong ControllerEntityId { get; }
         Controller RawController { get; }
+        event EventHandler<OnlineStatusChangedEventArgs>? onlineStatusChanged;
 
         void Shutdown();
         void RegisterObserver(ControllerObserver observer);

@@ -54,6 +54,7 @@ namespace DrasaZa
 			_entitiesDataStore.EntityUpdated += OnEntityUpdated;
 			_entitiesDataStore.RemoteControllerOnline += OnRemoteControllerOnline;
 			_entitiesDataStore.RemoteControllerOffline += OnRemoteControllerOffline;
+			_controller.onlineStatusChanged += OnOnlineStatusChange;
 			// _observers is the set told to forget an entity when a re-enumeration times out. The
 			// pending operation provider is registered separately and is not part of it.
 			_observers = [_entitiesDataStore,
@@ -433,6 +434,7 @@ namespace DrasaZa
 					_entitiesDataStore.EntityUpdated -= OnEntityUpdated;
 					_entitiesDataStore.RemoteControllerOnline -= OnRemoteControllerOnline;
 					_entitiesDataStore.RemoteControllerOffline -= OnRemoteControllerOffline;
+					_controller.onlineStatusChanged -= OnOnlineStatusChange;
 					_controller.UnregisterObserver(_entitiesDataStore);
 					_controller.UnregisterObserver(_connectionsProvider);
 					_controller.UnregisterObserver(_channelMappingsDataStore);
