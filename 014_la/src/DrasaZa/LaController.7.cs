@@ -625,6 +625,12 @@ namespace DrasaZa {
 				// WaitOne has no timeout. It returns only once the result callback has run.
 				waitHandle.WaitOne();
 
+				if (lastStatus != LocalEntity.AaCommandStatus.Success)
+				{
+					progressHandle.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Error, 0F));
+					return;
+				}
+
 				await Task.Delay(100);
 
 				storeAndRebootWaitHandle = new AutoResetEvent(false);
@@ -635,21 +641,22 @@ namespace DrasaZa {
 					progressHandle.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.FlashingFirmware, value));
 				};
 				_controller.registerObserver(observer);
-				// The Finished handler is attached only when the start status is Success.
-				// storeAndRebootWaitHandle is set only from Finished, so the wait below returns
-				// only after a successful start followed by Finished.
+				// The Finished handler is attached before the start request, so an early Finished
+				// is not missed. A rejected start reports Error and releases the wait below.
+				// Set Finished event to fire signal
+				observer.Finished += (source, value) =>
+				{
+					// true maps to FlashingFinished at 100, and false maps to Error at 0.
+					progressHandle.Report(new FirmwareUpgradeProgressData(value ? FirmwareUpgradeProgressState.FlashingFinished : FirmwareUpgradeProgressState.Error, value ? 100f : 0f));
+					storeAndRebootWaitHandle.Set();
+				};
 				_controller.startStoreAndRebootMemoryObjectOperation(macId, descriptor.DescriptorIndex, (entity, status, operationId) => {
 					// Update operationId
 					observer.OperationId = operationId;
-					if (status == LocalEntity.AemCommandStatus.Success)
+					if (status != LocalEntity.AemCommandStatus.Success)
 					{
-						// Set Finished event to fire signal
-						observer.Finished += (source, value) =>
-						{
-							// true maps to FlashingFinished at 100, and false maps to Error at 0.
-							progressHandle.Report(new FirmwareUpgradeProgressData(value ? FirmwareUpgradeProgressState.FlashingFinished : FirmwareUpgradeProgressState.Error, value ? 100f : 0f));
-							storeAndRebootWaitHandle.Set();
-						};
+						progressHandle.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Error, 0F));
+						storeAndRebootWaitHandle.Set();
 					}
 				});
 				storeAndRebootWaitHandle.WaitOne();
