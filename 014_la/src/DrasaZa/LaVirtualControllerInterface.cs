@@ -641,14 +641,14 @@ namespace DrasaZa
         }
 
         /// <summary>
-        /// Exception path of the entity lock request. It still answers with
-        /// AemCommandStatus.Success and a null locking identifier from getNullUniqueIdentifier,
+        /// Exception path of the entity lock request. It answers with
+        /// AemCommandStatus.NotSupported and a null locking identifier from getNullUniqueIdentifier,
         /// echoing the descriptor type and index. This and HandleLockException2 are the only steps
         /// that leave nextState non-zero (5) and the only ones that write errorState (12).
         /// </summary>
         private static void HandleLockException1(ref int position, ref int nextState, ref int errorState, Exception exception, System.Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, AemCommandStatus, la.avdecc.UniqueIdentifier, DescriptorType, System.UInt16> handler, LaVirtualControllerInterface controller, la.avdecc.UniqueIdentifier entityId, DescriptorType descriptorType, System.UInt16 descriptorIndex)
         {
-            handler(controller, entityId, AemCommandStatus.Success, la.avdecc.UniqueIdentifier.getNullUniqueIdentifier(), descriptorType, descriptorIndex);
+            handler(controller, entityId, AemCommandStatus.NotSupported, la.avdecc.UniqueIdentifier.getNullUniqueIdentifier(), descriptorType, descriptorIndex);
             nextState = 5;
             errorState = 12;
         }
