@@ -138,7 +138,7 @@ namespace DrasaZa
 			// Raised only when the entity-level completion has not already reported.
 			if (!_finished)
 			{
-				_onFinished?.Invoke(this, false);
+				_onFinished?.Invoke(this, !success);
 			}
 			else
 			{
