@@ -9,7 +9,7 @@ namespace DrasaZa
 {
     /// <summary>
     /// The IAvdeccEntity members 005 declares, and the state the entities store and controller
-    /// keep on an entity, beside the constructors and properties of AvdeccEntity.2.cs.
+    /// keep on an entity, beside the constructors and properties of AvdeccEntity.Core.cs.
     /// </summary>
     public partial class AvdeccEntity
     {
