@@ -76,7 +76,7 @@ namespace ControllerGrpc.grpc
             return RequestHandlerHelper.HandleRequestSafe(issueRequests);
         }
 
-#if FIRST_COMMIT_RESET_ENTITY_STATE // Stale: the request has no EntityId; ControllerService.4.cs holds the built ResetEntityState (see README.md).
+#if RESET_ENTITY_STATE_BY_ENTITY_ID // Stale: the request has no EntityId; ControllerService.EventsAndChannels.cs holds the built ResetEntityState (see README.md).
         public override Task<ResetEntityStateResponse> ResetEntityState(ResetEntityStateRequest request, ServerCallContext context)
         {
             async Task<ResetEntityStateResponse> issueRequests()
