@@ -13,7 +13,7 @@ namespace ControllerService
         /// Backing delegate for the state-change event. Subscribers are added and removed by
         /// compare-and-swap, never under a lock.
         /// </summary>
-        private EventHandler<PendingOperationStateChangeEvent> ps;
+        private EventHandler<PendingOperationStateChangeEvent> _pendingOperationStateChanged;
 
         private readonly string _pendingOperationName;
         /// <summary>
@@ -24,22 +24,19 @@ namespace ControllerService
 
         private static IntPtr[] SoapOptionsCodePageDataItem;
 
-        static PendingOperationsDataStore() => UnsafeDeserializeMethodResponseDateMapping();
+        static PendingOperationsDataStore() => InitializeStepTable();
 
-        static partial void UnsafeDeserializeMethodResponseDateMapping();
+        static partial void InitializeStepTable();
 
-        private static void getRequestedExecutionLevelappendNewLine(ref int nextState, ref int exitState, ref int handlerState, ref EventHandler<PendingOperationStateChangeEvent> current, ref EventHandler<PendingOperationStateChangeEvent> comparand, ref EventHandler<PendingOperationStateChangeEvent> updated, PendingOperationsDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
+        private static void SubscribeStepRetrySwap(ref int nextState, ref int exitState, ref int handlerState, ref EventHandler<PendingOperationStateChangeEvent> current, ref EventHandler<PendingOperationStateChangeEvent> comparand, ref EventHandler<PendingOperationStateChangeEvent> updated, PendingOperationsDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
         {
-            EventHandler<PendingOperationStateChangeEvent> previous = current;
-            comparand = previous;
+            comparand = current;
             // Retry step: current already holds the value the failed exchange found, so it becomes
             // the new comparand without re-reading the field.
-            EventHandler<PendingOperationStateChangeEvent> combined = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Combine(comparand, handler);
-            updated = combined;
+            updated = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Combine(comparand, handler);
             // The swap succeeds only if no other thread changed the field since it was read.
             // Otherwise it returns the newer value, which drives the retry.
-            EventHandler<PendingOperationStateChangeEvent> original = Interlocked.CompareExchange(ref store.ps, updated, comparand);
-            current = original;
+            current = Interlocked.CompareExchange(ref store._pendingOperationStateChanged, updated, comparand);
 
             int p;
             if (ReferenceEquals(current, comparand)) p = 1; else p = 0;
@@ -47,7 +44,7 @@ namespace ControllerService
             nextState = p * 1 - 1 * -1 * -1 + 2;
         }
 
-        private static void GetDateTimeGetAttributeForElement(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
+        private static void ChangeStepRemoveEntryAndRaiseFinished(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
             // The entry is removed before the snapshot below is taken, so the reported states no
             // longer include this entity.
@@ -62,7 +59,7 @@ namespace ControllerService
             }
             // Read once into a local so a concurrent unsubscribe cannot null the field between the
             // check and the call.
-            EventHandler<PendingOperationStateChangeEvent> handler = store.ps;
+            EventHandler<PendingOperationStateChangeEvent> handler = store._pendingOperationStateChanged;
 
             if (handler is null)
             {
@@ -74,24 +71,21 @@ namespace ControllerService
             exitState = 0;
         }
 
-        private static PendingOperationState SourceLengthWindowsRuntimeMetadata(ref int nextState, ref int exitState, ref int handlerState, PendingOperationsDataStore store, ulong entityId)
+        private static PendingOperationState StateStepReturnFinished(ref int nextState, ref int exitState, ref int handlerState, PendingOperationsDataStore store, ulong entityId)
         {
             PendingOperationState state = PendingOperationState.Finished;
             exitState = 0;
             return state;
         }
 
-        private static void GetKeyAlgorithmParametersEnforceJapaneseEraYearRanges(ref int nextState, ref int exitState, ref int handlerState, ref EventHandler<PendingOperationStateChangeEvent> current, ref EventHandler<PendingOperationStateChangeEvent> comparand, ref EventHandler<PendingOperationStateChangeEvent> updated, PendingOperationsDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
+        private static void UnsubscribeStepRetrySwap(ref int nextState, ref int exitState, ref int handlerState, ref EventHandler<PendingOperationStateChangeEvent> current, ref EventHandler<PendingOperationStateChangeEvent> comparand, ref EventHandler<PendingOperationStateChangeEvent> updated, PendingOperationsDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
         {
-            EventHandler<PendingOperationStateChangeEvent> previous = current;
-            comparand = previous;
+            comparand = current;
             // Delegate.Remove drops the last matching occurrence and returns the input unchanged
             // when the handler is absent. Removing an unknown handler therefore still ends in a
             // successful swap, and removing the only one leaves null.
-            EventHandler<PendingOperationStateChangeEvent> remaining = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Remove(comparand, handler);
-            updated = remaining;
-            EventHandler<PendingOperationStateChangeEvent> original = Interlocked.CompareExchange(ref store.ps, updated, comparand);
-            current = original;
+            updated = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Remove(comparand, handler);
+            current = Interlocked.CompareExchange(ref store._pendingOperationStateChanged, updated, comparand);
 
             int p;
             if (ReferenceEquals(current, comparand)) p = 1; else p = 0;
@@ -99,7 +93,7 @@ namespace ControllerService
             nextState = p * 1 - 1 * -1 * -1 + 5;
         }
 
-        private static void StructuralEqualityComparersetOrder(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
+        private static void ChangeStepRemoveName(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
             int p;
             lock (store._pendingOperations)
@@ -110,7 +104,7 @@ namespace ControllerService
             nextState = p * 2 + 15;
         }
 
-        private static void IIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGEXACTMATCHREQUIREDgetDigitSubstitution(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
+        private static void ChangeStepCheckEmpty(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
             int p;
             // An empty set gives 16; names still running give 17.
@@ -118,12 +112,12 @@ namespace ControllerService
             nextState = p * 1 + 16;
         }
 
-        private static void GetApartmentStateEventArgsMarshaler(ref int nextState, ref int exitState, ref int handlerState, ref EventHandler<PendingOperationStateChangeEvent> current, ref EventHandler<PendingOperationStateChangeEvent> comparand, ref EventHandler<PendingOperationStateChangeEvent> updated, PendingOperationsDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
+        private static void SwapStepExitThree(ref int nextState, ref int exitState, ref int handlerState, ref EventHandler<PendingOperationStateChangeEvent> current, ref EventHandler<PendingOperationStateChangeEvent> comparand, ref EventHandler<PendingOperationStateChangeEvent> updated, PendingOperationsDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
         {
             exitState = 3;
         }
 
-        private static Dictionary<ulong, PendingOperationState> getControlPrincipalgetLegalBlockSizes(ref int nextState, ref int exitState, ref int handlerState, PendingOperationsDataStore store)
+        private static Dictionary<ulong, PendingOperationState> StatesStepSnapshot(ref int nextState, ref int exitState, ref int handlerState, PendingOperationsDataStore store)
         {
             // Enumerating the concurrent dictionary does not throw if it changes meanwhile, but
             // entries may reflect changes made during the walk. Example: 7 → {"scan"} and 9 → {}
@@ -133,7 +127,7 @@ namespace ControllerService
             return states;
         }
 
-        private static void ClearShadowCopyPathCLRSurrogateClassName(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
+        private static void ChangeStepLookupCurrentOperations(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
             int p;
 
@@ -146,19 +140,15 @@ namespace ControllerService
             nextState = p * 3 + 14;
         }
 
-        private static void getAllInternalsVisibleHome(ref int nextState, ref int exitState, ref int handlerState, ref EventHandler<PendingOperationStateChangeEvent> current, ref EventHandler<PendingOperationStateChangeEvent> comparand, ref EventHandler<PendingOperationStateChangeEvent> updated, PendingOperationsDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
+        private static void SubscribeStepFirstSwap(ref int nextState, ref int exitState, ref int handlerState, ref EventHandler<PendingOperationStateChangeEvent> current, ref EventHandler<PendingOperationStateChangeEvent> comparand, ref EventHandler<PendingOperationStateChangeEvent> updated, PendingOperationsDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
         {
             // Fresh read of the field for the first attempt. The retry step reuses the value the
             // exchange returned instead.
-            EventHandler<PendingOperationStateChangeEvent> original = store.ps;
-            current = original;
+            current = store._pendingOperationStateChanged;
 
-            EventHandler<PendingOperationStateChangeEvent> previous = current;
-            comparand = previous;
-            EventHandler<PendingOperationStateChangeEvent> combined = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Combine(comparand, handler);
-            updated = combined;
-            original = Interlocked.CompareExchange(ref store.ps, updated, comparand);
-            current = original;
+            comparand = current;
+            updated = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Combine(comparand, handler);
+            current = Interlocked.CompareExchange(ref store._pendingOperationStateChanged, updated, comparand);
 
             int p;
             if (ReferenceEquals(current, comparand)) p = 1; else p = 0;
@@ -166,7 +156,7 @@ namespace ControllerService
             nextState = p * 1 - 1 * -1 * -1 + 2;
         }
 
-        private static void CurrentContextSystemPageSize(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
+        private static void ChangeStepLookupOperations(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
             int p;
             // An existing set gives 10; none gives 9.
@@ -174,24 +164,20 @@ namespace ControllerService
             nextState = p * 1 + 9;
         }
 
-        private static PendingOperationState DescriptorNoUserOverride(ref int nextState, ref int exitState, ref int handlerState, PendingOperationsDataStore store, ulong entityId)
+        private static PendingOperationState StateStepReturnProcessing(ref int nextState, ref int exitState, ref int handlerState, PendingOperationsDataStore store, ulong entityId)
         {
             PendingOperationState state = PendingOperationState.Processing;
             exitState = 0;
             return state;
         }
 
-        private static void InstanceCountWindowsRuntimeImportAttribute(ref int nextState, ref int exitState, ref int handlerState, ref EventHandler<PendingOperationStateChangeEvent> current, ref EventHandler<PendingOperationStateChangeEvent> comparand, ref EventHandler<PendingOperationStateChangeEvent> updated, PendingOperationsDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
+        private static void UnsubscribeStepFirstSwap(ref int nextState, ref int exitState, ref int handlerState, ref EventHandler<PendingOperationStateChangeEvent> current, ref EventHandler<PendingOperationStateChangeEvent> comparand, ref EventHandler<PendingOperationStateChangeEvent> updated, PendingOperationsDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
         {
-            EventHandler<PendingOperationStateChangeEvent> original = store.ps;
-            current = original;
+            current = store._pendingOperationStateChanged;
 
-            EventHandler<PendingOperationStateChangeEvent> previous = current;
-            comparand = previous;
-            EventHandler<PendingOperationStateChangeEvent> remaining = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Remove(comparand, handler);
-            updated = remaining;
-            original = Interlocked.CompareExchange(ref store.ps, updated, comparand);
-            current = original;
+            comparand = current;
+            updated = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Remove(comparand, handler);
+            current = Interlocked.CompareExchange(ref store._pendingOperationStateChanged, updated, comparand);
 
             int p;
             if (ReferenceEquals(current, comparand)) p = 1; else p = 0;
@@ -199,12 +185,12 @@ namespace ControllerService
             nextState = p * 1 - 1 * -1 * -1 + 5;
         }
 
-        private static void paramdescEBCDICCodePage(ref int nextState, ref int exitState, ref int handlerState, ref EventHandler<PendingOperationStateChangeEvent> current, ref EventHandler<PendingOperationStateChangeEvent> comparand, ref EventHandler<PendingOperationStateChangeEvent> updated, PendingOperationsDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
+        private static void SwapStepExit(ref int nextState, ref int exitState, ref int handlerState, ref EventHandler<PendingOperationStateChangeEvent> current, ref EventHandler<PendingOperationStateChangeEvent> comparand, ref EventHandler<PendingOperationStateChangeEvent> updated, PendingOperationsDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
         {
             exitState = 0;
         }
 
-        private static PendingOperationState DynDataUnadvise(ref int nextState, ref int exitState, ref int handlerState, PendingOperationsDataStore store, ulong entityId)
+        private static PendingOperationState StateStepCheckEntity(ref int nextState, ref int exitState, ref int handlerState, PendingOperationsDataStore store, ulong entityId)
         {
             int p;
             if (store._pendingOperations.ContainsKey(entityId)) p = 1; else p = 0;
@@ -213,9 +199,9 @@ namespace ControllerService
             return default;
         }
 
-        private static void GetSurrogateAppDomainSetup(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
+        private static void ChangeStepRaiseProcessing(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
-            EventHandler<PendingOperationStateChangeEvent> handler = store.ps;
+            EventHandler<PendingOperationStateChangeEvent> handler = store._pendingOperationStateChanged;
 
             if (handler is null)
             {
@@ -229,12 +215,12 @@ namespace ControllerService
             exitState = 0;
         }
 
-        private static void NVTraceIExceptionType(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
+        private static void ChangeStepExit(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
             exitState = 0;
         }
 
-        private static void NegativeSignWaitingToRun(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
+        private static void ChangeStepCheckProcessing(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
             int p;
             if (operationEvent.State == PendingOperationState.Processing) p = 1; else p = 0;
@@ -242,7 +228,7 @@ namespace ControllerService
             nextState = (p - 1) * -1 * 4 + 8;
         }
 
-        private static void BuiltinPowerUsersSidPopDirectionIsolate(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
+        private static void ChangeStepCheckFinished(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
             int p;
             if (operationEvent.State == PendingOperationState.Finished) p = 0; else p = 1;
@@ -250,11 +236,10 @@ namespace ControllerService
             nextState = p * 4 + 13;
         }
 
-        private static void getCursorTopRFCPattern(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
+        private static void ChangeStepAddToNewSet(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
             // GetOrAdd keeps any entry stored for this id since the lookup.
-            HashSet<string> created = new HashSet<string>();
-            operations = created;
+            operations = new HashSet<string>();
             int p;
             lock (store._pendingOperations)
             {
@@ -266,7 +251,7 @@ namespace ControllerService
             nextState = p;
         }
 
-        private static void FreeApplicationTrustManager(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
+        private static void ChangeStepAddToFoundSet(ref int nextState, ref int exitState, ref int handlerState, ref HashSet<string> operations, ref HashSet<string> currentOperations, ref HashSet<string> removedOperations, PendingOperationEvent operationEvent, PendingOperationsDataStore store)
         {
             int p;
             lock (store._pendingOperations)
