@@ -15,60 +15,53 @@ namespace ControllerService
         private EventHandler<PendingOperationStateChangeEvent> _statusChanged;
         static ManualPendingOperationDataStore()
         {
-            getContainerIDGetDocumentation();
+            InitializeStepTable();
         }
-        static partial void getContainerIDGetDocumentation();
+        static partial void InitializeStepTable();
         private static IntPtr[] WindowsCodePageHMACSHA;
-        private static PendingOperationState AllowThousandsWinNative(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
+        private static PendingOperationState StateStepReturnFinished(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
         {
 
             PendingOperationState result = default(PendingOperationState);
             branch = 0;
             return result;
         }
-        private static void LabelAddSurrogate(ref int state, ref int branch, ref int spare, ref EventHandler<PendingOperationStateChangeEvent> observed, ref EventHandler<PendingOperationStateChangeEvent> expected, ref EventHandler<PendingOperationStateChangeEvent> replacement, ManualPendingOperationDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
+        private static void SwapStepExitThree(ref int state, ref int branch, ref int spare, ref EventHandler<PendingOperationStateChangeEvent> observed, ref EventHandler<PendingOperationStateChangeEvent> expected, ref EventHandler<PendingOperationStateChangeEvent> replacement, ManualPendingOperationDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
         {
 
             branch = 3;
 
         }
-        private static void SucceededDictionaryKeyEnumerator(ref int state, ref int branch, ref int spare, ref EventHandler<PendingOperationStateChangeEvent> observed, ref EventHandler<PendingOperationStateChangeEvent> expected, ref EventHandler<PendingOperationStateChangeEvent> replacement, ManualPendingOperationDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
+        private static void UnsubscribeStepFirstSwap(ref int state, ref int branch, ref int spare, ref EventHandler<PendingOperationStateChangeEvent> observed, ref EventHandler<PendingOperationStateChangeEvent> expected, ref EventHandler<PendingOperationStateChangeEvent> replacement, ManualPendingOperationDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
         {
 
             // The first attempt reads the field once. Expected must be that exact instance,
             // because CompareExchange compares references.
-            EventHandler<PendingOperationStateChangeEvent> current = store._statusChanged;
-            observed = current;
-            EventHandler<PendingOperationStateChangeEvent> statusChanged = observed;
-            expected = statusChanged;
+            observed = store._statusChanged;
+            expected = observed;
             // Delegate.Remove returns null when the last handler goes and returns the unchanged
             // list when the handler is absent. The swap still succeeds in both cases.
-            EventHandler<PendingOperationStateChangeEvent> source = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Remove(expected, handler);
-            replacement = source;
-            current = Interlocked.CompareExchange(ref store._statusChanged, replacement, expected);
-            observed = current;
+            replacement = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Remove(expected, handler);
+            observed = Interlocked.CompareExchange(ref store._statusChanged, replacement, expected);
             // A successful swap yields 5 and a lost race yields 4: (1-1)*-1*-1+5 = 5, while
             // (0-1)*-1*-1+5 = 4. The lost-race value leads to a retry that starts from observed.
             state = (((object)observed == (object)expected ? 1 : 0) - 1) * -1 * -1 + 5;
 
         }
-        private static void internalOptionsForReplicasUnadvise(ref int state, ref int branch, ref int spare, ref EventHandler<PendingOperationStateChangeEvent> observed, ref EventHandler<PendingOperationStateChangeEvent> expected, ref EventHandler<PendingOperationStateChangeEvent> replacement, ManualPendingOperationDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
+        private static void SubscribeStepRetrySwap(ref int state, ref int branch, ref int spare, ref EventHandler<PendingOperationStateChangeEvent> observed, ref EventHandler<PendingOperationStateChangeEvent> expected, ref EventHandler<PendingOperationStateChangeEvent> replacement, ManualPendingOperationDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
         {
 
             // On a retry, the list returned by the failed CompareExchange becomes the new expected
             // value instead of the field being read again.
-            EventHandler<PendingOperationStateChangeEvent> current = observed;
-            expected = current;
-            EventHandler<PendingOperationStateChangeEvent> source = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Combine(expected, handler);
-            replacement = source;
-            EventHandler<PendingOperationStateChangeEvent> statusChanged = Interlocked.CompareExchange(ref store._statusChanged, replacement, expected);
-            observed = statusChanged;
+            expected = observed;
+            replacement = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Combine(expected, handler);
+            observed = Interlocked.CompareExchange(ref store._statusChanged, replacement, expected);
             // This uses the same selector with base 2, so success gives 2 and a lost race gives 1.
             // Another thread's concurrent change is therefore never overwritten.
             state = (((object)observed == (object)expected ? 1 : 0) - 1) * -1 * -1 + 2;
 
         }
-        private static PendingOperationState WriteRunAndSave(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
+        private static PendingOperationState StateStepCheckPending(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
         {
 
             // The next step follows the flag, giving 8 when pending and 7 when not.
@@ -76,13 +69,13 @@ namespace ControllerService
             PendingOperationState result = default(PendingOperationState);
             return result;
         }
-        private static bool BindToNameAbort(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
+        private static bool GetPendingStepReadFlag(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
         {
             bool isPending = store._isPending;
             branch = 0;
             return isPending;
         }
-        private static Dictionary<ulong, PendingOperationState> QualifiedAceGetCurrentDirectory(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
+        private static Dictionary<ulong, PendingOperationState> StatesStepReturnPendingEntry(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
         {
 
             Dictionary<ulong, PendingOperationState> states = new Dictionary<ulong, PendingOperationState>();
@@ -91,71 +84,64 @@ namespace ControllerService
             branch = 0;
             return states;
         }
-        private static void FileShareToByte(ref int state, ref int branch, ref int spare, ref EventHandler<PendingOperationStateChangeEvent> observed, ref EventHandler<PendingOperationStateChangeEvent> expected, ref EventHandler<PendingOperationStateChangeEvent> replacement, ManualPendingOperationDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
+        private static void SwapStepExit(ref int state, ref int branch, ref int spare, ref EventHandler<PendingOperationStateChangeEvent> observed, ref EventHandler<PendingOperationStateChangeEvent> expected, ref EventHandler<PendingOperationStateChangeEvent> replacement, ManualPendingOperationDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
         {
 
             branch = 0;
 
         }
-        private static void SZArrayEnumeratorIntegrityStream(ref int state, ref int branch, ref int spare, ref object scratch, ManualPendingOperationDataStore store, bool value)
+        private static void SetPendingStepExit(ref int state, ref int branch, ref int spare, ref object scratch, ManualPendingOperationDataStore store, bool value)
         {
 
             branch = 0;
 
         }
-        private static Dictionary<ulong, PendingOperationState> SchemaVersionGetConstantValue(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
+        private static Dictionary<ulong, PendingOperationState> StatesStepCheckPending(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
         {
             // This gives 11 when pending and 10 when not.
             state = (store._isPending ? 1 : 0) * 1 + 10;
             Dictionary<ulong, PendingOperationState> states = default(Dictionary<ulong, PendingOperationState>);
             return states;
         }
-        private static void LookupIObjectReference(ref int state, ref int branch, ref int spare, ref EventHandler<PendingOperationStateChangeEvent> observed, ref EventHandler<PendingOperationStateChangeEvent> expected, ref EventHandler<PendingOperationStateChangeEvent> replacement, ManualPendingOperationDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
+        private static void SubscribeStepFirstSwap(ref int state, ref int branch, ref int spare, ref EventHandler<PendingOperationStateChangeEvent> observed, ref EventHandler<PendingOperationStateChangeEvent> expected, ref EventHandler<PendingOperationStateChangeEvent> replacement, ManualPendingOperationDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
         {
 
             // Subscribe mirrors unsubscribe: read the list, combine the handler, and swap only if
             // no other thread replaced the list in between.
-            EventHandler<PendingOperationStateChangeEvent> current = store._statusChanged;
-            observed = current;
-            EventHandler<PendingOperationStateChangeEvent> statusChanged = observed;
-            expected = statusChanged;
+            observed = store._statusChanged;
+            expected = observed;
             // Delegate.Combine allows duplicates, so subscribing the same handler twice makes it
             // run twice.
-            EventHandler<PendingOperationStateChangeEvent> source = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Combine(expected, handler);
-            replacement = source;
-            current = Interlocked.CompareExchange(ref store._statusChanged, replacement, expected);
-            observed = current;
+            replacement = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Combine(expected, handler);
+            observed = Interlocked.CompareExchange(ref store._statusChanged, replacement, expected);
             state = (((object)observed == (object)expected ? 1 : 0) - 1) * -1 * -1 + 2;
 
         }
-        private static void ZeroEntryPointEntryFieldId(ref int state, ref int branch, ref int spare, ref object scratch, ManualPendingOperationDataStore store, bool value)
+        private static void SetPendingStepCompareFlag(ref int state, ref int branch, ref int spare, ref object scratch, ManualPendingOperationDataStore store, bool value)
         {
             // This gives 15 when the flag already equals value and 14 when it differs, so a set
             // that changes nothing can take its own step.
             state = ((store._isPending == value ? 1 : 0) * 1 + 14) * 1;
         }
-        private static PendingOperationState ClientSponsorGetFilterAsTuple(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
+        private static PendingOperationState StateStepReturnProcessing(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
         {
 
             PendingOperationState result = PendingOperationState.Processing;
             branch = 0;
             return result;
         }
-        private static void IConnectionPointOnDeserialization(ref int state, ref int branch, ref int spare, ref EventHandler<PendingOperationStateChangeEvent> observed, ref EventHandler<PendingOperationStateChangeEvent> expected, ref EventHandler<PendingOperationStateChangeEvent> replacement, ManualPendingOperationDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
+        private static void UnsubscribeStepRetrySwap(ref int state, ref int branch, ref int spare, ref EventHandler<PendingOperationStateChangeEvent> observed, ref EventHandler<PendingOperationStateChangeEvent> expected, ref EventHandler<PendingOperationStateChangeEvent> replacement, ManualPendingOperationDataStore store, EventHandler<PendingOperationStateChangeEvent> handler)
         {
 
             // The unsubscribe retry works the same way, reusing observed from the failed swap as
             // the next expected list.
-            EventHandler<PendingOperationStateChangeEvent> current = observed;
-            expected = current;
-            EventHandler<PendingOperationStateChangeEvent> source = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Remove(expected, handler);
-            replacement = source;
-            EventHandler<PendingOperationStateChangeEvent> statusChanged = Interlocked.CompareExchange(ref store._statusChanged, replacement, expected);
-            observed = statusChanged;
+            expected = observed;
+            replacement = (EventHandler<PendingOperationStateChangeEvent>)Delegate.Remove(expected, handler);
+            observed = Interlocked.CompareExchange(ref store._statusChanged, replacement, expected);
             state = (((object)observed == (object)expected ? 1 : 0) - 1) * -1 * -1 + 5;
 
         }
-        private static Dictionary<ulong, PendingOperationState> IProducerConsumerCollectionCreateFloatingDateRule(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
+        private static Dictionary<ulong, PendingOperationState> StatesStepReturnEmpty(ref int state, ref int branch, ref int spare, ManualPendingOperationDataStore store)
         {
 
             // The result is an empty map rather than null.
