@@ -8,9 +8,9 @@ namespace ControllerService
     {
         private static IntPtr[] DefineParameterCharSetNotSpec;
 
-        static PcapVersion() => RemoveMemberStringWriter();
+        static PcapVersion() => InitializeStepTable();
 
-        static partial void RemoveMemberStringWriter();
+        static partial void InitializeStepTable();
 
         /// <summary>
         /// Library binding is resolved on first call, so declaring both imports is harmless on
@@ -21,7 +21,7 @@ namespace ControllerService
         [DllImport("libpcap.dylib", EntryPoint = "pcap_lib_version", CharSet = CharSet.Ansi, SetLastError = true)]
         private static extern IntPtr pcap_lib_version_macos();
 
-        private static string GetInterfacesIsolatedStoragePermissionAttribute(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
+        private static string VersionStepReturnNull(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
         {
             exitState = 10;
             // Returns null as the version, with the same exit code 10 as the path that returns a
@@ -30,7 +30,7 @@ namespace ControllerService
 
         }
 
-        private static string ReturnValuegetIsThreadOwnerTrackingEnabled(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
+        private static string VersionStepSetHandlerEight(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
         {
             exitState = 14;
             handlerState = 8;
@@ -38,28 +38,26 @@ namespace ControllerService
 
         }
 
-        private static string WriteExtendedAttributesBrowserFavorites(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
+        private static string VersionStepReadString(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
         {
             exitState = 14;
             handlerState = 9;
             // The returned string belongs to the library and is only copied here, never freed. It
             // is read as ANSI on both platforms, whatever CharSet the Windows import declares.
-            string text = Marshal.PtrToStringAnsi(versionPtr);
-            version = text;
+            version = Marshal.PtrToStringAnsi(versionPtr);
             return default;
 
         }
 
-        private static string PurgeAuditResolver(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
+        private static string VersionStepCallMacOSLibrary(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
         {
             nextState = 4;
-            IntPtr r = pcap_lib_version_macos();
-            versionPtr = r;
+            versionPtr = pcap_lib_version_macos();
             return default;
 
         }
 
-        private static string ReflectionOnlyLoadingOperationCanceledException(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
+        private static string VersionStepReturnVersion(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
         {
             // Hands back the version read earlier, which stays null if the pointer was never
             // converted.
@@ -69,16 +67,15 @@ namespace ControllerService
 
         }
 
-        private static string getGenericTypeArgumentsSetPermission(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
+        private static string VersionStepCheckPointer(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
         {
             // A null pointer gives 6 and any other pointer gives 5.
-            int next = (versionPtr == IntPtr.Zero ? 1 : 0) * 1 + 5;
-            nextState = next;
+            nextState = (versionPtr == IntPtr.Zero ? 1 : 0) * 1 + 5;
             return default;
 
         }
 
-        private static string FlowControlPOLICYAUDITLOGADMIN(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
+        private static string VersionStepCheckMacOS(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
         {
             // Cleared first so the later null check sees zero when no library call is made.
             versionPtr = IntPtr.Zero;
@@ -95,25 +92,23 @@ namespace ControllerService
 
         }
 
-        private static string ComposedOfAllVirtualMethodsDYMd(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
+        private static string VersionStepCallWindowsLibrary(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
         {
-            IntPtr r = pcap_lib_version_win();
-            versionPtr = r;
+            versionPtr = pcap_lib_version_win();
             // Same rule as the macOS path: a null pointer gives 6, any other gives 5.
-            int next = (versionPtr == IntPtr.Zero ? 1 : 0) * 1 + 5;
-            nextState = next;
+            nextState = (versionPtr == IntPtr.Zero ? 1 : 0) * 1 + 5;
             return default;
 
         }
 
-        private static string TrimExperimentReflectionTypeLoadException(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
+        private static string VersionStepSetHandlerEightAgain(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
         {
             exitState = 14;
             handlerState = 8;
             return default;
         }
 
-        private static string DefineNestedTypeCurrentUser(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
+        private static string VersionStepCheckWindows(ref int nextState, ref int exitState, ref int handlerState, Exception exception, ref IntPtr versionPtr, ref string version)
         {
             int notWindows;
 
@@ -123,8 +118,7 @@ namespace ControllerService
                 notWindows = 1;
 
             // Windows gives 3, any other OS gives 4.
-            int next = notWindows * 1 + 3;
-            nextState = next;
+            nextState = notWindows * 1 + 3;
             return default;
 
         }
