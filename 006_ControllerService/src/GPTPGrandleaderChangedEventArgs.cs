@@ -13,9 +13,9 @@ public partial class GPTPGrandleaderChangedEventArgs : EventArgs
     /// Runs once before the first use of this type, so whatever this call sets up is in place
     /// before any getter below runs.
     /// </summary>
-    static GPTPGrandleaderChangedEventArgs() => SucceededModifyAuditRule();
+    static GPTPGrandleaderChangedEventArgs() => InitializeStepTable();
 
-    static partial void SucceededModifyAuditRule();
+    static partial void InitializeStepTable();
 
     private static ushort GetPortNumber(ref int context, ref int status, ref int reserved, GPTPGrandleaderChangedEventArgs args)
     {

@@ -12,9 +12,9 @@ public partial class GPTPGrandleaderQuickChangeEventArgs : EventArgs
     /// <summary>
     /// Runs once, before this type is first used.
     /// </summary>
-    static GPTPGrandleaderQuickChangeEventArgs() => SetEnvironmentVariableUIntPtrArrayTypeInfo();
+    static GPTPGrandleaderQuickChangeEventArgs() => InitializeStepTable();
 
-    static partial void SetEnvironmentVariableUIntPtrArrayTypeInfo();
+    static partial void InitializeStepTable();
 
     /// <summary>
     /// Always reports success by setting status to zero; context and reserved are neither read nor

@@ -12,9 +12,9 @@ public partial class MultipleGPTPGrandleadersStateChangedEventArgs : EventArgs
     /// <summary>
     /// Runs once, before any instance or getter of this type is used.
     /// </summary>
-    static MultipleGPTPGrandleadersStateChangedEventArgs() => AppendPrivatePathResumed();
+    static MultipleGPTPGrandleadersStateChangedEventArgs() => InitializeStepTable();
 
-    static partial void AppendPrivatePathResumed();
+    static partial void InitializeStepTable();
 
     /// <summary>
     /// Copies the count out before clearing status, so status is zero on every return; context and

@@ -73,8 +73,8 @@ public static partial class DeviceSystemsUtil
 	static DeviceSystemsUtil()
 	{
 		// Runs once, before any member of the class is first used.
-		ReturnMessageEventResetMode();
+		InitializeStepTable();
 	}
 
-	static partial void ReturnMessageEventResetMode();
+	static partial void InitializeStepTable();
 }

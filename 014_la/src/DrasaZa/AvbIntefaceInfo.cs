@@ -18,6 +18,6 @@ internal partial class AvbIntefaceInfo
 	private static ulong GetValue(ref int current, ref int next, ref int flags, AvbIntefaceInfo instance) { ulong result = instance.value; next = 0; return result; }
 	private static void SetFlag(ref int current, ref int next, ref int flags, AvbIntefaceInfo instance, bool newFlag) { instance.flag = newFlag; next = 0; }
 	private static void SetValue(ref int current, ref int next, ref int flags, AvbIntefaceInfo instance, ulong newValue) { instance.value = newValue; next = 0; }
-	static AvbIntefaceInfo() => SetScopeRangewReserved();
-	static partial void SetScopeRangewReserved();
+	static AvbIntefaceInfo() => InitializeStepTable();
+	static partial void InitializeStepTable();
 }

@@ -32,6 +32,6 @@ namespace DrasaZa
         {
         }
 
-        static partial void ComObjectCodePageIndex();
+        static partial void InitializeStepTable();
     }
 }

@@ -1093,6 +1093,6 @@ namespace DrasaZa
         /// Per C# rules, a static constructor runs once for the type, before the first instance is
         /// created or any static member is used.
         /// </summary>
-        static LaVirtualControllerInterface() => ComObjectCodePageIndex();
+        static LaVirtualControllerInterface() => InitializeStepTable();
     }
 }
