@@ -18,19 +18,19 @@ namespace DrasaZa
         /// </summary>
         public AvdeccEntity(UniqueIdentifier id, UniqueIdentifier entityModelId, string firmwareVersion, string groupName, string currentConfigurationName, bool isRedundant)
         {
-            jr = id.getValue();
-            js = entityModelId.getValue();
-            jt = firmwareVersion;
-            ju = groupName;
-            jx = currentConfigurationName;
-            ka = isRedundant;
-            kc = new();
-            kd = false;
-            ke = false;
-            kf = new List<ClockDomain>();
-            kj = default;
-            kk = false;
-            ku = null;
+            _entityId = id.getValue();
+            _entityModelId = entityModelId.getValue();
+            _firmwareVersion = firmwareVersion;
+            _groupName = groupName;
+            _currentConfigurationName = currentConfigurationName;
+            _isRedundant = isRedundant;
+            _audioClusters = new();
+            _exclusiveAccess = false;
+            _entityLocked = false;
+            _clockDomains = new List<ClockDomain>();
+            _milanConformance = default;
+            _isAdvertising = false;
+            _activeFirmware = null;
         }
 
         /// <summary>
@@ -40,93 +40,93 @@ namespace DrasaZa
         /// </summary>
         public AvdeccEntity(Entity entity, bool isRedundant)
         {
-            jr = entity.getEntityID().getValue();
-            js = entity.getEntityModelID().getValue();
+            _entityId = entity.getEntityID().getValue();
+            _entityModelId = entity.getEntityModelID().getValue();
             // The discovery information holds no firmware, group or configuration name, so they
             // start out empty rather than null.
-            jt = "";
-            ju = "";
-            jx = "";
-            ka = isRedundant;
-            kc = new();
-            kf = new List<ClockDomain>();
+            _firmwareVersion = "";
+            _groupName = "";
+            _currentConfigurationName = "";
+            _isRedundant = isRedundant;
+            _audioClusters = new();
+            _clockDomains = new List<ClockDomain>();
         }
 
         public AvdeccEntity(ControlledEntity entity)
         {
-            jr = entity.getEntity().getEntityID().getValue();
-            js = entity.getEntity().getEntityModelID().getValue();
+            _entityId = entity.getEntity().getEntityID().getValue();
+            _entityModelId = entity.getEntity().getEntityModelID().getValue();
             // A null firmware, group or configuration string from the library becomes an empty
             // string, so the string properties never start out null.
-            jt = entity.getEntityNode().dynamicModel.firmwareVersion.str() ?? "";
-            ju = entity.getEntityNode().dynamicModel.groupName.str() ?? "";
-            jx = entity.getCurrentConfigurationNode().dynamicModel.objectName.str() ?? "";
+            _firmwareVersion = entity.getEntityNode().dynamicModel.firmwareVersion.str() ?? "";
+            _groupName = entity.getEntityNode().dynamicModel.groupName.str() ?? "";
+            _currentConfigurationName = entity.getCurrentConfigurationNode().dynamicModel.objectName.str() ?? "";
             // Redundancy and conformance are read from the controlled entity here, whereas the
             // other overloads take redundancy from the caller and leave conformance at its
             // default.
-            ka = entity.isRedundant();
-            kj = ResolveMilanConformance(entity);
-            kc = new();
-            kf = new List<ClockDomain>();
+            _isRedundant = entity.isRedundant();
+            _milanConformance = ResolveMilanConformance(entity);
+            _audioClusters = new();
+            _clockDomains = new List<ClockDomain>();
             ReadControlledEntity(entity);
         }
 
         public string FirmwareVersion
         {
-            get => jt;
+            get => _firmwareVersion;
 
-            set => jt = value;
+            set => _firmwareVersion = value;
         }
 
         public string GroupName
         {
-            get => ju;
+            get => _groupName;
 
-            set => ju = value;
+            set => _groupName = value;
         }
 
         public string CurrentConfigurationName
         {
-            get => jx;
+            get => _currentConfigurationName;
 
-            set => jx = value;
+            set => _currentConfigurationName = value;
         }
 
-        public bool IsRedundant => ka;
+        public bool IsRedundant => _isRedundant;
 
         /// <summary>
         /// Returns the live list, so callers that add or remove clusters change this entity's state
         /// directly.
         /// </summary>
-        public List<AudioClusterStatic> AudioClusters => kc;
+        public List<AudioClusterStatic> AudioClusters => _audioClusters;
 
         public bool ExclusiveAccess
         {
-            get => kd;
-            set => kd = value;
+            get => _exclusiveAccess;
+            set => _exclusiveAccess = value;
         }
 
         public bool EntityLocked
         {
-            get => ke;
-            set => ke = value;
+            get => _entityLocked;
+            set => _entityLocked = value;
         }
 
-        public ICollection<ClockDomain> ClockDomains => kf;
+        public ICollection<ClockDomain> ClockDomains => _clockDomains;
 
         public MilanConformance Milan
         {
-            get => kj;
+            get => _milanConformance;
 
-            set { kj = value; }
+            set { _milanConformance = value; }
         }
 
         public string MilanVersion { get; private set; } = string.Empty;
 
         public bool IsAdvertising
         {
-            get => kk;
-            set => kk = value;
+            get => _isAdvertising;
+            set => _isAdvertising = value;
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace DrasaZa
         /// </summary>
         public FirmwareUpgradeMemoryObject? ActiveFirmware
         {
-            get => ku;
+            get => _activeFirmware;
 
             set { }
         }
@@ -145,9 +145,9 @@ namespace DrasaZa
             return null;
         }
 
-        public UInt64 EntityId => jr;
+        public UInt64 EntityId => _entityId;
 
-        public UInt64 EntityModelId => js;
+        public UInt64 EntityModelId => _entityModelId;
 
         /// <summary>
         /// Lists one entry per stored audio cluster, numbered from 0 in list order; the
@@ -159,7 +159,7 @@ namespace DrasaZa
             var items = new List<StringValue>();
 
             var Index = 0;
-            foreach (var i in kc)
+            foreach (var i in _audioClusters)
             {
                 items.Add(new StringValue($"AudioCluster {Index}", i.DefaultName));
                 Index++;

@@ -236,7 +236,7 @@ namespace DrasaZa
         private static void SetCurrentSrpMsrpMacAddress(ref Int32 state, ref Int32 exitCode, ref Int32 resumeState,
             AvdeccEntity entity, String macAddress)
         {
-            entity.jx = macAddress;
+            entity._currentConfigurationName = macAddress;
             exitCode = 0;
         }
 
@@ -258,7 +258,7 @@ namespace DrasaZa
         private static void SetMilanConformance(ref Int32 state, ref Int32 exitCode, ref Int32 resumeState,
             AvdeccEntity entity, MilanConformance milanConformance)
         {
-            entity.kj = milanConformance;
+            entity._milanConformance = milanConformance;
             exitCode = 0;
         }
 
@@ -314,7 +314,7 @@ namespace DrasaZa
         private static Boolean GetLocked(ref Int32 state, ref Int32 exitCode, ref Int32 resumeState,
             AvdeccEntity entity)
         {
-            Boolean locked = entity.kk;
+            Boolean locked = entity._isAdvertising;
             exitCode = 0;
             return locked;
         }

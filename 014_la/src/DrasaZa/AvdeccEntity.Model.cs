@@ -13,20 +13,20 @@ namespace DrasaZa
     /// </summary>
     public partial class AvdeccEntity
     {
-        private readonly UInt64 jr;
-        private readonly UInt64 js;
-        private string jt;
-        private string ju;
-        private string jx;
-        private readonly bool ka;
-        private readonly List<AudioClusterStatic> kb = new();
-        private readonly List<AudioClusterStatic> kc;
-        private bool kd;
-        private bool ke;
-        private readonly List<ClockDomain> kf;
-        private MilanConformance kj;
-        private bool kk;
-        private readonly FirmwareUpgradeMemoryObject? ku;
+        private readonly UInt64 _entityId;
+        private readonly UInt64 _entityModelId;
+        private string _firmwareVersion;
+        private string _groupName;
+        private string _currentConfigurationName;
+        private readonly bool _isRedundant;
+        private readonly List<AudioClusterStatic> _outputAudioClusters = new();
+        private readonly List<AudioClusterStatic> _audioClusters;
+        private bool _exclusiveAccess;
+        private bool _entityLocked;
+        private readonly List<ClockDomain> _clockDomains;
+        private MilanConformance _milanConformance;
+        private bool _isAdvertising;
+        private readonly FirmwareUpgradeMemoryObject? _activeFirmware;
 
         /// <summary>
         /// Reads what the controlled entity already holds: name, talker and listener roles, the
@@ -49,18 +49,18 @@ namespace DrasaZa
             }
         }
 
-        public string EntityIdStr => jr.EntityIdToHex();
+        public string EntityIdStr => _entityId.EntityIdToHex();
         public string Name { get; set; } = string.Empty;
         public string Vendor { get; } = string.Empty;
-        public string Firmware => jt;
+        public string Firmware => _firmwareVersion;
         public string ModelType { get; } = string.Empty;
         public ICollection<IAvdeccStream> InputStreams { get; } = new List<IAvdeccStream>();
         public ICollection<IAvdeccStream> OutputStreams { get; } = new List<IAvdeccStream>();
         public bool IsTalker { get; private set; }
         public bool IsListener { get; private set; }
 
-        public List<AudioClusterStatic> InputAudioClusters => kc;
-        public List<AudioClusterStatic> OutputAudioClusters => kb;
+        public List<AudioClusterStatic> InputAudioClusters => _audioClusters;
+        public List<AudioClusterStatic> OutputAudioClusters => _outputAudioClusters;
         public bool DynamicInputMappingSupported { get; }
         public bool DynamicOutputMappingSupported { get; }
 
@@ -74,7 +74,7 @@ namespace DrasaZa
         public bool IsIdentifying { get; set; }
         public bool IsVirtual { get; private set; }
         public bool IsSubscribedToUnsol => UnsolicitedRegisterState == Model.UnsolicitedRegisterState.Registered;
-        public FirmwareUpgradeMemoryObject FirmwareUpgrade => ku!;
+        public FirmwareUpgradeMemoryObject FirmwareUpgrade => _activeFirmware!;
 
         /// <summary>
         /// Set while a refresh re-enumerates the entity; filters drop its events meanwhile.
