@@ -434,13 +434,13 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 				progress.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Uploading, 0f));
 
 				// Starts as Error so the caller gets an exception if the sequence ends without
-				// setting a result. acp writes r through the closure, and every step that fails or
+				// setting a result. RunUpgradeSteps writes r through the closure, and every step that fails or
 				// sees cancellation sets it and returns.
 				var r = new AutomationCommandResult(AutomationCommandResult.CommandResultType.Error, "Unexpected error");
 				// If the token is already cancelled, awaiting the task throws
 				// OperationCanceledException, which becomes a Cancel result. Cancellation noticed
-				// inside acp sets Cancel directly instead of throwing.
-				var t = Task.Run(acp, cancellationToken);
+				// inside RunUpgradeSteps sets Cancel directly instead of throwing.
+				var t = Task.Run(RunUpgradeSteps, cancellationToken);
 				try
 				{
 					await t;
@@ -461,7 +461,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 				};
 
 				// AutomationCommand to use during an OTA update
-				async Task acp()
+				async Task RunUpgradeSteps()
 				{
 					// Step 1 - Add memory object to download
 					if (_executor is null)
