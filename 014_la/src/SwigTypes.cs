@@ -1634,7 +1634,7 @@ public partial class TalkerIdentifications {
   ~TalkerIdentifications() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; atdeccAutomationPINVOKE.delete_TalkerIdentifications(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
-  static partial void GetDirectoryNameArgCount();
+  static partial void InitializeStepTable();
   public la.avdecc.entity.model.StreamIdentification this[ushort key] {
     get { return getitem(key); }
     set { setitem(key, value); }
@@ -1713,7 +1713,7 @@ public partial class TalkerIdentifications {
       currentObject = null;
       currentSize = collectionRef.Count;
     }
-    static partial void BigEndianUnicodeAuthenticationInstant();
+    static partial void InitializeStepTable();
     public global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification> Current {
       get {
         if (currentIndex == -1 || currentIndex > currentSize - 1 || currentObject == null)
