@@ -13,7 +13,7 @@ public partial class IPAddressInfos : IDisposable, IEnumerable, IEnumerable<la.n
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
-  private static void getIsInputRedirectedNewobj(
+  private static void SetItemNative(
             ref int next,ref int status,ref int handler,IPAddressInfos self,int index,la.networkInterface.IPAddressInfo value
         ) {
             la_networkInterfaceHelperPINVOKE.IPAddressInfos_setitem(self.swigCPtr, index, la.networkInterface.IPAddressInfo.getCPtr(value));
@@ -27,7 +27,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void StaticIndexRangePartitionerLdnull(
+        private static void RemoveRangeDone(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -35,7 +35,7 @@ pendingFlag=1;
             status=0;
         }
 
-        private static void setDiscretionaryAclPropertyInfo(
+        private static void CopyToCheckArrayLength(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             ref int offset,
@@ -50,7 +50,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void bufferSizeWI(
+        private static void CopyToCheckSourceRange(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             ref int offset,
@@ -65,7 +65,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void FormatExceptionEventMetadata(
+        private static void CopyToCheckSourceIndex(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             ref int offset,
@@ -79,14 +79,14 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void AuditRuleTypeWI(
+        private static void AddDone(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         la.networkInterface.IPAddressInfo value) {
             status=0;
         }
 
-        private static HandleRef IncreaseQuotaGetAllCustData(
+        private static HandleRef GetCPtrNull(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self) {
             HandleRef result=new HandleRef(null, IntPtr.Zero);
@@ -94,7 +94,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static void AMDesignatorOem(
+        private static void ReserveNative(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         uint capacity) {
@@ -102,7 +102,7 @@ pendingFlag=1;
             status=0;
         }
 
-        private static void ModuleDebuggerStepThroughAttribute(
+        private static void InsertNative(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -117,7 +117,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void OperatingSystemEventSourceOptions(
+        private static void ThrowAfterRemoveAt(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index) {
@@ -126,7 +126,7 @@ pendingFlag=1;
             throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        private static void ConcurrentStackFastPushFailedDirectoryNotFoundException(
+        private static void SetRangeDone(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -134,21 +134,21 @@ pendingFlag=1;
             status=0;
         }
 
-        private static bool getAssemblyReferenceSectionsetAssemblyEvidence(
+        private static bool IsFixedSizeResult(
             ref int next,ref int status,ref int handler) {
             bool result = false;
             status=0;
             return result;
         }
 
-        private static void CursorLeftCreateActContextParameters(
+        private static void ReverseNative(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self) {
             la_networkInterfaceHelperPINVOKE.IPAddressInfos_Reverse__SWIG_0(self.swigCPtr);
             status=0;
         }
 
-        private static IPAddressInfosEnumerator FReverseBindGREGORIANXLITFRENCH(
+        private static IPAddressInfosEnumerator GetTypedEnumerator(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self) {
             IPAddressInfosEnumerator result=new IPAddressInfosEnumerator(self);
@@ -156,7 +156,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static void setYearMonthPatternERROR(
+        private static void DisposeClearHandle(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref IPAddressInfos lockTarget,ref bool lockTaken,
@@ -166,7 +166,7 @@ pendingFlag=1;
             handler=22;
         }
 
-        private static uint WeakTrackResurrectionGetTypeLibGuid(
+        private static uint SizeNative(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self) {
             uint result=la_networkInterfaceHelperPINVOKE.IPAddressInfos_size(self.swigCPtr);
@@ -174,7 +174,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static void ConfiguredTaskAwaitableSafeFindHandle(
+        private static void DisposeDeleteNative(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref IPAddressInfos lockTarget,ref bool lockTaken,
@@ -190,14 +190,14 @@ pendingFlag=1;
             handler=22;
         }
 
-        private static void AutoFlushPentityDecl(
+        private static void AddRangeDone(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
             IPAddressInfos values) {
             status=0;
         }
 
-        private static void IsStateAvailablegetAccessEntries(
+        private static void ConstructorFromCollectionExit(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -210,7 +210,7 @@ pendingFlag=1;
             handler=33;
         }
 
-        private static HandleRef PublicationOnlyOnSerializedAttribute(
+        private static HandleRef ReleaseHandleCheckOwner(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             IPAddressInfos self) {
@@ -221,7 +221,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static void PartialTrustVisibilityLevelIsSynchronized(
+        private static void DisposeSkipDelete(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref IPAddressInfos lockTarget,ref bool lockTaken,
@@ -230,7 +230,7 @@ pendingFlag=1;
             handler=22;
         }
 
-        private static void FormatDoublegetHostEvidence(
+        private static void AddRangeNative(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
             IPAddressInfos values) {
@@ -244,7 +244,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void setProcessorArchitectureReliabilityContractAttribute(
+        private static void SetItemDone(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
             int index,
@@ -252,7 +252,7 @@ pendingFlag=1;
             status=0;
         }
 
-        private static void XFormatAssembly(
+        private static void CapacitySetCheckNegative(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             int capacity,
@@ -262,7 +262,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void StartsWithITracingStatusChangedEventArgs(
+        private static void DisposeCheckOwner(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref IPAddressInfos lockTarget,ref bool lockTaken,
@@ -277,7 +277,7 @@ ownsFlag=1;
             next=target;
         }
 
-        private static void getAsBoolResourceManagerStreamNotFound(
+        private static void ConstructorDisposeEnumerator(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -290,7 +290,7 @@ ownsFlag=1;
             status=4;
         }
 
-        private static void GetActiveObjectUNICODESTRING(
+        private static void ConstructorFromCollectionLoop(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -302,7 +302,7 @@ ownsFlag=1;
             next=28;
         }
 
-        private static void getIsPublicgetLinux(
+        private static void ConstructorFromEnumerableDone(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -313,7 +313,7 @@ ownsFlag=1;
             status=0;
         }
 
-        private static void getMetadataTokenNop(
+        private static void DisposeEnterLock(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref IPAddressInfos lockTarget,ref bool lockTaken,
@@ -326,7 +326,7 @@ ownsFlag=1;
             next=target;
         }
 
-        private static void BeginReadsetNumberDecimalSeparator(
+        private static void ConstructorFromEnumerableExit(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -338,14 +338,14 @@ ownsFlag=1;
             handler=44;
         }
 
-        private static bool DisconnectedObjectAccessRuleType(
+        private static bool IsReadOnlyResult(
             ref int next,ref int status,ref int handler) {
             bool result = false;
             status=0;
             return result;
         }
 
-        private static void oInstNoPrompt(
+        private static void SetRangeNative(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -360,7 +360,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void ApplicationEvidenceConstrained(
+        private static void DisposeFinally(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref IPAddressInfos lockTarget,ref bool lockTaken,
@@ -368,7 +368,7 @@ pendingFlag=1;
             status=3;
         }
 
-        private static void SecurityTransparentAttributeThreadTransferSend(
+        private static void CopyToCheckArrayIndex(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             ref int offset,
@@ -382,7 +382,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void ActivatedServiceTypeEntryDNNd(
+        private static void IndexerSet(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -391,7 +391,7 @@ pendingFlag=1;
             status=0;
         }
 
-        private static void FUNCFLAGFREPLACEABLECharSetNotSpec(
+        private static void ReverseRange(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -406,7 +406,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void IdnMappinggetContext(
+        private static void CopyToCheckCount(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             ref int offset,
@@ -420,7 +420,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void MaxMethodImplValgetGlobalAssemblyCache(
+        private static void ThrowAfterSetItem(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -428,7 +428,7 @@ pendingFlag=1;
             throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        private static HandleRef RemoveAllEventHandlersIsHeld(
+        private static HandleRef ReleaseHandle(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             IPAddressInfos self) {
@@ -442,7 +442,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static void removeReflectionOnlyAssemblyResolveAvailableWaitHandle(
+        private static void ReverseRangeDone(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -450,7 +450,7 @@ pendingFlag=1;
             status=0;
         }
 
-        private static void DigitShapesFileIOAccess(
+        private static void ConstructorFromEnumerableGetEnumerator(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -463,7 +463,7 @@ pendingFlag=1;
             next=37;
         }
 
-        private static void SetAsNULLITypeLibExporterNotifySink(
+        private static void ConstructorAddCurrent(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -483,7 +483,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void VARFLAGFDEFAULTBINDIEnumUnknown(
+        private static void ConstructorFromEnumerableLeave(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -494,14 +494,14 @@ pendingFlag=1;
             status=4;
         }
 
-        private static void NetworkSidGetAsyncResult(
+        private static void CopyConstructorDone(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
             IPAddressInfos values) {
             status=0;
         }
 
-        private static void MessageDictionaryStageComponent(
+        private static void ConstructorGetDisposable(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -522,7 +522,7 @@ nullFlag=1;
             next=target;
         }
 
-        private static void BinaryCrossAppDomainMapStrongNameKeyInstall(
+        private static void DisposeBeginLock(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref IPAddressInfos lockTarget,ref bool lockTaken,
@@ -533,7 +533,7 @@ nullFlag=1;
             next=14;
         }
 
-        private static void getIsHeldwMajorVerNum(
+        private static void CapacitySetReserve(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             int capacity,
@@ -544,14 +544,14 @@ nullFlag=1;
             status=0;
         }
 
-        private static void getFieldTypesFileSystemEnumerableIterator(
+        private static void ClearNative(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self) {
             la_networkInterfaceHelperPINVOKE.IPAddressInfos_Clear(self.swigCPtr);
             status=0;
         }
 
-        private static void BackgroundIntensityNullTextReader(
+        private static void FinalizerDispose(
             ref int next,ref int status,ref int handler,
             Exception error,
             IPAddressInfos self) {
@@ -562,7 +562,7 @@ nullFlag=1;
             handler=11;
         }
 
-        private static IPAddressInfos getCurrentLeaseTimePERSIAN(
+        private static IPAddressInfos RepeatCheckPending(
             ref int next,ref int status,ref int handler,
             ref nint pointer,
             la.networkInterface.IPAddressInfo value,
@@ -572,7 +572,7 @@ nullFlag=1;
             return null;
         }
 
-        private static int FreeBufferStillTooYoungUnhandledExceptionEventArgs(
+        private static int CapacityGet(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self) {
             uint result=self.capacity();
@@ -582,7 +582,7 @@ nullFlag=1;
             return (int)result;
         }
 
-        private static void TargetedPatchingOptOutAttributeRuntimeParameterInfo(
+        private static void ConstructorFromEnumerableAdd(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -598,7 +598,7 @@ nullFlag=1;
             next=target;
         }
 
-        private static void ArrayTypeInfoStelemR(
+        private static void CopyToDone(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             ref int offset,
@@ -610,7 +610,7 @@ nullFlag=1;
             status=0;
         }
 
-        private static IPAddressInfos getDetailgetUniversalSortableDateTimePattern(
+        private static IPAddressInfos GetRangeWrap(
             ref int next,ref int status,ref int handler,
             ref nint pointer,
             IPAddressInfos self,
@@ -624,7 +624,7 @@ nullFlag=1;
             return result;
         }
 
-        private static void ReadAllLinesgetException(
+        private static void RemoveAtNative(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index) {
@@ -638,7 +638,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void DecoderUTFFallbackDeploymentData(
+        private static void DisposeAll(
             ref int next,ref int status,
             ref int handler,
             IPAddressInfos self) {
@@ -648,7 +648,7 @@ pendingFlag=1;
             status=0;
         }
 
-        private static void getCurrencyNativeNameContainsGenericParameters(
+        private static void DisposeLeave(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref IPAddressInfos lockTarget,ref bool lockTaken,
@@ -656,7 +656,7 @@ pendingFlag=1;
             status=0;
         }
 
-        private static void EncodingNLSSecurityUnmngdCodeAccess(
+        private static void CopyToLoopStart(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             ref int offset,
@@ -670,7 +670,7 @@ pendingFlag=1;
             next=74;
         }
 
-        private static HandleRef IEnumSTORECATEGORYSUBCATEGORYZeroFreeBSTR(
+        private static HandleRef GetCPtrCheckNull(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self) {
             int nullFlag;
@@ -684,7 +684,7 @@ nullFlag=1;
             return result;
         }
 
-        private static bool EnableEventAmountTooLarge(
+        private static bool IsEmptyGet(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self) {
             bool result = self.empty();
@@ -692,14 +692,14 @@ nullFlag=1;
             return result;
         }
 
-        private static void TOKENPRIVILEGEsetWindowTop(
+        private static void RemoveAtDone(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index) {
             status=0;
         }
 
-        private static void CharsInternalEncoderBestFitFallback(
+        private static void InsertDone(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -707,7 +707,7 @@ nullFlag=1;
             status=0;
         }
 
-        private static void ResolvePolicystream(
+        private static void ConstructorCheckEnumerator(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -724,7 +724,7 @@ nullFlag=1;
             next=target;
         }
 
-        private static la.networkInterface.IPAddressInfo[] FirstFullWeekAdjustPrivileges(
+        private static la.networkInterface.IPAddressInfo[] ToArrayCopy(
             ref int next,ref int status,ref int handler,
             ref la.networkInterface.IPAddressInfo[] array,
             IPAddressInfos self) {
@@ -737,7 +737,7 @@ nullFlag=1;
             return result;
         }
 
-        private static void LCIDDeploymentMetadataEntryFieldId(
+        private static void DisposeExitLock(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref IPAddressInfos lockTarget,ref bool lockTaken,
@@ -748,7 +748,7 @@ nullFlag=1;
             status=3;
         }
 
-        private static HandleRef TYPEFLAGFAPPOBJECTSerializationMask(
+        private static HandleRef ReleaseHandleCheckNull(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             IPAddressInfos self) {
@@ -763,7 +763,7 @@ nullFlag=1;
             return result;
         }
 
-        private static void IgnoreSymbolStoreSequencePointsTranslate(
+        private static void RemoveRangeNative(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -778,7 +778,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void EnterprisePolicyLevelsetNext(
+        private static void CopyToLoopBody(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             ref int offset,
@@ -798,7 +798,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static la.networkInterface.IPAddressInfo getFailureKindBuiltinBackupOperatorsSid(
+        private static la.networkInterface.IPAddressInfo GetItemCopyNative(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index) {
@@ -810,14 +810,14 @@ pendingFlag=1;
             return result;
         }
 
-        private static void getIsEnabledStaticArrayInitTypeSize(
+        private static void ThrowAfterCopyConstructor(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
             IPAddressInfos values) {
             throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        private static IEnumerator SeparatorTaskContinuation(
+        private static IEnumerator GetNonGenericEnumerator(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self) {
             IPAddressInfosEnumerator result=new IPAddressInfosEnumerator(self);
@@ -825,7 +825,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static void ProcessorArchitectureAMDAssemblyReferenceSection(
+        private static void ConstructorFromEnumerableDispose(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -837,7 +837,7 @@ pendingFlag=1;
             status=4;
         }
 
-        private static IEnumerator<la.networkInterface.IPAddressInfo> getCancellationTokensetAsUint(
+        private static IEnumerator<la.networkInterface.IPAddressInfo> GetGenericEnumerator(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self) {
             IPAddressInfosEnumerator result=new IPAddressInfosEnumerator(self);
@@ -845,7 +845,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static void getDescriptiongetServicePack(
+        private static void ConstructorFromCollectionMoveNext(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -860,14 +860,14 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void NTAuthoritySidFDual(
+        private static void ThrowAfterAddRange(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
             IPAddressInfos values) {
             throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        private static void GetNativeVariantForObjectIsConst(
+        private static void ConstructorFromCollectionDone(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -879,7 +879,7 @@ pendingFlag=1;
             status=0;
         }
 
-        private static void ADAsyncWorkItemTXNNN(
+        private static void InsertRangeNative(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -909,7 +909,7 @@ pendingFlag=1;
             throw new ArgumentNullException(new string(name));
         }
 
-        private static uint RuntimeTypeHandleGetBits(
+        private static uint CapacityNative(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self) {
             uint result=la_networkInterfaceHelperPINVOKE.IPAddressInfos_capacity(self.swigCPtr);
@@ -917,7 +917,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static void GenericMethodEnabled(
+        private static void ConstructorFromEnumerableLoop(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -928,7 +928,7 @@ pendingFlag=1;
             next=39;
         }
 
-        private static la.networkInterface.IPAddressInfo EnqueueGetLocalVarSigHelper(
+        private static la.networkInterface.IPAddressInfo IndexerGet(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index) {
@@ -937,7 +937,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static void RemUnDateTimeArray(
+        private static void ThrowAfterRemoveRange(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -945,7 +945,7 @@ pendingFlag=1;
             throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        private static HandleRef ECBTypeFormat(
+        private static HandleRef ReleaseHandleNull(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             IPAddressInfos self) {
@@ -954,7 +954,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static IPAddressInfos DialupSidUnregisterDynamicProperty(
+        private static IPAddressInfos GetRangeNative(
             ref int next,ref int status,ref int handler,
             ref nint pointer,
             IPAddressInfos self,
@@ -969,7 +969,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static void DecryptValueMD(
+        private static void CopyToArrayAt(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         la.networkInterface.IPAddressInfo[] array,
@@ -980,14 +980,14 @@ pendingFlag=1;
             status=0;
         }
 
-        private static bool setFlagsIEnumSTOREASSEMBLY(
+        private static bool IsSynchronizedResult(
             ref int next,ref int status,ref int handler) {
             bool result = false;
             status=0;
             return result;
         }
 
-        private static void ObjectMapInfogetItems(
+        private static void CopyToCheckRank(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             ref int offset,
@@ -1001,7 +1001,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static void SoapAgileAsyncWorkerItem(
+        private static void CopyToCheckNull(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             ref int offset,
@@ -1019,7 +1019,7 @@ nullFlag=1;
             next=target;
         }
 
-        private static void ContextStaticAttributeFileName(
+        private static void ThrowAfterSetRange(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -1027,7 +1027,7 @@ nullFlag=1;
             throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        private static void setUserQuotaStoreOperationStageComponentFile(
+        private static void InsertRangeDone(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -1035,7 +1035,7 @@ nullFlag=1;
             status=0;
         }
 
-        private static void GenerateIVPack(
+        private static void CopyToLoopCheck(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             ref int offset,
@@ -1050,7 +1050,7 @@ nullFlag=1;
             next=target;
         }
 
-        private static la.networkInterface.IPAddressInfo setCancellationTokenLunarCalendar(
+        private static la.networkInterface.IPAddressInfo GetItemNative(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index) {
@@ -1062,14 +1062,14 @@ nullFlag=1;
             return result;
         }
 
-        private static void IUnknownConstantAttributeIMPLTYPEFLAGFSOURCE(
+        private static void FinalizerDone(
             ref int next,ref int status,ref int handler,
             Exception error,
             IPAddressInfos self) {
             status=0;
         }
 
-        private static void FailedAccessReflectionPermissionFlag(
+        private static void CapacitySetCheckSize(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             int index,
@@ -1082,7 +1082,7 @@ nullFlag=1;
             next=target;
         }
 
-        private static void FileDialogPermissionAttributegetSubject(
+        private static void AddNative(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
             la.networkInterface.IPAddressInfo value) {
@@ -1096,7 +1096,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static IPAddressInfos ThreadPoolWorkQueueThreadLocalsKeyPassword(
+        private static IPAddressInfos RepeatNative(
             ref int next,ref int status,ref int handler,
             ref nint pointer,
             la.networkInterface.IPAddressInfo value,
@@ -1110,7 +1110,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static void getDataPointerGetEndComSlot(
+        private static void ThrowAfterInsert(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -1118,7 +1118,7 @@ pendingFlag=1;
             throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        private static HandleRef AddRefIsNaN(
+        private static HandleRef GetCPtrValue(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self) {
             HandleRef result=self.swigCPtr;
@@ -1126,7 +1126,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static void NegativeInfinitySymbolAtIdrefs(
+        private static void ConstructorFromEnumerableMoveNext(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -1140,7 +1140,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static IPAddressInfos NoOptimizationGetDecimalDigitValue(
+        private static IPAddressInfos RepeatWrap(
             ref int next,ref int status,ref int handler,
             ref nint pointer,
             la.networkInterface.IPAddressInfo value,
@@ -1152,7 +1152,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static void IntTypeInfoGetFrames(
+        private static void ConstructorFromCollectionGetEnumerator(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -1166,7 +1166,7 @@ pendingFlag=1;
             next=26;
         }
 
-        private static void getWriteTimeoutgetSecurityContext(
+        private static void CopyToArray(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         la.networkInterface.IPAddressInfo[] array) {
@@ -1174,7 +1174,7 @@ pendingFlag=1;
             status=0;
         }
 
-        private static void getEncodedArrayTypegetMajor(
+        private static void ThrowAfterReverseRange(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
             int index,
@@ -1182,7 +1182,7 @@ pendingFlag=1;
             throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        private static void ThreadStartInverse(
+        private static void DisposeCheckLockTaken(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref IPAddressInfos lockTarget,ref bool lockTaken,
@@ -1193,7 +1193,7 @@ pendingFlag=1;
             next=target;
         }
 
-        private static bool endActionNS(
+        private static bool EmptyNative(
             ref int next,ref int status,ref int handler,
         IPAddressInfos self) {
             bool result=la_networkInterfaceHelperPINVOKE.IPAddressInfos_empty(self.swigCPtr);
@@ -1201,7 +1201,7 @@ pendingFlag=1;
             return result;
         }
 
-        private static void AssumeUniversalgetHandlerOffset(
+        private static void ConstructorFromCollectionLeave(
             ref int next,ref int status,ref int handler,
             Exception error,
             ref object scratch,
@@ -1213,21 +1213,21 @@ pendingFlag=1;
             status=4;
         }
 
-        private static void CLRSurrogateSectionITuple(
+        private static void IndexCheckDone(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index) {
             status=0;
         }
 
-        private static void InternalRemotingServicescbSizeInstance(
+        private static void ThrowAfterCapacityConstructor(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int capacity) {
             throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        private static void getConditiongetManifestFlags(
+        private static void ThrowAfterInsertRange(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
         int index,
@@ -1235,14 +1235,14 @@ pendingFlag=1;
             throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        private static void IsNestedFamORAssemTimeOfDay(
+        private static void ThrowAfterAdd(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self,
             la.networkInterface.IPAddressInfo value) {
             throw la_networkInterfaceHelperPINVOKE.SWIGPendingException.Retrieve();
         }
 
-        private static IPAddressInfos DefaultValueSharedStatics(
+        private static IPAddressInfos GetRangeCheckPending(
             ref int next,ref int status,ref int handler,
             ref nint pointer,
             IPAddressInfos self,
@@ -1253,7 +1253,7 @@ pendingFlag=1;
             return null;
         }
 
-        private static int TupleElementNamesAttributeVARFLAGFBINDABLE(
+        private static int CountGet(
             ref int next,ref int status,ref int handler,
             IPAddressInfos self) {
             uint result=self.size();
@@ -1263,8 +1263,8 @@ pendingFlag=1;
             return (int)result;
         }
 
-        static IPAddressInfos() => NowsetSoapAction();
-        static partial void NowsetSoapAction();
+        static IPAddressInfos() => InitializeStepTable();
+        static partial void InitializeStepTable();
 
   public sealed partial class IPAddressInfosEnumerator : System.Collections.IEnumerator, IEnumerator<la.networkInterface.IPAddressInfo>
     , IDisposable {
@@ -1280,7 +1280,7 @@ pendingFlag=1;
     /// </summary>
     private int currentSize;
 
-        private static la.networkInterface.IPAddressInfo InstalledUICultureAbbreviatedMonthNames(
+        private static la.networkInterface.IPAddressInfo CurrentCheckNotStarted(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             IPAddressInfosEnumerator self) {
@@ -1296,7 +1296,7 @@ startFlag=1;
             return result;
         }
 
-        private static void getCurrentInfoLoaderAllocatorScout(
+        private static void ResetPosition(
             ref int next,ref int status,ref int handler,
             IPAddressInfosEnumerator self) {
             self.currentIndex = -1;
@@ -1304,7 +1304,7 @@ startFlag=1;
             status=0;
         }
 
-        private static object setSandboxInteropEncrypted(
+        private static object NonGenericCurrent(
             ref int next,ref int status,ref int handler,
             IPAddressInfosEnumerator self) {
             la.networkInterface.IPAddressInfo result = self.Current;
@@ -1312,7 +1312,7 @@ startFlag=1;
             return result;
         }
 
-        private static bool TransparentDefineVersionInfoResource(
+        private static bool MoveNextAtEnd(
             ref int next,ref int status,ref int handler,ref int size,
             IPAddressInfosEnumerator self) {
             bool result = false;
@@ -1321,7 +1321,7 @@ startFlag=1;
             return result;
         }
 
-        private static la.networkInterface.IPAddressInfo PlatformIDgetSubscriptionId(
+        private static la.networkInterface.IPAddressInfo CurrentCheckObjectNull(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             IPAddressInfosEnumerator self) {
@@ -1336,7 +1336,7 @@ nullFlag=1;
             return result;
         }
 
-        private static bool ManifestHashFRequestEdit(
+        private static bool MoveNextReadSize(
             ref int next,ref int status,ref int handler,
             ref int size,
             IPAddressInfosEnumerator self) {
@@ -1346,7 +1346,7 @@ nullFlag=1;
             int moreFlag;if (self.currentIndex + 1 < size) moreFlag = 0;else{moreFlag=1;}int target=moreFlag*1+10;
             next=target;bool result = default;return result;}
 
-        private static la.networkInterface.IPAddressInfo GetNextArgVisibleOnly(
+        private static la.networkInterface.IPAddressInfo CurrentReadObject(
             ref int next,ref int status,ref int handler,
             ref object scratch,
         IPAddressInfosEnumerator self	    ) {
@@ -1355,14 +1355,14 @@ nullFlag=1;
             return result;
         }
 
-        private static void GetXmlNamespaceForMethodResponseCausalityRelation(
+        private static void CurrentDone(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             IPAddressInfosEnumerator self) {
             status=0;
         }
 
-    private static bool EncryptVTINT(
+    private static bool MoveNextAdvance(
             ref int next,ref int status,ref int handler,ref int size,
     IPAddressInfosEnumerator self) {
       // The size read by the caller is compared with the size captured when enumeration began. If
@@ -1383,7 +1383,7 @@ nullFlag=1;
       return unchanged;
     }
 
-         private static la.networkInterface.IPAddressInfo SyncAgentgetDigitSubstitution(
+         private static la.networkInterface.IPAddressInfo CurrentCheckUpperBound(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             IPAddressInfosEnumerator self) {
@@ -1395,7 +1395,7 @@ nullFlag=1;
             return result;
         }
 
-                private static void UnionCodeGroupCMSASSEMBLYREFERENCEFLAG(
+                private static void ResetCheckSize(
             ref int next,ref int status,ref int handler,
             ref object scratch,
             IPAddressInfosEnumerator self) {
@@ -1406,7 +1406,7 @@ nullFlag=1;
             int target=(self.collectionRef.Count == self.currentSize?1:0)*1+13;
             next=target;
         }
-static IPAddressInfosEnumerator() => OSVERSIONINFOEXgetRegisteredChannels();
-static partial void OSVERSIONINFOEXgetRegisteredChannels();
+static IPAddressInfosEnumerator() => InitializeStepTable();
+static partial void InitializeStepTable();
   }
 }
