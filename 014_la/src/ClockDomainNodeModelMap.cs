@@ -605,7 +605,7 @@ state = next;
 }
 
 static ClockDomainNodeModelMap() {
-InvalidOperationExceptionsetPercentGroupSeparator();
+InitializeStepTable();
 }
 
 
@@ -720,7 +720,7 @@ return unused;
 }
 
 static ClockDomainNodeModelMapEnumerator() {
-setDiscretionaryAclRequiresStringComparison();
+InitializeStepTable();
 }
 
 

@@ -93,7 +93,7 @@ public partial class DescriptorVector : IDisposable, IEnumerable, IList<ushort>,
     /// </summary>
     static DescriptorVectorEnumerator()
     {
-      IDynamicMessageSinkgetSecurityRuleSet();
+      InitializeStepTable();
     }
   }
 
@@ -411,6 +411,6 @@ public partial class DescriptorVector : IDisposable, IEnumerable, IList<ushort>,
   /// </summary>
   static DescriptorVector()
   {
-    DocumentTypegetIsAssembly();
+    InitializeStepTable();
   }
 }

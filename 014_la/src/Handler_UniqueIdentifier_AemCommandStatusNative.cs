@@ -152,7 +152,7 @@ public partial class Handler_UniqueIdentifier_AemCommandStatusNative : IDisposab
     return default(HandleRef);
   }
 
-  static Handler_UniqueIdentifier_AemCommandStatusNative() { EnumPropertiesFSource(); }
+  static Handler_UniqueIdentifier_AemCommandStatusNative() { InitializeStepTable(); }
 
   sealed partial class InvokeClosure {
     public Handler_UniqueIdentifier_AemCommandStatusNative instance;
@@ -163,6 +163,6 @@ public partial class Handler_UniqueIdentifier_AemCommandStatusNative : IDisposab
       state = 0;
     }
 
-    static InvokeClosure() => DoesDefinitionMatchReferenceConfiguration();
+    static InvokeClosure() => InitializeStepTable();
   }
 }

@@ -381,7 +381,7 @@ public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_AvdeccFi
       action._handle = GCHandle.Alloc(action, GCHandleType.Normal);
       exit = 0;
     }
-    static Action() { THAIParameter(); }
+    static Action() { InitializeStepTable(); }
   }
 
   public delegate void SwigDelegateHandler_UniqueIdentifier_AemCommandStatus_AvdeccFixedString_0();

@@ -468,7 +468,7 @@ public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_UniqueId
       resultCode = 0;
     }
 
-    static Action() => ThreadStartExceptionTaskCanceledException();
+    static Action() => InitializeStepTable();
   }
 
   /// <summary>

@@ -230,7 +230,7 @@ public partial class ClockDomainNodeModelMap {
   ~ClockDomainNodeModelMap() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccPINVOKE.delete_ClockDomainNodeModelMap(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
-  static partial void InvalidOperationExceptionsetPercentGroupSeparator();
+  static partial void InitializeStepTable();
   public la.avdecc.entity.model.ClockDomainNodeModels this[ushort key] {
     get { return getitem(key); }
     set { setitem(key, value); }
@@ -309,7 +309,7 @@ public partial class ClockDomainNodeModelMap {
       currentObject = null;
       currentSize = collectionRef.Count;
     }
-    static partial void setDiscretionaryAclRequiresStringComparison();
+    static partial void InitializeStepTable();
     public global::System.Collections.Generic.KeyValuePair<ushort, la.avdecc.entity.model.ClockDomainNodeModels> Current {
       get {
         if (currentIndex == -1 || currentIndex > currentSize - 1 || currentObject == null)
@@ -530,7 +530,7 @@ public partial class DescriptorVector {
   ~DescriptorVector() { Dispose(false); }
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_DescriptorVector(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
-  static partial void DocumentTypegetIsAssembly();
+  static partial void InitializeStepTable();
   public bool IsReadOnly {
     get { return false; }
   }
@@ -573,7 +573,7 @@ public partial class DescriptorVector {
       currentObject = null;
       currentSize = collectionRef.Count;
     }
-    static partial void IDynamicMessageSinkgetSecurityRuleSet();
+    static partial void InitializeStepTable();
     public ushort Current {
       get {
         if (currentIndex == -1 || currentIndex > currentSize - 1 || currentObject == null)
@@ -707,10 +707,10 @@ public partial class Handler_UniqueIdentifier_AemCommandStatusNative : IDisposab
     avdeccPINVOKE.Handler_UniqueIdentifier_AemCommandStatusNative_Invoke(swigCPtr, la.avdecc.entity.controller.Interface.getCPtr(arg0), la.avdecc.UniqueIdentifier.getCPtr(arg1), (int)status);
     if (avdeccPINVOKE.SWIGPendingException.Pending) throw avdeccPINVOKE.SWIGPendingException.Retrieve();
   }
-  static partial void EnumPropertiesFSource();
+  static partial void InitializeStepTable();
   sealed partial class InvokeClosure {
     public void ip(la.avdecc.entity.controller.Interface i, la.avdecc.UniqueIdentifier u, la.avdecc.entity.LocalEntity.AemCommandStatus s) { instance.Invoke(i, u, s); }
-    static partial void DoesDefinitionMatchReferenceConfiguration();
+    static partial void InitializeStepTable();
   }
 }
 
@@ -725,7 +725,7 @@ public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_AvdeccFi
     protected override void Invoke(la.avdecc.entity.controller.Interface controller, la.avdecc.UniqueIdentifier entityID, la.avdecc.entity.LocalEntity.AemCommandStatus status, la.avdecc.entity.model.AvdeccFixedString name) { _callback?.Invoke(controller, entityID, status, name); }
     protected override void unmanagedAlloc() { _handle = GCHandle.Alloc(this, GCHandleType.Normal); }
     protected override void unmanagedRelease() { if (_handle.IsAllocated) _handle.Free(); }
-    static partial void THAIParameter();
+    static partial void InitializeStepTable();
   }
 }
 
@@ -794,7 +794,7 @@ public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_UniqueId
     protected override void Invoke(la.avdecc.entity.controller.Interface controller, la.avdecc.UniqueIdentifier entityID, la.avdecc.entity.LocalEntity.AemCommandStatus status, la.avdecc.UniqueIdentifier owningEntity, la.avdecc.entity.model.DescriptorType descriptorType, ushort descriptorIndex) { _callback?.Invoke(controller, entityID, status, owningEntity, descriptorType, descriptorIndex); }
     protected override void unmanagedAlloc() { _handle = GCHandle.Alloc(this, GCHandleType.Normal); }
     protected override void unmanagedRelease() { if (_handle.IsAllocated) _handle.Free(); }
-    static partial void ThreadStartExceptionTaskCanceledException();
+    static partial void InitializeStepTable();
   }
 }
 

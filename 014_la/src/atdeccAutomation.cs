@@ -56,6 +56,6 @@ public partial class atdeccAutomation {
         next = 0;
         return result;
     }
-    static atdeccAutomation() => ComObjectSelfAffectingThreading();
-    static partial void ComObjectSelfAffectingThreading();
+    static atdeccAutomation() => InitializeStepTable();
+    static partial void InitializeStepTable();
 }

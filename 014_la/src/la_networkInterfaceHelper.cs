@@ -6,6 +6,6 @@ public partial class la_networkInterfaceHelper {
   /// <summary>
   /// Runs once, before the first static member is used.
   /// </summary>
-  static la_networkInterfaceHelper() { getKeyAvailableSyncHashtable(); }
-  static partial void getKeyAvailableSyncHashtable();
+  static la_networkInterfaceHelper() { InitializeStepTable(); }
+  static partial void InitializeStepTable();
 }

@@ -226,9 +226,9 @@ namespace la {
         }
 
         static ControlNode() {
-            ArrayListDebugViewgetIsAnonymous();
+            InitializeStepTable();
         }
-        static partial void ArrayListDebugViewgetIsAnonymous();
+        static partial void InitializeStepTable();
 
       }
 

@@ -239,8 +239,8 @@ namespace la.networkInterface {
     }
 
     static IPAddressInfo() {
-      DirectoryObjectSecuritygetFieldNames();
+      InitializeStepTable();
     }
-    static partial void DirectoryObjectSecuritygetFieldNames();
+    static partial void InitializeStepTable();
   }
 }

@@ -392,8 +392,8 @@ static  IPAddressInfos  FetchIPAddressInfosPointer(ref int state, ref int action
 static  void CompleteEqualsStep(ref int state, ref int action, ref int target, Interface self, Interface other) {
     action=0;
   }
-static  Interface()  =>setParameterOffendingNumber();
-static partial void setParameterOffendingNumber();
+static  Interface()  =>InitializeStepTable();
+static partial void InitializeStepTable();
 
   public enum Type {
     None = 0,

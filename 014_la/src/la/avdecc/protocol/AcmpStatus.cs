@@ -512,8 +512,8 @@ public partial class AcmpStatus : AcmpStatusTypedDefine {
     control = 0;
     return status;
   }
-  static AcmpStatus() => SoapOptionStrongNameTokenFromAssemblyEx();
-  static partial void SoapOptionStrongNameTokenFromAssemblyEx();
+  static AcmpStatus() => InitializeStepTable();
+  static partial void InitializeStepTable();
 }
 
 }

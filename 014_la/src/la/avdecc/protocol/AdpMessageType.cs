@@ -214,7 +214,7 @@ public partial class AdpMessageType : AdpMessageTypedDefine {
     control = 0;
     return pointer;
   }
-  static AdpMessageType() => getPreviousValueResourceTypeManifestResourcesDependency();
+  static AdpMessageType() => InitializeStepTable();
 }
 
 }

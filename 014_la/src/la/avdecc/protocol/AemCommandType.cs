@@ -1746,7 +1746,7 @@ public partial class AemCommandType : AemCommandTypedDefine {
   /// rest of the process.
   /// </summary>
   static AemCommandType() {
-    IsEnumIsLogging();
+    InitializeStepTable();
   }
 }
 }

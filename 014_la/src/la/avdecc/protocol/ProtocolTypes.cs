@@ -34,7 +34,7 @@ public class AcmpStatusTypedDefine : IDisposable {
 
 public partial class AdpMessageType : AdpMessageTypedDefine {
   public AdpMessageType(IntPtr cPtr, bool cMemoryOwn) : base(avdeccEntityModelPINVOKE.la_avdecc_protocol_AdpMessageType_SWIGUpcast(cPtr), cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
-  static partial void getPreviousValueResourceTypeManifestResourcesDependency();
+  static partial void InitializeStepTable();
 }
 
 public class AdpMessageTypedDefine : IDisposable {
@@ -49,7 +49,7 @@ public class AdpMessageTypedDefine : IDisposable {
 
 public partial class AemCommandType : AemCommandTypedDefine {
   public AemCommandType(IntPtr cPtr, bool cMemoryOwn) : base(avdeccEntityModelPINVOKE.la_avdecc_protocol_AemCommandType_SWIGUpcast(cPtr), cMemoryOwn) { swigCPtr = new HandleRef(this, cPtr); }
-  static partial void IsEnumIsLogging();
+  static partial void InitializeStepTable();
 }
 
 public class AemCommandTypedDefine : IDisposable {

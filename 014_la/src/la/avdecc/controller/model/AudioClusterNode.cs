@@ -166,8 +166,8 @@ public partial class AudioClusterNode : EntityModelNode {
   /// This runs once, before the type is first used.
   /// </summary>
   static AudioClusterNode() {
-    MayFailLocalPush();
+    InitializeStepTable();
   }
-  static partial void MayFailLocalPush();
+  static partial void InitializeStepTable();
 }
 }

@@ -132,8 +132,8 @@ public partial class AudioMapNode : EntityModelNode {
     return ret;
   }
   static AudioMapNode() {
-    InternalResolveExchangeAuthority();
+    InitializeStepTable();
   }
-  static partial void InternalResolveExchangeAuthority();
+  static partial void InitializeStepTable();
 }
 }

@@ -231,8 +231,8 @@ public partial class AudioUnitNode : EntityModelNode {
     return handle;
   }
   static AudioUnitNode() {
-    AnyObjectAceType();
+    InitializeStepTable();
   }
-  static partial void AnyObjectAceType();
+  static partial void InitializeStepTable();
 }
 }

@@ -566,7 +566,7 @@ public partial class StreamDescriptor : IDisposable {
   public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
   protected virtual void Dispose(bool disposing) { lock(this) { if (swigCPtr.Handle != IntPtr.Zero) { if (swigCMemOwn) { swigCMemOwn = false; avdeccEntityModelPINVOKE.delete_la_avdecc_entity_model_StreamDescriptor(swigCPtr); } swigCPtr = new HandleRef(null, IntPtr.Zero); } } }
   public StreamDescriptor() : this(avdeccEntityModelPINVOKE.new_la_avdecc_entity_model_StreamDescriptor(), true) { }
-  static partial void getFlagsGCHandle();
+  static partial void InitializeStepTable();
 }
 
 public class StreamFormat : IDisposable {

@@ -581,11 +581,11 @@ public partial class StreamDescriptor : IDisposable {
 
 
   /// <summary>
-  /// The static constructor runs before any instance is used, so the setup done by getFlagsGCHandle
+  /// The static constructor runs before any instance is used, so the setup done by InitializeStepTable
   /// is complete before the first accessor call.
   /// </summary>
   static StreamDescriptor() {
-    getFlagsGCHandle();
+    InitializeStepTable();
   }
 
 }
