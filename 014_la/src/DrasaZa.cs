@@ -70,9 +70,9 @@ return default(HandleRef);
 /// of the process.
 /// </summary>
 static SWIGTYPE_p_bool() {
-  StoreOperationUninstallDeploymentOpenMethod();
+  InitializeStepTable();
 }
-static partial void StoreOperationUninstallDeploymentOpenMethod();
+static partial void InitializeStepTable();
 }
 public partial class SWIGTYPE_p_la__avdecc__controller__model__AcquireState {
   private HandleRef swigCPtr;
@@ -124,9 +124,9 @@ errorCode = 0;
 return handle;
 }
 static SWIGTYPE_p_la__avdecc__controller__model__AcquireState() {
-  FirstDayOfWeekAsyncReplySink();
+  InitializeStepTable();
 }
-static partial void FirstDayOfWeekAsyncReplySink();
+static partial void InitializeStepTable();
 }
 public partial class SWIGTYPE_p_la__avdecc__controller__model__LockState {
   private HandleRef swigCPtr;
@@ -176,9 +176,9 @@ errorCode = 0;
 return handle;
 }
 static SWIGTYPE_p_la__avdecc__controller__model__LockState() {
-  ITransportHeadersgetFaultActor();
+  InitializeStepTable();
 }
-static partial void ITransportHeadersgetFaultActor();
+static partial void InitializeStepTable();
 }
 public partial class SWIGTYPE_p_la__avdecc__entity__addressAccess__Tlvs {
   private HandleRef swigCPtr;
@@ -228,9 +228,9 @@ errorCode = 0;
 return handle;
 }
 static SWIGTYPE_p_la__avdecc__entity__addressAccess__Tlvs() {
-  HandleObjectMapInfo();
+  InitializeStepTable();
 }
-static partial void HandleObjectMapInfo();
+static partial void InitializeStepTable();
 }
 public partial class SWIGTYPE_p_std__vectorT_la__avdecc__entity__controller__DynamicInfoParameter_t {
   private HandleRef swigCPtr;
@@ -280,9 +280,9 @@ return default(HandleRef);
 }
 }
 static SWIGTYPE_p_std__vectorT_la__avdecc__entity__controller__DynamicInfoParameter_t() {
-  setChannelUrismemidDestructor();
+  InitializeStepTable();
 }
-static partial void setChannelUrismemidDestructor();
+static partial void InitializeStepTable();
 }
 public partial class SWIGTYPE_p_unsigned_long_long {
   /// <summary>
@@ -336,7 +336,7 @@ return default(HandleRef);
 }
 }
 static SWIGTYPE_p_unsigned_long_long() {
-  ReflectionExtensionsTokenAuditPolicy();
+  InitializeStepTable();
 }
-static partial void ReflectionExtensionsTokenAuditPolicy();
+static partial void InitializeStepTable();
 }
