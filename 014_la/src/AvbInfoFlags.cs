@@ -9,9 +9,9 @@ public partial class AvbInfoFlags : global::System.IDisposable {
   /// so every terminal step must set it before returning.
   /// </summary>
   private static ulong SizeStep(ref int state, ref int next, ref int resume, AvbInfoFlags self) {
-    ulong i = avdeccEntityModelPINVOKE.AvbInfoFlags_size(self.swigCPtr);
+    ulong result = avdeccEntityModelPINVOKE.AvbInfoFlags_size(self.swigCPtr);
     next = 0;
-    return i;
+    return result;
   }
 
   private static void LeaveDisposeStep(ref int state, ref int next, ref int resume, System.Exception exception, ref AvbInfoFlags lockTarget, ref bool lockTaken, AvbInfoFlags self) {
@@ -22,50 +22,48 @@ public partial class AvbInfoFlags : global::System.IDisposable {
   private static AvbInfoFlags SetStep(ref int state, ref int next, ref int resume, AvbInfoFlags self, la.avdecc.entity.AvbInfoFlag flag) {
     // The result wraps the pointer the native set returns without owning it, so disposing it never
     // frees the flags it refers to.
-    AvbInfoFlags j = new AvbInfoFlags(avdeccEntityModelPINVOKE.AvbInfoFlags_set(self.swigCPtr, (int)flag), false);
+    AvbInfoFlags result = new AvbInfoFlags(avdeccEntityModelPINVOKE.AvbInfoFlags_set(self.swigCPtr, (int)flag), false);
     next = 0;
-    return j;
+    return result;
   }
 
   private static void BranchOnLockTakenStep(ref int state, ref int next, ref int resume, System.Exception exception, ref AvbInfoFlags lockTarget, ref bool lockTaken, AvbInfoFlags self) {
     // If Monitor.Enter did not take the lock, 0*1+20 is not reached; state 21 is used instead, so
     // Monitor.Exit runs only on a lock this thread holds.
-    int n = (lockTaken ? 0 : 1) * 1 + 20;
-    state = n;
+    state = (lockTaken ? 0 : 1) * 1 + 20;
   }
 
   private static la.avdecc.entity.AvbInfoFlag AtStep(ref int state, ref int next, ref int resume, AvbInfoFlags self, ulong index) {
-    int j = avdeccEntityModelPINVOKE.AvbInfoFlags_at(self.swigCPtr, index);
+    int result = avdeccEntityModelPINVOKE.AvbInfoFlags_at(self.swigCPtr, index);
     next = 0;
-    return (la.avdecc.entity.AvbInfoFlag)j;
+    return (la.avdecc.entity.AvbInfoFlag)result;
   }
 
   private static global::System.Runtime.InteropServices.HandleRef GetCPtrStep(ref int state, ref int next, ref int resume, AvbInfoFlags self) {
-    global::System.Runtime.InteropServices.HandleRef i = self.swigCPtr;
+    global::System.Runtime.InteropServices.HandleRef handle = self.swigCPtr;
     next = 0;
-    return i;
+    return handle;
   }
 
   private static ulong CountStep(ref int state, ref int next, ref int resume, AvbInfoFlags self) {
-    ulong i = avdeccEntityModelPINVOKE.AvbInfoFlags_count(self.swigCPtr);
+    ulong result = avdeccEntityModelPINVOKE.AvbInfoFlags_count(self.swigCPtr);
     next = 0;
-    return i;
+    return result;
   }
 
   private static void BranchOnMemOwnStep(ref int state, ref int next, ref int resume, System.Exception exception, ref AvbInfoFlags lockTarget, ref bool lockTaken, AvbInfoFlags self) {
     // Owned memory gives state 16, which deletes the native object; a borrowed pointer gives 17,
     // which only clears the handle, so memory held by another wrapper is never freed here.
-    int n = (self.swigCMemOwn ? 0 : 1) * 1 + 16;
-    state = n;
+    state = (self.swigCMemOwn ? 0 : 1) * 1 + 16;
   }
 
   private static bool IsDifferentStep(ref int state, ref int next, ref int resume, AvbInfoFlags self, AvbInfoFlags other) {
-    bool j = avdeccEntityModelPINVOKE.AvbInfoFlags_isDifferent(self.swigCPtr, AvbInfoFlags.getCPtr(other));
+    bool result = avdeccEntityModelPINVOKE.AvbInfoFlags_isDifferent(self.swigCPtr, AvbInfoFlags.getCPtr(other));
     // The native side may record an exception rather than throw across the boundary; it is
     // rethrown here before the result is used.
     if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
     next = 0;
-    return j;
+    return result;
   }
 
   private static void EndDisposeStep(ref int state, ref int next, ref int resume, System.Exception exception, ref AvbInfoFlags lockTarget, ref bool lockTaken, AvbInfoFlags self) {
@@ -81,11 +79,11 @@ public partial class AvbInfoFlags : global::System.IDisposable {
   /// the handle without deleting the native object.
   /// </summary>
   private static global::System.Runtime.InteropServices.HandleRef SwigReleaseStep(ref int state, ref int next, ref int resume, ref object result, AvbInfoFlags self) {
-    global::System.Runtime.InteropServices.HandleRef j = self.swigCPtr;
+    global::System.Runtime.InteropServices.HandleRef handle = self.swigCPtr;
     self.swigCMemOwn = false;
     self.Dispose();
     next = 0;
-    return j;
+    return handle;
   }
 
   private static void ExitLockStep(ref int state, ref int next, ref int resume, System.Exception exception, ref AvbInfoFlags lockTarget, ref bool lockTaken, AvbInfoFlags self) {
@@ -105,8 +103,7 @@ public partial class AvbInfoFlags : global::System.IDisposable {
     global::System.Threading.Monitor.Enter(lockTarget, ref lockTaken);
     // A zero handle means the native object is already gone: 1*3+15 sends the chain to state 18,
     // while a live handle gives 15, where ownership is checked before any delete.
-    int n = (self.swigCPtr.Handle == global::System.IntPtr.Zero ? 1 : 0) * 3 + 15;
-    state = n;
+    state = (self.swigCPtr.Handle == global::System.IntPtr.Zero ? 1 : 0) * 3 + 15;
   }
 
   private static void FinalizeDisposeStep(ref int state, ref int next, ref int resume, System.Exception exception, AvbInfoFlags self) {
@@ -118,45 +115,43 @@ public partial class AvbInfoFlags : global::System.IDisposable {
   }
 
   private static bool TestStep(ref int state, ref int next, ref int resume, AvbInfoFlags self, la.avdecc.entity.AvbInfoFlag flag) {
-    bool j = avdeccEntityModelPINVOKE.AvbInfoFlags_test(self.swigCPtr, (int)flag);
+    bool result = avdeccEntityModelPINVOKE.AvbInfoFlags_test(self.swigCPtr, (int)flag);
     next = 0;
-    return j;
+    return result;
   }
 
   private static ulong GetBitSetPositionStep(ref int state, ref int next, ref int resume, AvbInfoFlags self, la.avdecc.entity.AvbInfoFlag flag) {
-    ulong j = avdeccEntityModelPINVOKE.AvbInfoFlags_getBitSetPosition(self.swigCPtr, (int)flag);
+    ulong result = avdeccEntityModelPINVOKE.AvbInfoFlags_getBitSetPosition(self.swigCPtr, (int)flag);
     next = 0;
-    return j;
+    return result;
   }
 
   private static byte ValueStep(ref int state, ref int next, ref int resume, AvbInfoFlags self) {
     // The whole flag set comes back packed into one byte; AssignStep takes the same form to
     // overwrite it.
-    byte i = avdeccEntityModelPINVOKE.AvbInfoFlags_value(self.swigCPtr);
+    byte result = avdeccEntityModelPINVOKE.AvbInfoFlags_value(self.swigCPtr);
     next = 0;
-    return i;
+    return result;
   }
 
   private static global::System.Runtime.InteropServices.HandleRef NullCPtrStep(ref int state, ref int next, ref int resume, AvbInfoFlags self) {
-    global::System.Runtime.InteropServices.HandleRef i = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.Runtime.InteropServices.HandleRef handle = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
     next = 0;
-    return i;
+    return handle;
   }
 
   /// <summary>
   /// An owning wrapper gives 1*1+6, state 7; a non-owning one gives state 6.
   /// </summary>
   private static global::System.Runtime.InteropServices.HandleRef BranchOnSwigMemOwnStep(ref int state, ref int next, ref int resume, ref object result, AvbInfoFlags self) {
-    int j = (self.swigCMemOwn ? 1 : 0) * 1 + 6;
-    state = j;
-    global::System.Runtime.InteropServices.HandleRef m = default;
-    return m;
+    state = (self.swigCMemOwn ? 1 : 0) * 1 + 6;
+    return default;
   }
 
   private static AvbInfoFlags ResetStep(ref int state, ref int next, ref int resume, AvbInfoFlags self, la.avdecc.entity.AvbInfoFlag flag) {
-    AvbInfoFlags j = new AvbInfoFlags(avdeccEntityModelPINVOKE.AvbInfoFlags_reset(self.swigCPtr, (int)flag), false);
+    AvbInfoFlags result = new AvbInfoFlags(avdeccEntityModelPINVOKE.AvbInfoFlags_reset(self.swigCPtr, (int)flag), false);
     next = 0;
-    return j;
+    return result;
   }
 
   private static void EndFinalizeStep(ref int state, ref int next, ref int resume, System.Exception exception, AvbInfoFlags self) {
@@ -166,46 +161,44 @@ public partial class AvbInfoFlags : global::System.IDisposable {
   private static AvbInfoFlags OrEqualStep(ref int state, ref int next, ref int resume, AvbInfoFlags self, AvbInfoFlags other) {
     // Like set, the combined result is a borrowed view; other is converted through getCPtr, so a
     // null other arrives natively as a zero pointer.
-    AvbInfoFlags j = new AvbInfoFlags(avdeccEntityModelPINVOKE.AvbInfoFlags_orEqual(self.swigCPtr, AvbInfoFlags.getCPtr(other)), false);
+    AvbInfoFlags result = new AvbInfoFlags(avdeccEntityModelPINVOKE.AvbInfoFlags_orEqual(self.swigCPtr, AvbInfoFlags.getCPtr(other)), false);
     if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
     next = 0;
-    return j;
+    return result;
   }
 
   private static bool IsEqualStep(ref int state, ref int next, ref int resume, AvbInfoFlags self, AvbInfoFlags other) {
-    bool j = avdeccEntityModelPINVOKE.AvbInfoFlags_isEqual(self.swigCPtr, AvbInfoFlags.getCPtr(other));
+    bool result = avdeccEntityModelPINVOKE.AvbInfoFlags_isEqual(self.swigCPtr, AvbInfoFlags.getCPtr(other));
     if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
     next = 0;
-    return j;
+    return result;
   }
 
   private static global::System.Runtime.InteropServices.HandleRef BranchOnNullStep(ref int state, ref int next, ref int resume, AvbInfoFlags self) {
     // A null argument sends the chain to state 3 and a zero HandleRef, so native calls receive a
     // null pointer rather than a NullReferenceException.
-    int i = (self != null ? 0 : 1) * 1 + 2;
-    state = i;
-    global::System.Runtime.InteropServices.HandleRef j = default;
-    return j;
+    state = (self != null ? 0 : 1) * 1 + 2;
+    return default;
   }
 
   private static bool EqualsStep(ref int state, ref int next, ref int resume, AvbInfoFlags self, AvbInfoFlags other) {
-    bool j = avdeccEntityModelPINVOKE.AvbInfoFlags_Equals(self.swigCPtr, AvbInfoFlags.getCPtr(other));
+    bool result = avdeccEntityModelPINVOKE.AvbInfoFlags_Equals(self.swigCPtr, AvbInfoFlags.getCPtr(other));
     if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
     next = 0;
-    return j;
+    return result;
   }
 
   private static AvbInfoFlags AndEqualStep(ref int state, ref int next, ref int resume, AvbInfoFlags self, AvbInfoFlags other) {
-    AvbInfoFlags j = new AvbInfoFlags(avdeccEntityModelPINVOKE.AvbInfoFlags_andEqual(self.swigCPtr, AvbInfoFlags.getCPtr(other)), false);
+    AvbInfoFlags result = new AvbInfoFlags(avdeccEntityModelPINVOKE.AvbInfoFlags_andEqual(self.swigCPtr, AvbInfoFlags.getCPtr(other)), false);
     if (avdeccEntityModelPINVOKE.SWIGPendingException.Pending) throw avdeccEntityModelPINVOKE.SWIGPendingException.Retrieve();
     next = 0;
-    return j;
+    return result;
   }
 
   private static ulong GetPositionStep(ref int state, ref int next, ref int resume, la.avdecc.entity.AvbInfoFlag flag) {
-    ulong i = avdeccEntityModelPINVOKE.AvbInfoFlags_getPosition((int)flag);
+    ulong result = avdeccEntityModelPINVOKE.AvbInfoFlags_getPosition((int)flag);
     next = 0;
-    return i;
+    return result;
   }
 
   private static void DeleteNativeStep(ref int state, ref int next, ref int resume, System.Exception exception, ref AvbInfoFlags lockTarget, ref bool lockTaken, AvbInfoFlags self) {
@@ -232,24 +225,22 @@ public partial class AvbInfoFlags : global::System.IDisposable {
   }
 
   private static bool EmptyStep(ref int state, ref int next, ref int resume, AvbInfoFlags self) {
-    bool i = avdeccEntityModelPINVOKE.AvbInfoFlags_empty(self.swigCPtr);
+    bool result = avdeccEntityModelPINVOKE.AvbInfoFlags_empty(self.swigCPtr);
     next = 0;
-    return i;
+    return result;
   }
 
   private static global::System.Runtime.InteropServices.HandleRef NullSwigCPtrStep(ref int state, ref int next, ref int resume, ref object result, AvbInfoFlags self) {
-    global::System.Runtime.InteropServices.HandleRef j = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.Runtime.InteropServices.HandleRef handle = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
     next = 0;
-    return j;
+    return handle;
   }
 
   private static global::System.Runtime.InteropServices.HandleRef BranchOnNullReleaseStep(ref int state, ref int next, ref int resume, ref object result, AvbInfoFlags self) {
     // A null wrapper moves three states ahead to 8, which yields a zero handle instead of
     // dereferencing self.
-    int n = (self != null ? 0 : 1) * 3 + 5;
-    state = n;
-    global::System.Runtime.InteropServices.HandleRef m = default;
-    return m;
+    state = (self != null ? 0 : 1) * 3 + 5;
+    return default;
   }
 
   private static void ClearStep(ref int state, ref int next, ref int resume, AvbInfoFlags self) {
@@ -262,10 +253,8 @@ public partial class AvbInfoFlags : global::System.IDisposable {
   /// only one of them can free the native memory.
   /// </summary>
   private static void BeginLockStep(ref int state, ref int next, ref int resume, System.Exception exception, ref AvbInfoFlags lockTarget, ref bool lockTaken, AvbInfoFlags self) {
-    AvbInfoFlags n = self;
-    lockTarget = n;
-    bool p = false;
-    lockTaken = p;
+    lockTarget = self;
+    lockTaken = false;
     state = 14;
   }
 }
