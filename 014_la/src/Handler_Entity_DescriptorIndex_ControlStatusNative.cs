@@ -19,7 +19,7 @@ public class Handler_Entity_DescriptorIndex_ControlStatusNative : IDisposable {
   public Action<ControlledEntity, ushort, LocalEntity.ControlStatus> ToAction() {
     // The returned delegate references this wrapper, keeping it from being finalized while the
     // delegate is reachable.
-    var handler = new r();
+    var handler = new InvokeClosure();
     handler.instance = this;
     return new Action<ControlledEntity, ushort, LocalEntity.ControlStatus>(handler.InvokeHandler);
   }
@@ -66,7 +66,7 @@ public class Handler_Entity_DescriptorIndex_ControlStatusNative : IDisposable {
     }
   }
 
-  private sealed class r {
+  private sealed class InvokeClosure {
     public Handler_Entity_DescriptorIndex_ControlStatusNative instance;
 
     public void InvokeHandler(ControlledEntity entity, ushort descriptorIndex, LocalEntity.ControlStatus status) {

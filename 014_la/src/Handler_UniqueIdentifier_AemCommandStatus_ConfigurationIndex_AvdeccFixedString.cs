@@ -54,14 +54,14 @@ public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_Configur
     private static void InvokeCallback(ref int caseVariable, ref int staticCase, ref int contextSpecificCase, Action action, la.avdecc.entity.controller.Interface controller, la.avdecc.UniqueIdentifier entityID, la.avdecc.entity.LocalEntity.AemCommandStatus status, ushort configurationIndex, la.avdecc.entity.model.AvdeccFixedString name) {
       // The callback is read into a local once, so the null check and the call see the same
       // delegate.
-      var cb = action._callback;
+      var callback = action._callback;
       // A null callback makes the invocation a no-op instead of throwing a NullReferenceException
       // on the native thread.
-      if (cb == null) {
+      if (callback == null) {
         staticCase = 0;
         return;
       }
-      cb(controller, entityID, status, configurationIndex, name);
+      callback(controller, entityID, status, configurationIndex, name);
       staticCase = 0;
     }
 
