@@ -63,9 +63,9 @@ public partial class Handler_UniqueIdentifier_AemCommandStatusNative : IDisposab
   static Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.AemCommandStatus> CreateInvokeAction(ref int returnValue, ref int state, ref int num, Handler_UniqueIdentifier_AemCommandStatusNative jarg1_) {
     InvokeClosure closure = new InvokeClosure();
     closure.instance = jarg1_;
-    Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.AemCommandStatus> ip = closure.ip;
+    Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.AemCommandStatus> action = closure.ip;
     state = 0;
-    return ip;
+    return action;
   }
   static void BranchOnMemoryOwnership(ref int returnValue, ref int state, ref int num, Exception ex, ref Handler_UniqueIdentifier_AemCommandStatusNative @base, ref bool lockTaken, Handler_UniqueIdentifier_AemCommandStatusNative other) {
     // Owned memory gives 16 (delete), unowned gives 17 (only clear the pointer).

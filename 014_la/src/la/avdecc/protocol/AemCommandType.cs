@@ -297,10 +297,9 @@ public partial class AemCommandType : AemCommandTypedDefine {
   /// this thread does not hold.
   /// </summary>
   private static void BranchOnLockTaken(ref int jump_table_index, ref int result, ref int exception_thrown, Exception exception_parameter, ref AemCommandType lock_target, ref bool lock_taken, AemCommandType jarg1, bool jarg2) {
-    int t;
-    if (lock_taken) t = 0; else t = 1;
-    int z = t * 1 + 16;
-    jump_table_index = z;
+    int notTaken;
+    if (lock_taken) notTaken = 0; else notTaken = 1;
+    jump_table_index = notTaken * 1 + 16;
   }
 
   private static AemCommandType NullResult17(ref int jump_table_index, ref int result, ref int exception_thrown, ref IntPtr callback_return_value) {
@@ -559,10 +558,9 @@ public partial class AemCommandType : AemCommandTypedDefine {
   /// gives 1 * 3 + 5 = 8, which returns an empty handle.
   /// </summary>
   private static System.Runtime.InteropServices.HandleRef BranchOnReleaseTarget(ref int jump_table_index, ref int result, ref int exception_thrown, ref object state, AemCommandType jarg1) {
-    int s;
-    if (jarg1 != null) s = 0; else s = 1;
-    int h = s * 3 + 5;
-    jump_table_index = h;
+    int isNull;
+    if (jarg1 != null) isNull = 0; else isNull = 1;
+    jump_table_index = isNull * 3 + 5;
     return default(System.Runtime.InteropServices.HandleRef);
   }
 
@@ -860,10 +858,9 @@ public partial class AemCommandType : AemCommandTypedDefine {
   /// which yields a zero handle.
   /// </summary>
   private static System.Runtime.InteropServices.HandleRef BranchOnCPtrTarget(ref int jump_table_index, ref int result, ref int exception_thrown, AemCommandType jarg1) {
-    int x;
-    if (jarg1 != null) x = 0; else x = 1;
-    int z = x * 1 + 2;
-    jump_table_index = z;
+    int isNull;
+    if (jarg1 != null) isNull = 0; else isNull = 1;
+    jump_table_index = isNull * 1 + 2;
     return default(System.Runtime.InteropServices.HandleRef);
   }
 
@@ -1680,12 +1677,11 @@ public partial class AemCommandType : AemCommandTypedDefine {
   /// 12 = 13 leads to clearing the handle without a delete.
   /// </summary>
   private static void BranchOnMemOwn(ref int jump_table_index, ref int result, ref int exception_thrown, Exception exception_parameter, ref AemCommandType lock_target, ref bool lock_taken, AemCommandType jarg1, bool jarg2) {
-    int u;
+    int notOwned;
     // Wrappers built by the WrapHandle steps pass false for ownership. For those, this test always
     // leads away from the native delete.
-    if (jarg1.swigCMemOwn) u = 0; else u = 1;
-    int y = u * 1 + 12;
-    jump_table_index = y;
+    if (jarg1.swigCMemOwn) notOwned = 0; else notOwned = 1;
+    jump_table_index = notOwned * 1 + 12;
   }
 
   private static AemCommandType NullResult79(ref int jump_table_index, ref int result, ref int exception_thrown, ref IntPtr callback_return_value) {
