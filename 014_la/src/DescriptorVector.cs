@@ -60,7 +60,7 @@ public partial class DescriptorVector : IDisposable, IEnumerable, IList<ushort>,
     /// Goes through the typed Current, so the non-generic property applies the same position checks
     /// before boxing.
     /// </summary>
-    static object NonGenericCurrent(ref int state, ref int exitKind, ref int target, DescriptorVector.DescriptorVectorEnumerator enumerator) { object current = (object)enumerator.Current; exitKind = 0; return current; }
+    static object NonGenericCurrent(ref int state, ref int exitKind, ref int target, DescriptorVector.DescriptorVectorEnumerator enumerator) { object current = enumerator.Current; exitKind = 0; return current; }
     /// <summary>
     /// Step 2 when MoveNext was never called (index -1), else step 3.
     /// </summary>

@@ -41,7 +41,7 @@ public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_UniqueId
   }
 
   private static void ResetPointer(ref int nextState, ref int resultCode, ref int exitState, global::System.Exception exception, ref Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType lockTarget, ref bool lockTaken, Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType self) {
-    self.swigCPtr = new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
+    self.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
     resultCode = 3;
     exitState = 22;
   }
@@ -124,7 +124,7 @@ public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_UniqueId
 
   private static void ExitDisposeLock(ref int nextState, ref int resultCode, ref int exitState, global::System.Exception exception, ref Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType lockTarget, ref bool lockTaken, Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType self) {
     // Reached only after CheckLockTaken confirmed the lock is held.
-    global::System.Threading.Monitor.Exit((object)lockTarget);
+    global::System.Threading.Monitor.Exit(lockTarget);
     resultCode = 1;
   }
 
@@ -139,7 +139,7 @@ public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_UniqueId
     self.swigCMemOwn = false;
     avdeccPINVOKE.delete_Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType(self.swigCPtr);
     // The zeroed pointer makes a second dispose see Handle == Zero on entry and skip the delete.
-    self.swigCPtr = new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
+    self.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
     resultCode = 3;
     exitState = 22;
   }
@@ -190,7 +190,7 @@ public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_UniqueId
 
   private static global::System.Runtime.InteropServices.HandleRef GetNullCPtr(ref int nextState, ref int resultCode, ref int exitState, Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType handler) {
     // A null wrapper maps to a HandleRef with no wrapper and a zero pointer.
-    var pointer = new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
+    var pointer = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
     resultCode = 0;
     return pointer;
   }
@@ -234,7 +234,7 @@ public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_UniqueId
   }
 
   private static global::System.Runtime.InteropServices.HandleRef GetNullCPtrForRelease(ref int nextState, ref int resultCode, ref int exitState, ref object owner, Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType handler) {
-    var pointer = new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
+    var pointer = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
     resultCode = 0;
     return pointer;
   }
@@ -381,7 +381,7 @@ public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_UniqueId
   private static void EnterDisposeLock(ref int nextState, ref int resultCode, ref int exitState, global::System.Exception exception, ref Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType lockTarget, ref bool lockTaken, Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType self) {
     // The ref overload sets lockTaken only once the lock is actually held, so exit runs only for a
     // lock that was entered.
-    global::System.Threading.Monitor.Enter((object)lockTarget,ref lockTaken);
+    global::System.Threading.Monitor.Enter(lockTarget,ref lockTaken);
     // A zero pointer gives 1 * 3 + 15 = 18; a live pointer gives 15. Disposing twice therefore
     // performs only one delete.
     int state = (self.swigCPtr.Handle == global::System.IntPtr.Zero ? 1 : 0) * 3 + 15;
@@ -404,7 +404,7 @@ public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_UniqueId
     // Dispose(true) runs first, then the finalizer is suppressed so the native release is not
     // repeated during finalization.
     handler.Dispose(true);
-    global::System.GC.SuppressFinalize((object)handler);
+    global::System.GC.SuppressFinalize(handler);
     resultCode = 0;
   }
 
@@ -442,7 +442,7 @@ public abstract partial class Handler_UniqueIdentifier_AemCommandStatus_UniqueId
     private static void AllocateHandle(ref int nextState, ref int resultCode, ref int exitState, Handler_UniqueIdentifier_AemCommandStatus_UniqueIdentifier_DescriptorType.Action action) {
       // A Normal handle keeps the Action alive with no other managed reference, until FreeHandle
       // releases it.
-      action._handle = global::System.Runtime.InteropServices.GCHandle.Alloc((object)action, global::System.Runtime.InteropServices.GCHandleType.Normal);
+      action._handle = global::System.Runtime.InteropServices.GCHandle.Alloc(action, global::System.Runtime.InteropServices.GCHandleType.Normal);
       resultCode = 0;
     }
 

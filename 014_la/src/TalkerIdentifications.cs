@@ -264,7 +264,7 @@ public partial class TalkerIdentifications : IDisposable, IDictionary<ushort, la
   }
 
   private static ICollection<la.avdecc.entity.model.StreamIdentification> DisposeValuesEnumerator(ref int state, ref int jumpState, ref int current, Exception ex, ref ICollection<la.avdecc.entity.model.StreamIdentification> values, ref TalkerIdentificationsEnumerator enumerator, ref KeyValuePair<ushort, la.avdecc.entity.model.StreamIdentification> entry, TalkerIdentifications self) {
-    ((IDisposable)enumerator).Dispose();
+    enumerator.Dispose();
     jumpState = 3;
     ICollection<la.avdecc.entity.model.StreamIdentification> value = default;
     return value;
@@ -636,7 +636,7 @@ public partial class TalkerIdentifications : IDisposable, IDictionary<ushort, la
     }
 
     private static object BoxedCurrent(ref int state, ref int jumpState, ref int current, TalkerIdentificationsEnumerator self) {
-      object value = (object)self.Current;
+      object value = self.Current;
       jumpState = 0;
       return value;
     }

@@ -822,7 +822,7 @@ namespace la.avdecc.controller.model {
   /// object is left for its owner.
   /// </summary>
   private static void DisposeClearPointer(ref int next, ref int exit, ref int handler, Exception error, ref EntityModelVisitor lockObject, ref bool lockTaken, EntityModelVisitor self) {
-    self.swigCPtr = new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
+    self.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
     exit = 5;
     handler = 22;
   }
@@ -860,7 +860,7 @@ namespace la.avdecc.controller.model {
   private static void DisposeDeleteNative(ref int next, ref int exit, ref int handler, Exception error, ref EntityModelVisitor lockObject, ref bool lockTaken, EntityModelVisitor self) {
     self.swigCMemOwn = false;
     avdeccControllerPINVOKE.delete_la_avdecc_controller_model_EntityModelVisitor(self.swigCPtr);
-    self.swigCPtr = new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
+    self.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
     exit = 5;
     handler = 22;
   }
