@@ -236,7 +236,7 @@ namespace DrasaZa
         private static void SetCurrentSrpMsrpMacAddress(ref Int32 state, ref Int32 exitCode, ref Int32 resumeState,
             AvdeccEntity entity, String macAddress)
         {
-            entity._currentConfigurationName = macAddress;
+            entity.jx = macAddress;
             exitCode = 0;
         }
 
@@ -258,7 +258,7 @@ namespace DrasaZa
         private static void SetMilanConformance(ref Int32 state, ref Int32 exitCode, ref Int32 resumeState,
             AvdeccEntity entity, MilanConformance milanConformance)
         {
-            entity._milanConformance = milanConformance;
+            entity.kj = milanConformance;
             exitCode = 0;
         }
 
@@ -314,7 +314,7 @@ namespace DrasaZa
         private static Boolean GetLocked(ref Int32 state, ref Int32 exitCode, ref Int32 resumeState,
             AvdeccEntity entity)
         {
-            Boolean locked = entity._isAdvertising;
+            Boolean locked = entity.kk;
             exitCode = 0;
             return locked;
         }

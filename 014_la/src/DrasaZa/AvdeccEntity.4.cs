@@ -173,7 +173,7 @@ namespace DrasaZa
 
         private static List<AudioClusterStatic> InitialLeaseTimeCanTimeout(ref int nextState, ref int exitKind, ref int resumeState, AvdeccEntity entity)
         {
-            var clusters = entity._outputAudioClusters;
+            var clusters = entity.kb;
             exitKind = 0;
             return clusters;
         }
@@ -309,7 +309,7 @@ namespace DrasaZa
 
         private static void AllowHexPrefixSetTypedReference(ref int nextState, ref int exitKind, ref int resumeState, AvdeccEntity entity, List<AudioClusterStatic> value)
         {
-            entity._outputAudioClusters = value;
+            entity.kb = value;
             exitKind = 0;
         }
 

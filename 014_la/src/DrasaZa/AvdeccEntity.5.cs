@@ -343,7 +343,7 @@ public partial class AvdeccEntity : IAvdeccEntity, IDebugAvdeccEntity
 
     private static void StoreKw(ref int state, ref int result, ref int resumeState, AvdeccEntity entity, ControllerServiceModel.Datastore.Model.ClockDomainState clockDomainState) { entity.kw = clockDomainState; result = (((0))); }
 
-    private static bool LoadKd(ref int state, ref int result, ref int resumeState, AvdeccEntity entity) { bool value = entity._exclusiveAccess; result = 0; return value; }
+    private static bool LoadKd(ref int state, ref int result, ref int resumeState, AvdeccEntity entity) { bool value = entity.kd; result = 0; return value; }
 
     /// <summary>
     /// Sets result 4 and records 195 as the state to resume at.

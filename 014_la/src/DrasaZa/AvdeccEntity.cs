@@ -73,7 +73,7 @@ public partial class AvdeccEntity : IAvdeccEntity, IDebugAvdeccEntity
     private static string AtEntityInternalTaskOptions(ref int nextState, ref int exitKind, ref int resumeState, AvdeccEntity entity)
     {
         // In every accessor of this kind, exitKind 0 goes with a returned value.
-        string value = entity._groupName;
+        string value = entity.ju;
         exitKind = 0;
         return value;
     }
@@ -232,7 +232,7 @@ public partial class AvdeccEntity : IAvdeccEntity, IDebugAvdeccEntity
 
     private static string getIsNeutralCultureManifestError(ref int nextState, ref int exitKind, ref int resumeState, AvdeccEntity entity)
     {
-        string value = entity._firmwareVersion;
+        string value = entity.jt;
         exitKind = 0;
         return value;
     }
@@ -253,7 +253,7 @@ public partial class AvdeccEntity : IAvdeccEntity, IDebugAvdeccEntity
 
     private static bool ConditionalWeakTableCreatorGroupServerSid(ref int nextState, ref int exitKind, ref int resumeState, AvdeccEntity entity)
     {
-        bool value = entity._entityLocked;
+        bool value = entity.ke;
         exitKind = 0;
         return value;
     }
@@ -294,7 +294,7 @@ public partial class AvdeccEntity : IAvdeccEntity, IDebugAvdeccEntity
     {
         // Unsafe.AsRef writes through a readonly reference to the field, so the stored value
         // changes even though the field is read-only.
-        Unsafe.AsRef(in entity._isRedundant) = value;
+        Unsafe.AsRef(in entity.ka) = value;
         exitKind = 0;
     }
 
@@ -404,7 +404,7 @@ public partial class AvdeccEntity : IAvdeccEntity, IDebugAvdeccEntity
     {
         // The list is stored by reference without a copy, so later changes to it show through the
         // entity.
-        Unsafe.AsRef(in entity._audioClusters) = clusters;
+        Unsafe.AsRef(in entity.kc) = clusters;
         exitKind = 0;
     }
 }
