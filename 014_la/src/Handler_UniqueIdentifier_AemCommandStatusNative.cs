@@ -63,7 +63,7 @@ public partial class Handler_UniqueIdentifier_AemCommandStatusNative : IDisposab
   static Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.AemCommandStatus> CreateInvokeAction(ref int returnValue, ref int state, ref int num, Handler_UniqueIdentifier_AemCommandStatusNative jarg1_) {
     InvokeClosure closure = new InvokeClosure();
     closure.instance = jarg1_;
-    Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.AemCommandStatus> action = closure.ip;
+    Action<la.avdecc.entity.controller.Interface, la.avdecc.UniqueIdentifier, la.avdecc.entity.LocalEntity.AemCommandStatus> action = closure.InvokeHandler;
     state = 0;
     return action;
   }

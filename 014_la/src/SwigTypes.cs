@@ -709,7 +709,7 @@ public partial class Handler_UniqueIdentifier_AemCommandStatusNative : IDisposab
   }
   static partial void InitializeStepTable();
   sealed partial class InvokeClosure {
-    public void ip(la.avdecc.entity.controller.Interface i, la.avdecc.UniqueIdentifier u, la.avdecc.entity.LocalEntity.AemCommandStatus s) { instance.Invoke(i, u, s); }
+    public void InvokeHandler(la.avdecc.entity.controller.Interface i, la.avdecc.UniqueIdentifier u, la.avdecc.entity.LocalEntity.AemCommandStatus s) { instance.Invoke(i, u, s); }
     static partial void InitializeStepTable();
   }
 }
