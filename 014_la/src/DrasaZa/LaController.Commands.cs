@@ -83,7 +83,7 @@ namespace DrasaZa
         /// </summary>
         public AemCommandStatus AcquireEntity(ulong entityId, uint flags)
         {
-            using var waitHandle = new AutoResetEvent(false);
+            var waitHandle = new AutoResetEvent(false);
             var status = LocalEntity.AemCommandStatus.TimedOut;
             Controller.AutomationCommandHandler handler = (_, answer) => { status = answer; waitHandle.Set(); };
             if ((flags & AECP_AEM.AcquireEntityPDUFlags.Release) != 0)
@@ -99,7 +99,7 @@ namespace DrasaZa
 
         public (AemCommandStatus Status, uint ValidFlags) GetCounterValidFlags(ulong entityId, ushort avbInterfaceIndex)
         {
-            using var waitHandle = new AutoResetEvent(false);
+            var waitHandle = new AutoResetEvent(false);
             (AemCommandStatus Status, uint ValidFlags) result = (AemCommandStatus.TimedOut, 0);
             GetController().getAvbInterfaceCounters(new UniqueIdentifier(entityId), avbInterfaceIndex, (_, status, validFlags) => { result = ((AemCommandStatus)status, validFlags); waitHandle.Set(); });
             WaitForResponse(waitHandle);
@@ -202,9 +202,12 @@ namespace DrasaZa
 
         private void DestroyExecutor()
         {
+            // As Dispose does: unregister the executor, detach it and join its thread.
             if (_executorName != null)
             {
-                ExecutorManager.getInstance().unregisterExecutor(_executorName);
+                var executor = ExecutorManager.getInstance().unregisterExecutor(_executorName);
+                executor?.detach(_executorName);
+                executor?.join();
             }
             _executor = null;
         }
@@ -228,7 +231,7 @@ namespace DrasaZa
         /// </summary>
         private void RunCommand(ulong entityId, Action<Controller.AutomationCommandHandler> send)
         {
-            using var waitHandle = new AutoResetEvent(false);
+            var waitHandle = new AutoResetEvent(false);
             Exception? ex = null;
             send((_, status) =>
             {
@@ -290,7 +293,7 @@ namespace DrasaZa
             }
             foreach (var (talkerStream, listenerStream, _) in connectionList)
             {
-                using var waitHandle = new AutoResetEvent(false);
+                var waitHandle = new AutoResetEvent(false);
                 controller.disconnectStream(talkerStream, listenerStream, (ControlledEntity _, ushort _, LocalEntity.ControlStatus _) => waitHandle.Set());
                 if (waitForUnbind)
                 {

@@ -81,7 +81,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 
 	static LaController()
 	{
-		_waitTimeoutValueMS = 10;
+		_waitTimeoutValueMS = 10000;
 	}
 
 	public void setNetworkInterface(string interfaceId, bool isNative)
@@ -97,14 +97,15 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 				if (_executor != null)
 				{
 					_executor.SetAsError -= ExecutorSetAsError;
+					_executor.Flush();
 				}
+				DestroyExecutor();
 
 				// Unregister ourselves from receiving any ControllerObserver messages
 				_controller.unregisterObserver(this);
 
 				// Destroy the Avdecc Controller
 				ControllerManager.getInstance().destroyControllerEndStation(_controller);
-				DestroyExecutor();
 				// Cleared before rebuilding. When the new id takes the native "disabled"/"auto"
 				// branch, every method then sees no controller and returns its empty result.
 				_controller = null;
@@ -283,7 +284,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 		{
 			return null;
 		}
-		using var waitHandle = new AutoResetEvent(false);
+		var waitHandle = new AutoResetEvent(false);
 		var result = AvdeccHelper.EStatusCode.EInternalError;
 		var status = LaControlledEntity.LockUnlockStatus.ErrorLockingUnlockingEntity;
 		var errorString = "Invalid Controller";
@@ -330,7 +331,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 		{
 			return null;
 		}
-		using var waitHandle = new AutoResetEvent(false);
+		var waitHandle = new AutoResetEvent(false);
 		var result = AvdeccHelper.EStatusCode.EInternalError;
 		var status = LaControlledEntity.LockUnlockStatus.ErrorLockingUnlockingEntity;
 		if (_controller is not null)
@@ -386,7 +387,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 			return null;
 		}
 		var configurationIndex = currentConfigurationIndex.Value;
-		using var waitHandle = new AutoResetEvent(false);
+		var waitHandle = new AutoResetEvent(false);
 		var result = AvdeccHelper.EStatusCode.EInternalError;
 		var status = LaControlledEntity.FirmwareUpgradeStatus.ErrorWritingFlash;
 		progress.Report(new FirmwareUpgradeProgressData(FirmwareUpgradeProgressState.Starting, 0f));
@@ -863,7 +864,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 		if (_controller is null)
 			throw new InvalidOperationException("Invalid Controller");
 
-		using var waitHandle = new AutoResetEvent(false);
+		var waitHandle = new AutoResetEvent(false);
 		var status = DeviceActionStatus.ErrorConnecting;
 		// Blocks the caller for up to the shared timeout, and the returned task is already
 		// completed. A timeout leaves ErrorConnecting and is only logged.
@@ -910,7 +911,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 		if (_controller is null)
 			throw new InvalidOperationException("Invalid Controller");
 
-		using var waitHandle = new AutoResetEvent(false);
+		var waitHandle = new AutoResetEvent(false);
 		var status = DeviceActionStatus.ErrorDisconnecting;
 		// Same blocking pattern as ConnectStream; a timeout leaves ErrorDisconnecting and is only
 		// logged.
@@ -1280,7 +1281,7 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 		{
 			return false;
 		}
-		using var waitHandle = new AutoResetEvent(false);
+		var waitHandle = new AutoResetEvent(false);
 		var result = AvdeccHelper.EStatusCode.EInternalError;
 		var status = LaControlledEntity.LockUnlockStatus.ErrorLockingUnlockingEntity;
 		_controller.lockEntity(entityId, (in ControlledEntity _, LocalEntity.MvuCommandStatus companionStatus) =>
@@ -1338,9 +1339,8 @@ public abstract partial class LaController : AutomationController.Observer, ILaC
 
 	private static AvdeccConnectionType GetEntityType(UInt64 entityId, UInt16 talkerTypeId)
 	{
-		// Unknown (a virtual source) only when talkerTypeId numerically equals entityId. With the default
-		// talkerTypeId of 0, that happens only for entity id 0.
-		return (UInt64)talkerTypeId == entityId
+		// Unknown (a virtual source) for any nonzero talkerTypeId; the default 0 (None) gives Audio.
+		return talkerTypeId != 0
 			? AvdeccConnectionType.Unknown
 			: AvdeccConnectionType.Audio;
 	}
