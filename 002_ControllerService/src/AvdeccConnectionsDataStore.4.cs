@@ -277,8 +277,8 @@ namespace ControllerService
 		private bool DoesNotMatchVlanId(AvdeccConnection connection, StreamInputDynamicInfo inputDynamicInfo)
 		{
 			// We're only intereste if the controller and talented vlanId don't match (AAP+CRF+SRP steams only).
-			var talkerVlanId = connection.TalkerInfo?.VLANID ?? connection.ControllerInfo!.MsrpFailureVID;
-			var controllerVlanId = connection.ControllerInfo!.MsrpFailureVID;
+			var talkerVlanId = connection.TalkerInfo?.VLANID ?? connection.ControllerInfo?.VLANID;
+			var controllerVlanId = connection.ControllerInfo?.MsrpFailureVID;
 
 			// While probing is enabled or active, a VLAN mismatch is never reported.
 			if (inputDynamicInfo.ProbingStatus == ProbingStatus.Disabled )

@@ -418,11 +418,11 @@ public partial class AvdeccConnectionsDataStore : IInternalSingleAvdeccConnectio
         }
     }
 
-    public IReadOnlyDictionary<ulong, IAvdeccConnection?> GetConnectionsMap()
+    public IReadOnlyDictionary<(ulong, ushort, ulong), IAvdeccConnection?> GetConnectionsMap()
     {
         lock (_listenerConnections)
         {
-            // ToDictionary throws ArgumentException if two connections pack to the same key.
+            // ToDictionary throws ArgumentException if two connections have the same key.
             return _listenerConnections.SelectMany(x => x.Value).Where(x => x != null).ToDictionary(x => GetTuple(x!), x => (IAvdeccConnection?)x);
         }
     }
@@ -444,11 +444,9 @@ public partial class AvdeccConnectionsDataStore : IInternalSingleAvdeccConnectio
         return entityConnections.ToList();
     }
 
-    private static ulong GetTuple(AvdeccConnection connection)
+    private static (ulong, ushort, ulong) GetTuple(AvdeccConnection connection)
     {
-        // Builds the map key by OR-ing the talker entity ID shifted left by 48, the talker stream
-        // index shifted left by 32, and the listener entity ID. For example, talker 0x1, index 2
-        // and listener 0x3 give 0x0001000200000003.
-        return (ulong)connection.TalkerEntityId << 48 | (ulong)connection.TalkerStreamIndex << 32 | (ulong)connection.ListenerEntityId;
+        // The map key: talker entity ID, talker stream index and listener entity ID.
+        return (connection.TalkerEntityId, connection.TalkerStreamIndex, connection.ListenerEntityId);
     }
 }

@@ -66,19 +66,19 @@ namespace ControllerService
             // passed on as they are, possibly null.
             var listeners = listenerEntityIds.Select(listenerEntityId => GetEntity(listenerEntityId)).ToList();
 
-            // Any nonzero channel index selects the caller-supplied channel-based preview. An
-            // empty map, or one with all zeros, falls through to the stream-based preview.
+            // Any nonzero channel index selects the channel-based operation's preview. An empty
+            // map, or one with all zeros, falls through to the caller-supplied stream-based preview.
             if (connectionChannelIndexes.Values.Any(x => x != 0))
             {
                 // Connect Channel Based Operation
 
-                return previewConnectChannelBasedFunc(talker, listeners, connectionChannelIndexes);
+                return new ConnectChannelBasedOperation(this, _connectionsDataStore, _audioClusterDataStore, _channelMappingsDataStore).Preview(talker, listeners, connectionChannelIndexes);
             }
             else
             {
                 // Connect Stream Based Operation
 
-                return new ConnectChannelBasedOperation(this, _connectionsDataStore, _audioClusterDataStore, _channelMappingsDataStore).Preview(talker, listeners, connectionChannelIndexes);
+                return previewConnectChannelBasedFunc(talker, listeners, connectionChannelIndexes);
             }
         }
     }

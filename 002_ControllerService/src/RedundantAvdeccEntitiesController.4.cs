@@ -396,9 +396,8 @@ namespace ControllerService
             // changed by two controllers at once.
             lock (_lockObject)
             {
-                // Connections are grouped by talker entity: a talker stream uses its own entity
-                // id, and a listener stream uses the id of its talker.
-                var connectionGroups = connectionInfo.Connections.GroupBy(connection => connection.IsTalkerStream ? connection.AvdeccEntityId : connection.TalkerEntityId);
+                // Connections are grouped by the entity that owns the stream, talker or listener.
+                var connectionGroups = connectionInfo.Connections.GroupBy(connection => connection.AvdeccEntityId);
                 foreach (var connectionGroup in connectionGroups)
                 {
                     var entity = this.GetEntity(connectionGroup.Key);

@@ -3,7 +3,7 @@ using System;
 
 namespace ControllerService.Internal
 {
-	internal interface IInternalSingleAvdeccConnectionsDataStore : IInternalAvdeccConnectionsDataStore
+	public partial interface IInternalSingleAvdeccConnectionsDataStore : IInternalAvdeccConnectionsDataStore
 	{
 		/// <summary>
 		/// The sender-and-bool signature lets this method subscribe directly to an

@@ -7,7 +7,7 @@ namespace ControllerService.Internal
 	/// <summary>
 	/// Adds no members; it only joins the internal connections store contract under this name.
 	/// </summary>
-	public interface IInternalSingleAvdeccConnectionsDataStore : IInternalAvdeccConnectionsDataStore
+	public partial interface IInternalSingleAvdeccConnectionsDataStore : IInternalAvdeccConnectionsDataStore
 	{
 	}
 }
